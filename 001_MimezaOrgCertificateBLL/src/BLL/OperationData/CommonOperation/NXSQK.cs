@@ -1,0 +1,15 @@
+using Mimeza.OrgCertificate.Model;
+using Mimeza.OrgCertificate.BLL;
+namespace BLL.OperationData.CommonOperation
+{
+    class NXSQK
+    {
+        public NXSQK ()
+
+        { 
+        
+        }
+
+
+    }
+}

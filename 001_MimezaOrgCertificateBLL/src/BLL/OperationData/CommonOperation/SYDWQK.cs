@@ -1,0 +1,11 @@
+namespace BLL.OperationData.CommonOperation
+{
+    /// <summary>
+    /// Holds no members or behavior; constructing it has no effect.
+    /// </summary>
+    class SYDWQK
+    {
+        public SYDWQK()
+        { }
+    }
+}

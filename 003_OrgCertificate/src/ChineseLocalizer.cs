@@ -1,0 +1,29 @@
+using DevExpress.Utils.Localization;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraBars.Localization;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraTreeList.Localization;
+using DevExpress.XtraPrinting.Localization;
+using DevExpress.XtraReports.Localization;
+using DevExpress.XtraBars.Customization;
+
+namespace OrgCertificate
+{
+    public class ChineseLocalizer
+    {
+        /// <summary>
+        /// Active is static, so these localizers apply process-wide and stay until replaced. The
+        /// customization localizer is set after BarLocalizer.Active because it is a member of it.
+        /// </summary>
+        public ChineseLocalizer()
+        {
+            Localizer.Active = new XtraEditors_CN();
+            BarLocalizer.Active = new XtraBar_CN();
+            BarLocalizer.Active.Customization = new XtraBarsCustomizationLocalization_CN();
+            NavBarLocalizer.Active = new XtraNavBar_CN();
+            PreviewLocalizer.Active = new XtraPrinting_CN();
+            ReportLocalizer.Active = new XtraReports_CN();
+            TreeListLocalizer.Active = new XtraTreeList_CN();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Common 
+{
+    public class Bar
+    {
+        public Bar()
+        { 
+
+        }
+    }
+}

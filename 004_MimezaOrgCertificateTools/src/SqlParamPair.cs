@@ -1,0 +1,28 @@
+namespace Mimeza.OrgCertificate.Tools
+{
+    public class SqlParamPair
+    {
+        public SqlParamPair(string sql, System.Data.OleDb.OleDbParameter[] param)
+        {
+            // Sql and Param are the statement and its positional parameters for one step of
+            // ExecuteSqlTran.
+            Sql = sql;
+            Param = param;
+        }
+
+        private string sql;
+        private System.Data.OleDb.OleDbParameter[] param;
+
+        public string Sql
+        {
+            get { return sql; }
+            set { sql = value; }
+        }
+        public System.Data.OleDb.OleDbParameter[] Param
+        {
+            get { return param; }
+            set { param = value; }
+        }
+
+    }
+}
