@@ -6,7 +6,6 @@ using System.Data;
 using System.Reflection;
 using Mimeza.OrgCertificate.DAL;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.Common;
 using System.Linq;
 
 namespace Mimeza.OrgCertificate.BLL

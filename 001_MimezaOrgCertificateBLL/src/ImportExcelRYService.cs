@@ -185,7 +185,7 @@ namespace Mimeza.OrgCertificate.BLL
                 gwyDSHModel.UPDATE_TIME = ctime; 
                 gwyDSHModel.UPDATE_UNIT = sbr; 
                 gwyDSHModel.EDITION += 1;
-                gwyDSHModel.AUDITING_SJ = int.Parse(Mimeza.OrgCertificate.SystemClass.Constant.GONGWY_DSH_AUDITING_SJ_NOT);//审核状态
+                gwyDSHModel.AUDITING_SJ = int.Parse(Constant.GONGWY_DSH_AUDITING_SJ_NOT);//审核状态
                 gwyDSHModel.DSH_ID = Guid.NewGuid().ToString("N");//审核表ID
                 gwyDSHModel.GONGWY_STATES = "1";
                 gwyDSHModel.JGSY_TYPE = excelZGBMGongwy.JGSY_TYPE;//机构类别

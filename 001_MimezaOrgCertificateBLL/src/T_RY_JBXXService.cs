@@ -295,18 +295,18 @@ namespace Mimeza.OrgCertificate.BLL
             DataSet ds = new DataSet();
             switch (JGSY_TYPE)
             {
-                case Constant.JGLX_SYDW:
-                case Constant.JGLX_SYDWNSJG:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYDW:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYDWNSJG:
                     ds = dal.GetSYDW_SYRYList(strWhere);
                     break;
                 // These types route to the same DAO call as the default branch. Any unlisted or
                 // unknown code therefore also gets the GetZGBM_SYRYList result.
-                case Constant.JGLX_SYSU:
-                case Constant.JGLX_LUNTAN:               
-                case Constant.JGLX_SWSY:
-                case Constant.JGLX_SHYY:
-                case Constant.JGLX_SYWX:
-                case Constant.JGLX_SHJTSY:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYSU:
+                case var _ when JGSY_TYPE == Constant.JGLX_LUNTAN:               
+                case var _ when JGSY_TYPE == Constant.JGLX_SWSY:
+                case var _ when JGSY_TYPE == Constant.JGLX_SHYY:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYWX:
+                case var _ when JGSY_TYPE == Constant.JGLX_SHJTSY:
                     ds = dal.GetZGBM_SYRYList(strWhere);
                     break;
                 default: ds = dal.GetZGBM_SYRYList(strWhere); 
@@ -329,17 +329,17 @@ namespace Mimeza.OrgCertificate.BLL
             DataSet ds = new DataSet();
             switch (JGSY_TYPE)
             {
-                case Constant.JGLX_SYDW:
-                case Constant.JGLX_SYDWNSJG:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYDW:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYDWNSJG:
                     ds = dal.GetSYDWList(strWhere);
                     break;
                 // As in GetSYRYList, these cases and the default branch all call GetZGBMList.
-                case Constant.JGLX_SYSU:
-                case Constant.JGLX_LUNTAN:                
-                case Constant.JGLX_SWSY:
-                case Constant.JGLX_SHYY:
-                case Constant.JGLX_SYWX:
-                case Constant.JGLX_SHJTSY:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYSU:
+                case var _ when JGSY_TYPE == Constant.JGLX_LUNTAN:                
+                case var _ when JGSY_TYPE == Constant.JGLX_SWSY:
+                case var _ when JGSY_TYPE == Constant.JGLX_SHYY:
+                case var _ when JGSY_TYPE == Constant.JGLX_SYWX:
+                case var _ when JGSY_TYPE == Constant.JGLX_SHJTSY:
                     ds = dal.GetZGBMList(strWhere);
                     break;
                 default: ds = dal.GetZGBMList(strWhere);

@@ -4,7 +4,6 @@ using System.Text;
 using System.Reflection;
 using Mimeza.OrgCertificate.Model;
 using System.Collections;
-using Mimeza.OrgCertificate.Common;
 
 
 namespace Mimeza.OrgCertificate.BLL

@@ -186,6 +186,11 @@ namespace Mimeza.OrgCertificate.BLL
         public static string JGLX_XSJGNSJG = "07";
         public static string JGLX_QT = "12";//为了保证机构类型不会出现对应不起来的情况
         /// <summary>
+        /// Unit types T_RY_JBXXService names in its switches; their codes are unknown, so they are
+        /// left unset (those cases take the same query as the default branch).
+        /// </summary>
+        public static string JGLX_SYSU, JGLX_LUNTAN, JGLX_SWSY, JGLX_SHYY, JGLX_SYWX, JGLX_SHJTSY;
+        /// <summary>
         /// Three-digit codes in three ranges, 000 to 009, 100 to 102 and 201 to 204, compared as
         /// text.
         /// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.Model;
 using System.IO;
 

@@ -1896,6 +1896,24 @@ namespace Mimeza.OrgCertificate.DAL
             return DBHelperOleDb.Query(strSql.ToString());
         }
 
+        //获取待审核人员列表（GONGWY_DSH 全部列）
+        public DataSet GetGWYDSHList(string strWhere)
+        {
+            return GetListRight(strWhere);
+        }
+
+        //获取事业单位类待审核人员列表，与 GetSYDW_DSHRYList 同一查询
+        public DataSet GetSYDW_NSX_DSHList(string strWhere)
+        {
+            return GetSYDW_DSHRYList(strWhere);
+        }
+
+        //获取其他类型单位待审核人员列表，与 GetZGBM_DSHRYList 同一查询
+        public DataSet GetQT_NSX_DSHList(string strWhere)
+        {
+            return GetZGBM_DSHRYList(strWhere);
+        }
+
         public bool DeleteDshGongWY(string DelGWYDSH, string DelGWYPhoto)
         {
             Hashtable hsSql = new Hashtable();

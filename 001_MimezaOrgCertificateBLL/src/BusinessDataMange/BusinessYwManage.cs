@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using Mimeza.OrgCertificate.Tools;
-using Mimeza.OrgCertificate.Model.ExtModel;
 using Mimeza.OrgCertificate.Model;
 using System.Windows.Forms;
 namespace Mimeza.OrgCertificate.BLL.BusinessDataMange

@@ -1,10 +1,9 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using Acme.OrgCertificate.Common;
-using Acme.OrgCertificate.Model;
-using Acme.OrgCertificate.DAL;
-namespace Acme.OrgCertificate.BLL
+using Mimeza.OrgCertificate.Model;
+using Mimeza.OrgCertificate.DAL;
+namespace Mimeza.OrgCertificate.BLL
 {
 	/// <summary>
 	/// BUSINESS

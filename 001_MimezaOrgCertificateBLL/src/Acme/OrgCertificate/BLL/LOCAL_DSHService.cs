@@ -1,9 +1,8 @@
 using System.Data;
 using System.Collections.Generic;
-using Acme.OrgCertificate.Common;
-using Acme.OrgCertificate.Model;
-using Acme.OrgCertificate.DAL;
-namespace Acme.OrgCertificate.BLL
+using Mimeza.OrgCertificate.Model;
+using Mimeza.OrgCertificate.DAL;
+namespace Mimeza.OrgCertificate.BLL
 {
 	/// <summary>
 	/// LOCAL_DSH
