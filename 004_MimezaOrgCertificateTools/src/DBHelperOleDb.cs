@@ -379,7 +379,7 @@ namespace Mimeza.OrgCertificate.Tools
                     // here.
                     LogAccess.LogSql("执行Query=" + SQLString + "   成功,返回" + ds.Tables[0].Rows.Count + "条");
                 }
-                catch (System.Data.OleDb.OleDbException ex)
+                catch (OleDbException ex)
                 {
                     connection.Close();
                     LogAccess.LogSqlException("执行Query=" + SQLString + "   出错");

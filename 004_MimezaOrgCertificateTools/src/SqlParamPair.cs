@@ -2,7 +2,7 @@ namespace Mimeza.OrgCertificate.Tools
 {
     public class SqlParamPair
     {
-        public SqlParamPair(string sql, System.Data.OleDb.OleDbParameter[] param)
+        public SqlParamPair(string sql, OleDbParameter[] param)
         {
             // Sql and Param are the statement and its positional parameters for one step of
             // ExecuteSqlTran.
@@ -11,14 +11,14 @@ namespace Mimeza.OrgCertificate.Tools
         }
 
         private string sql;
-        private System.Data.OleDb.OleDbParameter[] param;
+        private OleDbParameter[] param;
 
         public string Sql
         {
             get { return sql; }
             set { sql = value; }
         }
-        public System.Data.OleDb.OleDbParameter[] Param
+        public OleDbParameter[] Param
         {
             get { return param; }
             set { param = value; }
