@@ -40,7 +40,7 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			StringBuilder strSql1=new StringBuilder();
-            List<System.Data.OleDb.OleDbParameter> parameters = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> parameters = new List<OleDbParameter>();
 			StringBuilder strSql2=new StringBuilder();
 			if (model.bianwry_id != null)
 			{

@@ -210,7 +210,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_CODE,");
 				Str_Parameters.Append("@JGSY_CODE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_CODE;
 			}
 			if (model.JGSY_PARENT_CODE != null)
@@ -218,7 +218,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_PARENT_CODE,");
 				Str_Parameters.Append("@JGSY_PARENT_CODE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_PARENT_CODE", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_PARENT_CODE", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_PARENT_CODE;
 			}
 			if (model.DEP_CODE != null)
@@ -226,7 +226,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("DEP_CODE,");
 				Str_Parameters.Append("@DEP_CODE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@DEP_CODE", OleDbType.VarChar,6));
+				parameters.Add(new OleDbParameter("@DEP_CODE", OleDbType.VarChar,6));
 				parameters[parameters.Count - 1].Value = model.DEP_CODE;
 			}
 			if (model.JGSY_NAME != null)
@@ -234,7 +234,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_NAME,");
 				Str_Parameters.Append("@JGSY_NAME,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_NAME", OleDbType.VarChar,200));
+				parameters.Add(new OleDbParameter("@JGSY_NAME", OleDbType.VarChar,200));
 				parameters[parameters.Count - 1].Value = model.JGSY_NAME;
 			}
 			if (model.JGSY_TYPE != null)
@@ -242,7 +242,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_TYPE,");
 				Str_Parameters.Append("@JGSY_TYPE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_TYPE", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_TYPE", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_TYPE;
 			}
 			if (model.JGSY_PARENT_TYPE != null)
@@ -250,7 +250,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_PARENT_TYPE,");
 				Str_Parameters.Append("@JGSY_PARENT_TYPE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_PARENT_TYPE", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_PARENT_TYPE", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_PARENT_TYPE;
 			}
 			if (model.JGSY_SYSTEM_CODE != null)
@@ -258,7 +258,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_SYSTEM_CODE,");
 				Str_Parameters.Append("@JGSY_SYSTEM_CODE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_SYSTEM_CODE", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_SYSTEM_CODE", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_SYSTEM_CODE;
 			}
 			if (model.JGSY_STATES != null)
@@ -266,7 +266,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_STATES,");
 				Str_Parameters.Append("@JGSY_STATES,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STATES", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_STATES", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_STATES;
 			}
 			if (model.JGSY_CHILDRENSUM != null)
@@ -274,7 +274,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_CHILDRENSUM,");
 				Str_Parameters.Append("@JGSY_CHILDRENSUM,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CHILDRENSUM", OleDbType.Integer,4));
+				parameters.Add(new OleDbParameter("@JGSY_CHILDRENSUM", OleDbType.Integer,4));
 				parameters[parameters.Count - 1].Value = model.JGSY_CHILDRENSUM;
 			}
 			if (model.JGSY_CODE_ORDER != null)
@@ -282,7 +282,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_CODE_ORDER,");
 				Str_Parameters.Append("@JGSY_CODE_ORDER,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE_ORDER", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_CODE_ORDER", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_CODE_ORDER;
 			}
 			if (model.UPDATE_TIME != null)
@@ -290,7 +290,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("UPDATE_TIME,");
 				Str_Parameters.Append("@UPDATE_TIME,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_TIME", OleDbType.Date));
+				parameters.Add(new OleDbParameter("@UPDATE_TIME", OleDbType.Date));
 				parameters[parameters.Count - 1].Value = model.UPDATE_TIME;
 			}
 			if (model.CHEXIAO_TIME != null)
@@ -298,7 +298,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("CHEXIAO_TIME,");
 				Str_Parameters.Append("@CHEXIAO_TIME,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_TIME", OleDbType.Date));
+				parameters.Add(new OleDbParameter("@CHEXIAO_TIME", OleDbType.Date));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_TIME;
 			}
 			if (model.CHEXIAO_WH != null)
@@ -306,7 +306,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("CHEXIAO_WH,");
 				Str_Parameters.Append("@CHEXIAO_WH,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_WH", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@CHEXIAO_WH", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_WH;
 			}
 			if (model.CHEXIAO_SYSTEM_TIME != null)
@@ -314,7 +314,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("CHEXIAO_SYSTEM_TIME,");
 				Str_Parameters.Append("@CHEXIAO_SYSTEM_TIME,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_SYSTEM_TIME", OleDbType.Date));
+				parameters.Add(new OleDbParameter("@CHEXIAO_SYSTEM_TIME", OleDbType.Date));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_SYSTEM_TIME;
 			}
 			if (model.EDITION != null)
@@ -322,7 +322,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("EDITION,");
 				Str_Parameters.Append("@EDITION,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@EDITION", OleDbType.Integer,4));
+				parameters.Add(new OleDbParameter("@EDITION", OleDbType.Integer,4));
 				parameters[parameters.Count - 1].Value = model.EDITION;
 			}
 			if (model.UPDATE_UNIT != null)
@@ -330,7 +330,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("UPDATE_UNIT,");
 				Str_Parameters.Append("@UPDATE_UNIT,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_UNIT", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@UPDATE_UNIT", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.UPDATE_UNIT;
 			}
 			if (model.JGSY_STANDBY1 != null)
@@ -338,7 +338,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_STANDBY1,");
 				Str_Parameters.Append("@JGSY_STANDBY1,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY1", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_STANDBY1", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_STANDBY1;
 			}
 			if (model.JGSY_STANDBY2 != null)
@@ -346,7 +346,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_STANDBY2,");
 				Str_Parameters.Append("@JGSY_STANDBY2,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY2", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_STANDBY2", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_STANDBY2;
 			}
 			if (model.JGSY_IFVERTICAL != null)
@@ -354,7 +354,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_IFVERTICAL,");
 				Str_Parameters.Append("@JGSY_IFVERTICAL,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_IFVERTICAL", OleDbType.VarChar,1));
+				parameters.Add(new OleDbParameter("@JGSY_IFVERTICAL", OleDbType.VarChar,1));
 				parameters[parameters.Count - 1].Value = model.JGSY_IFVERTICAL;
 			}
 			if (model.JGSY_RYSBFS != null)
@@ -362,7 +362,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_RYSBFS,");
 				Str_Parameters.Append("@JGSY_RYSBFS,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_RYSBFS", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_RYSBFS", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_RYSBFS;
 			}
 			if (model.JGSY_SZBM != null)
@@ -370,7 +370,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_SZBM,");
 				Str_Parameters.Append("@JGSY_SZBM,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_SZBM", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_SZBM", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_SZBM;
 			}
 			if (model.JGSY_CHECKSTATE != null)
@@ -378,7 +378,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_CHECKSTATE,");
 				Str_Parameters.Append("@JGSY_CHECKSTATE,");
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CHECKSTATE", OleDbType.Integer,4));
+				parameters.Add(new OleDbParameter("@JGSY_CHECKSTATE", OleDbType.Integer,4));
 				parameters[parameters.Count - 1].Value = model.JGSY_CHECKSTATE;
 			}
 			if (model.JGSY_IFZFJG != null)
@@ -386,7 +386,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("JGSY_IFZFJG,");
 				Str_Parameters.Append("@JGSY_IFZFJG,");
 
-                parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_IFZFJG", OleDbType.VarChar, 1));
+                parameters.Add(new OleDbParameter("@JGSY_IFZFJG", OleDbType.VarChar, 1));
 				parameters[parameters.Count - 1].Value = model.JGSY_IFZFJG;
 			}
             if (model.UNIFY_CODE != null)
@@ -394,7 +394,7 @@ namespace Mimeza.OrgCertificate.DAL
                 strSql1.Append("UNIFY_CODE,");
                 Str_Parameters.Append("@UNIFY_CODE,");
 
-                parameters.Add(new System.Data.OleDb.OleDbParameter("@UNIFY_CODE", OleDbType.VarChar, 18));
+                parameters.Add(new OleDbParameter("@UNIFY_CODE", OleDbType.VarChar, 18));
                 parameters[parameters.Count - 1].Value = model.UNIFY_CODE;
             }
 			if (model.CHEXIAO_YY != null)
@@ -402,7 +402,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql1.Append("CHEXIAO_YY,");
 				Str_Parameters.Append("@CHEXIAO_YY,");
 
-                parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_YY", OleDbType.VarChar, 32));
+                parameters.Add(new OleDbParameter("@CHEXIAO_YY", OleDbType.VarChar, 32));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_YY;
 			}
 			if (strSql1.ToString().EndsWith(","))
@@ -447,154 +447,154 @@ namespace Mimeza.OrgCertificate.DAL
 			{
 				StrSql +="JGSY_PARENT_CODE = @JGSY_PARENT_CODE,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_PARENT_CODE", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_PARENT_CODE", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_PARENT_CODE;
 			}
 			if (model.DEP_CODE != null)
 			{
 				StrSql +="DEP_CODE = @DEP_CODE,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@DEP_CODE", OleDbType.VarChar,6));
+				parameters.Add(new OleDbParameter("@DEP_CODE", OleDbType.VarChar,6));
 				parameters[parameters.Count - 1].Value = model.DEP_CODE;
 			}
 			if (model.JGSY_NAME != null)
 			{
 				StrSql +="JGSY_NAME = @JGSY_NAME,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_NAME", OleDbType.VarChar,200));
+				parameters.Add(new OleDbParameter("@JGSY_NAME", OleDbType.VarChar,200));
 				parameters[parameters.Count - 1].Value = model.JGSY_NAME;
 			}
 			if (model.JGSY_TYPE != null)
 			{
 				StrSql +="JGSY_TYPE = @JGSY_TYPE,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_TYPE", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_TYPE", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_TYPE;
 			}
 			if (model.JGSY_PARENT_TYPE != null)
 			{
 				StrSql +="JGSY_PARENT_TYPE = @JGSY_PARENT_TYPE,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_PARENT_TYPE", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_PARENT_TYPE", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_PARENT_TYPE;
 			}
 			if (model.JGSY_SYSTEM_CODE != null)
 			{
 				StrSql +="JGSY_SYSTEM_CODE = @JGSY_SYSTEM_CODE,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_SYSTEM_CODE", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_SYSTEM_CODE", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_SYSTEM_CODE;
 			}
 			if (model.JGSY_STATES != null)
 			{
 				StrSql +="JGSY_STATES = @JGSY_STATES,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STATES", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_STATES", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_STATES;
 			}
 			if (model.JGSY_CHILDRENSUM != null)
 			{
 				StrSql +="JGSY_CHILDRENSUM = @JGSY_CHILDRENSUM,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CHILDRENSUM", OleDbType.Integer,4));
+				parameters.Add(new OleDbParameter("@JGSY_CHILDRENSUM", OleDbType.Integer,4));
 				parameters[parameters.Count - 1].Value = model.JGSY_CHILDRENSUM;
 			}
 			if (model.JGSY_CODE_ORDER != null)
 			{
 				StrSql +="JGSY_CODE_ORDER = @JGSY_CODE_ORDER,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE_ORDER", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_CODE_ORDER", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_CODE_ORDER;
 			}
 			if (model.UPDATE_TIME != null)
 			{
 				StrSql +="UPDATE_TIME = @UPDATE_TIME,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_TIME", OleDbType.Date));
+				parameters.Add(new OleDbParameter("@UPDATE_TIME", OleDbType.Date));
 				parameters[parameters.Count - 1].Value = model.UPDATE_TIME;
 			}
 			if (model.CHEXIAO_TIME != null)
 			{
 				StrSql +="CHEXIAO_TIME = @CHEXIAO_TIME,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_TIME", OleDbType.Date));
+				parameters.Add(new OleDbParameter("@CHEXIAO_TIME", OleDbType.Date));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_TIME;
 			}
 			if (model.CHEXIAO_WH != null)
 			{
 				StrSql +="CHEXIAO_WH = @CHEXIAO_WH,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_WH", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@CHEXIAO_WH", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_WH;
 			}
 			if (model.CHEXIAO_SYSTEM_TIME != null)
 			{
 				StrSql +="CHEXIAO_SYSTEM_TIME = @CHEXIAO_SYSTEM_TIME,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_SYSTEM_TIME", OleDbType.Date));
+				parameters.Add(new OleDbParameter("@CHEXIAO_SYSTEM_TIME", OleDbType.Date));
 				parameters[parameters.Count - 1].Value = model.CHEXIAO_SYSTEM_TIME;
 			}
 			if (model.EDITION != null)
 			{
 				StrSql +="EDITION = @EDITION,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@EDITION", OleDbType.Integer,4));
+				parameters.Add(new OleDbParameter("@EDITION", OleDbType.Integer,4));
 				parameters[parameters.Count - 1].Value = model.EDITION;
 			}
 			if (model.UPDATE_UNIT != null)
 			{
 				StrSql +="UPDATE_UNIT = @UPDATE_UNIT,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_UNIT", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@UPDATE_UNIT", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.UPDATE_UNIT;
 			}
 			if (model.JGSY_STANDBY1 != null)
 			{
 				StrSql +="JGSY_STANDBY1 = @JGSY_STANDBY1,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY1", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_STANDBY1", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_STANDBY1;
 			}
 			if (model.JGSY_STANDBY2 != null)
 			{
 				StrSql +="JGSY_STANDBY2 = @JGSY_STANDBY2,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY2", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_STANDBY2", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_STANDBY2;
 			}
 			if (model.JGSY_IFVERTICAL != null)
 			{
 				StrSql +="JGSY_IFVERTICAL = @JGSY_IFVERTICAL,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_IFVERTICAL", OleDbType.VarChar,1));
+				parameters.Add(new OleDbParameter("@JGSY_IFVERTICAL", OleDbType.VarChar,1));
 				parameters[parameters.Count - 1].Value = model.JGSY_IFVERTICAL;
 			}
 			if (model.JGSY_RYSBFS != null)
 			{
 				StrSql +="JGSY_RYSBFS = @JGSY_RYSBFS,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_RYSBFS", OleDbType.VarChar,2));
+				parameters.Add(new OleDbParameter("@JGSY_RYSBFS", OleDbType.VarChar,2));
 				parameters[parameters.Count - 1].Value = model.JGSY_RYSBFS;
 			}
 			if (model.JGSY_SZBM != null)
 			{
 				StrSql +="JGSY_SZBM = @JGSY_SZBM,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_SZBM", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_SZBM", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_SZBM;
 			}
 			if (model.JGSY_CHECKSTATE != null)
 			{
 				StrSql +="JGSY_CHECKSTATE = @JGSY_CHECKSTATE,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CHECKSTATE", OleDbType.Integer,4));
+				parameters.Add(new OleDbParameter("@JGSY_CHECKSTATE", OleDbType.Integer,4));
 				parameters[parameters.Count - 1].Value = model.JGSY_CHECKSTATE;
 			}
 			if (model.JGSY_IFZFJG != null)
 			{
 				StrSql +="JGSY_IFZFJG = @JGSY_IFZFJG,";
 				
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_IFZFJG", OleDbType.VarChar,1));
+				parameters.Add(new OleDbParameter("@JGSY_IFZFJG", OleDbType.VarChar,1));
 				parameters[parameters.Count - 1].Value = model.JGSY_IFZFJG;
 			}
 
@@ -602,7 +602,7 @@ namespace Mimeza.OrgCertificate.DAL
             {
                 StrSql += "CHEXIAO_YY = @CHEXIAO_YY,";
 
-                parameters.Add(new System.Data.OleDb.OleDbParameter("@CHEXIAO_YY", OleDbType.VarChar, 32));
+                parameters.Add(new OleDbParameter("@CHEXIAO_YY", OleDbType.VarChar, 32));
                 parameters[parameters.Count - 1].Value = model.CHEXIAO_YY;
             }
 
@@ -610,13 +610,13 @@ namespace Mimeza.OrgCertificate.DAL
             {
                 StrSql += "UNIFY_CODE = @UNIFY_CODE,";
 
-                parameters.Add(new System.Data.OleDb.OleDbParameter("@UNIFY_CODE", OleDbType.VarChar, 18));
+                parameters.Add(new OleDbParameter("@UNIFY_CODE", OleDbType.VarChar, 18));
                 parameters[parameters.Count - 1].Value = model.UNIFY_CODE;
             }
 
             if (model.JGSY_CODE != null)
 			{					
-				parameters.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100));
+				parameters.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100));
 				parameters[parameters.Count - 1].Value = model.JGSY_CODE;
 			}
 			strSql.Append("update JGSY_COMMON set ");

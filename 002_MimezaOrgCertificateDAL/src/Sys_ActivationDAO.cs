@@ -17,8 +17,8 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) from sys_Activation");
             strSql.Append(" where JGSY_CODE=@JGSY_CODE ");
-            System.Data.OleDb.OleDbParameter[] parameters = {
-					new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar,100)			};
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100)			};
             parameters[0].Value = JGSY_CODE;
 
             return DBHelperOleDb.Exists(strSql.ToString(), parameters);
@@ -32,20 +32,20 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             StringBuilder strSql1 = new StringBuilder();
-            List<System.Data.OleDb.OleDbParameter> sqlParams = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> sqlParams = new List<OleDbParameter>();
             StringBuilder strSql2 = new StringBuilder();
             if (model.JGSY_CODE != null)
             {
                 strSql1.Append("JGSY_CODE,");
                 strSql2.Append("@JGSY_CODE,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_CODE;
             }
             if (model.Activation != null)
             {
                 strSql1.Append("Activation,");
                 strSql2.Append("@Activation,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@Activation", System.Data.OleDb.OleDbType.Integer, 4));
+                sqlParams.Add(new OleDbParameter("@Activation", OleDbType.Integer, 4));
                 sqlParams[sqlParams.Count - 1].Value = model.Activation;
             }
             if (strSql1.ToString().EndsWith(","))
@@ -86,16 +86,16 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             string strSql1 = string.Empty;
-            List<System.Data.OleDb.OleDbParameter> sqlParams = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> sqlParams = new List<OleDbParameter>();
             if (model.Activation != null)
             {
                 strSql1 += "Activation = @Activation,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@Activation", System.Data.OleDb.OleDbType.Integer, 4));
+                sqlParams.Add(new OleDbParameter("@Activation", OleDbType.Integer, 4));
                 sqlParams[sqlParams.Count - 1].Value = model.Activation;
             }
             if (model.JGSY_CODE != null)
             {
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_CODE;
             }
             strSql.Append("update sys_Activation set ");
@@ -129,8 +129,8 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from sys_Activation ");
             strSql.Append(" where JGSY_CODE=@JGSY_CODE ");
-            System.Data.OleDb.OleDbParameter[] parameters = {
-					new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar,100)			};
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100)			};
             parameters[0].Value = JGSY_CODE;
 
             int rows = DBHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
@@ -149,12 +149,12 @@ namespace Mimeza.OrgCertificate.DAL
         public bool DeleteList(string JGSY_CODElist)
         {
             StringBuilder strSql = new StringBuilder();
-            List<System.Data.OleDb.OleDbParameter> sqlParams = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> sqlParams = new List<OleDbParameter>();
             List<string> paramNames = new List<string>();
             foreach (string item in (JGSY_CODElist ?? string.Empty).Split(','))
             {
                 paramNames.Add("@JGSY_CODE" + paramNames.Count);
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter(paramNames[paramNames.Count - 1], System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter(paramNames[paramNames.Count - 1], OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = item.Trim().Trim('\'');
             }
             strSql.Append("delete from sys_Activation ");
@@ -180,8 +180,8 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select JGSY_CODE,Activation from sys_Activation ");
             strSql.Append(" where JGSY_CODE=@JGSY_CODE ");
-            System.Data.OleDb.OleDbParameter[] parameters = {
-					new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar,100)			};
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@JGSY_CODE", OleDbType.VarChar,100)			};
             parameters[0].Value = JGSY_CODE;
 
             Mimeza.OrgCertificate.Model.Sys_Activation model = new Mimeza.OrgCertificate.Model.Sys_Activation();

@@ -17,8 +17,8 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select count(1) from YWSB");
             strSql.Append(" where YWSB_ID=@YWSB_ID ");
-            System.Data.OleDb.OleDbParameter[] parameters = {
-					new System.Data.OleDb.OleDbParameter("@YWSB_ID", System.Data.OleDb.OleDbType.VarChar,200)			};
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@YWSB_ID", OleDbType.VarChar,200)			};
             parameters[0].Value = YWSB_ID;
 
             return DBHelperOleDb.Exists(strSql.ToString(), parameters);
@@ -32,111 +32,111 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             StringBuilder strSql1 = new StringBuilder();
-            List<System.Data.OleDb.OleDbParameter> sqlParams = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> sqlParams = new List<OleDbParameter>();
             StringBuilder strSql2 = new StringBuilder();
             if (model.YWSB_ID != null)
             {
                 strSql1.Append("YWSB_ID,");
                 strSql2.Append("@YWSB_ID,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_ID", System.Data.OleDb.OleDbType.VarChar, 200));
+                sqlParams.Add(new OleDbParameter("@YWSB_ID", OleDbType.VarChar, 200));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_ID;
             }
             if (model.JGSY_CODE != null)
             {
                 strSql1.Append("JGSY_CODE,");
                 strSql2.Append("@JGSY_CODE,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_CODE;
             }
             if (model.JGSY_NAME != null)
             {
                 strSql1.Append("JGSY_NAME,");
                 strSql2.Append("@JGSY_NAME,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_NAME", System.Data.OleDb.OleDbType.VarChar, 200));
+                sqlParams.Add(new OleDbParameter("@JGSY_NAME", OleDbType.VarChar, 200));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_NAME;
             }
             if (model.JGSY_TYPE != null)
             {
                 strSql1.Append("JGSY_TYPE,");
                 strSql2.Append("@JGSY_TYPE,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_TYPE", System.Data.OleDb.OleDbType.VarChar, 2));
+                sqlParams.Add(new OleDbParameter("@JGSY_TYPE", OleDbType.VarChar, 2));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_TYPE;
             }
             if (model.DEP_CODE != null)
             {
                 strSql1.Append("DEP_CODE,");
                 strSql2.Append("@DEP_CODE,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@DEP_CODE", System.Data.OleDb.OleDbType.VarChar, 6));
+                sqlParams.Add(new OleDbParameter("@DEP_CODE", OleDbType.VarChar, 6));
                 sqlParams[sqlParams.Count - 1].Value = model.DEP_CODE;
             }
             if (model.YWSB_SB_STATE != null)
             {
                 strSql1.Append("YWSB_SB_STATE,");
                 strSql2.Append("@YWSB_SB_STATE,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_STATE", System.Data.OleDb.OleDbType.VarChar, 2));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_STATE", OleDbType.VarChar, 2));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_STATE;
             }
             if (model.YWSB_SB_TIME != null)
             {
                 strSql1.Append("YWSB_SB_TIME,");
                 strSql2.Append("@YWSB_SB_TIME,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_TIME", System.Data.OleDb.OleDbType.Date));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_TIME", OleDbType.Date));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_TIME;
             }
             if (model.YWSB_SB_CON_TABLENAME != null)
             {
                 strSql1.Append("YWSB_SB_CON_TABLENAME,");
                 strSql2.Append("@YWSB_SB_CON_TABLENAME,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_CON_TABLENAME", System.Data.OleDb.OleDbType.VarChar, 0));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_CON_TABLENAME", OleDbType.VarChar, 0));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_CON_TABLENAME;
             }
             if (model.YWSB_SB_CONTENT != null)
             {
                 strSql1.Append("YWSB_SB_CONTENT,");
                 strSql2.Append("@YWSB_SB_CONTENT,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_CONTENT", System.Data.OleDb.OleDbType.VarChar, 0));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_CONTENT", OleDbType.VarChar, 0));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_CONTENT;
             }
             if (model.YWSB_SB_TYPE != null)
             {
                 strSql1.Append("YWSB_SB_TYPE,");
                 strSql2.Append("@YWSB_SB_TYPE,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_TYPE", System.Data.OleDb.OleDbType.VarChar, 2));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_TYPE", OleDbType.VarChar, 2));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_TYPE;
             }
             if (model.JGSY_STANDBY2 != null)
             {
                 strSql1.Append("JGSY_STANDBY2,");
                 strSql2.Append("@JGSY_STANDBY2,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY2", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_STANDBY2", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_STANDBY2;
             }
             if (model.JGSY_STANDBY1 != null)
             {
                 strSql1.Append("JGSY_STANDBY1,");
                 strSql2.Append("@JGSY_STANDBY1,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY1", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_STANDBY1", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_STANDBY1;
             }
             if (model.EDITION != null)
             {
                 strSql1.Append("EDITION,");
                 strSql2.Append("@EDITION,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@EDITION", System.Data.OleDb.OleDbType.Integer, 4));
+                sqlParams.Add(new OleDbParameter("@EDITION", OleDbType.Integer, 4));
                 sqlParams[sqlParams.Count - 1].Value = model.EDITION;
             }
             if (model.UPDATE_UNIT != null)
             {
                 strSql1.Append("UPDATE_UNIT,");
                 strSql2.Append("@UPDATE_UNIT,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_UNIT", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@UPDATE_UNIT", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.UPDATE_UNIT;
             }
             if (model.UPDATE_TIME != null)
             {
                 strSql1.Append("UPDATE_TIME,");
                 strSql2.Append("@UPDATE_TIME,");
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_TIME", System.Data.OleDb.OleDbType.Date));
+                sqlParams.Add(new OleDbParameter("@UPDATE_TIME", OleDbType.Date));
                 sqlParams[sqlParams.Count - 1].Value = model.UPDATE_TIME;
             }
             if (strSql1.ToString().EndsWith(","))
@@ -185,94 +185,94 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             string strSql1 = string.Empty;
-            List<System.Data.OleDb.OleDbParameter> sqlParams = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> sqlParams = new List<OleDbParameter>();
             if (model.JGSY_CODE != null)
             {
                 strSql1 += "JGSY_CODE = @JGSY_CODE,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_CODE", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_CODE;
             }
             if (model.JGSY_NAME != null)
             {
                 strSql1 += "JGSY_NAME = @JGSY_NAME,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_NAME", System.Data.OleDb.OleDbType.VarChar, 200));
+                sqlParams.Add(new OleDbParameter("@JGSY_NAME", OleDbType.VarChar, 200));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_NAME;
             }
             if (model.JGSY_TYPE != null)
             {
                 strSql1 += "JGSY_TYPE = @JGSY_TYPE,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_TYPE", System.Data.OleDb.OleDbType.VarChar, 2));
+                sqlParams.Add(new OleDbParameter("@JGSY_TYPE", OleDbType.VarChar, 2));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_TYPE;
             }
             if (model.DEP_CODE != null)
             {
                 strSql1 += "DEP_CODE = @DEP_CODE,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@DEP_CODE", System.Data.OleDb.OleDbType.VarChar, 6));
+                sqlParams.Add(new OleDbParameter("@DEP_CODE", OleDbType.VarChar, 6));
                 sqlParams[sqlParams.Count - 1].Value = model.DEP_CODE;
             }
             if (model.YWSB_SB_STATE != null)
             {
                 strSql1 += "YWSB_SB_STATE = @YWSB_SB_STATE,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_STATE", System.Data.OleDb.OleDbType.VarChar, 2));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_STATE", OleDbType.VarChar, 2));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_STATE;
             }
             if (model.YWSB_SB_TIME != null)
             {
                 strSql1 += "YWSB_SB_TIME = @YWSB_SB_TIME,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_TIME", System.Data.OleDb.OleDbType.Date));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_TIME", OleDbType.Date));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_TIME;
             }
             if (model.YWSB_SB_CON_TABLENAME != null)
             {
                 strSql1 += "YWSB_SB_CON_TABLENAME = @YWSB_SB_CON_TABLENAME,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_CON_TABLENAME", System.Data.OleDb.OleDbType.VarChar, 0));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_CON_TABLENAME", OleDbType.VarChar, 0));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_CON_TABLENAME;
             }
             if (model.YWSB_SB_CONTENT != null)
             {
                 strSql1 += "YWSB_SB_CONTENT = @YWSB_SB_CONTENT,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_CONTENT", System.Data.OleDb.OleDbType.VarChar, 0));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_CONTENT", OleDbType.VarChar, 0));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_CONTENT;
             }
             if (model.YWSB_SB_TYPE != null)
             {
                 strSql1 += "YWSB_SB_TYPE = @YWSB_SB_TYPE,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_SB_TYPE", System.Data.OleDb.OleDbType.VarChar, 2));
+                sqlParams.Add(new OleDbParameter("@YWSB_SB_TYPE", OleDbType.VarChar, 2));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_SB_TYPE;
             }
             if (model.JGSY_STANDBY2 != null)
             {
                 strSql1 += "JGSY_STANDBY2 = @JGSY_STANDBY2,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY2", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_STANDBY2", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_STANDBY2;
             }
             if (model.JGSY_STANDBY1 != null)
             {
                 strSql1 += "JGSY_STANDBY1 = @JGSY_STANDBY1,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@JGSY_STANDBY1", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@JGSY_STANDBY1", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.JGSY_STANDBY1;
             }
             if (model.EDITION != null)
             {
                 strSql1 += "EDITION = @EDITION,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@EDITION", System.Data.OleDb.OleDbType.Integer, 4));
+                sqlParams.Add(new OleDbParameter("@EDITION", OleDbType.Integer, 4));
                 sqlParams[sqlParams.Count - 1].Value = model.EDITION;
             }
             if (model.UPDATE_UNIT != null)
             {
                 strSql1 += "UPDATE_UNIT = @UPDATE_UNIT,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_UNIT", System.Data.OleDb.OleDbType.VarChar, 100));
+                sqlParams.Add(new OleDbParameter("@UPDATE_UNIT", OleDbType.VarChar, 100));
                 sqlParams[sqlParams.Count - 1].Value = model.UPDATE_UNIT;
             }
             if (model.UPDATE_TIME != null)
             {
                 strSql1 += "UPDATE_TIME = @UPDATE_TIME,";
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@UPDATE_TIME", System.Data.OleDb.OleDbType.Date));
+                sqlParams.Add(new OleDbParameter("@UPDATE_TIME", OleDbType.Date));
                 sqlParams[sqlParams.Count - 1].Value = model.UPDATE_TIME;
             }
             if (model.YWSB_ID != null)
             {
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter("@YWSB_ID", System.Data.OleDb.OleDbType.VarChar, 200));
+                sqlParams.Add(new OleDbParameter("@YWSB_ID", OleDbType.VarChar, 200));
                 sqlParams[sqlParams.Count - 1].Value = model.YWSB_ID;
             }
             strSql.Append("update YWSB set ");
@@ -306,8 +306,8 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from YWSB ");
             strSql.Append(" where YWSB_ID=@YWSB_ID ");
-            System.Data.OleDb.OleDbParameter[] parameters = {
-					new System.Data.OleDb.OleDbParameter("@YWSB_ID", System.Data.OleDb.OleDbType.VarChar,200)			};
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@YWSB_ID", OleDbType.VarChar,200)			};
             parameters[0].Value = YWSB_ID;
 
             int rows = DBHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
@@ -326,12 +326,12 @@ namespace Mimeza.OrgCertificate.DAL
         public bool DeleteList(string YWSB_IDlist)
         {
             StringBuilder strSql = new StringBuilder();
-            List<System.Data.OleDb.OleDbParameter> sqlParams = new List<System.Data.OleDb.OleDbParameter>();
+            List<OleDbParameter> sqlParams = new List<OleDbParameter>();
             List<string> paramNames = new List<string>();
             foreach (string item in (YWSB_IDlist ?? string.Empty).Split(','))
             {
                 paramNames.Add("@YWSB_ID" + paramNames.Count);
-                sqlParams.Add(new System.Data.OleDb.OleDbParameter(paramNames[paramNames.Count - 1], System.Data.OleDb.OleDbType.VarChar, 200));
+                sqlParams.Add(new OleDbParameter(paramNames[paramNames.Count - 1], OleDbType.VarChar, 200));
                 sqlParams[sqlParams.Count - 1].Value = item.Trim().Trim('\'');
             }
             strSql.Append("delete from YWSB ");
@@ -357,8 +357,8 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select YWSB_ID,JGSY_CODE,JGSY_NAME,JGSY_TYPE,DEP_CODE,YWSB_SB_STATE,YWSB_SB_TIME,YWSB_SB_CON_TABLENAME,YWSB_SB_CONTENT,YWSB_SB_TYPE,JGSY_STANDBY2,JGSY_STANDBY1 from YWSB ");
             strSql.Append(" where YWSB_ID=@YWSB_ID ");
-            System.Data.OleDb.OleDbParameter[] parameters = {
-					new System.Data.OleDb.OleDbParameter("@YWSB_ID", System.Data.OleDb.OleDbType.VarChar,200)			};
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@YWSB_ID", OleDbType.VarChar,200)			};
             parameters[0].Value = YWSB_ID;
 
             Mimeza.OrgCertificate.Model.YWSB model = new Mimeza.OrgCertificate.Model.YWSB();
