@@ -49,7 +49,7 @@ namespace Mimeza.OrgCertificate.Tools
         private static XmlNode ReadMapping(string key)
         {
             //读取Mapping文件
-            string path = Application.StartupPath + "\\SqlMapping.config";
+            string path = AppDomain.CurrentDomain.BaseDirectory + "\\SqlMapping.config";
             XmlDocument doc = new XmlDocument();
             // A null resolver stops external DTDs and entities from being fetched while the file
             // is loaded.
