@@ -14,6 +14,7 @@ namespace OrgCertificate.Tests
     /// The services as the screens call them, over a copy of the seeded database (what Main does
     /// after the key check: DBHelperOleDb.DBPath pointed at a local folder).
     /// </summary>
+    [Collection("database")]
     public class ServiceTests
     {
         const string Code = "T00001";
