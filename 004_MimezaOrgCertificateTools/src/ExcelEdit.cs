@@ -473,18 +473,18 @@ namespace Mimeza.OrgCertificate.Tools
             // application itself is released.
             if (excelWorksheet != null)
             {
-                Marshal.ReleaseComObject(excelWorksheet);
+                if (Marshal.IsComObject(excelWorksheet)) Marshal.ReleaseComObject(excelWorksheet);
                 excelWorksheet = null;
             }
             if (excelWorkbook != null)
             {
                
-                 Marshal.ReleaseComObject(excelWorkbook);
+                 if (Marshal.IsComObject(excelWorkbook)) Marshal.ReleaseComObject(excelWorkbook);
                  excelWorkbook = null;
             }
             if (excelWorkbooks != null)
             {
-                Marshal.ReleaseComObject(excelWorkbooks);
+                if (Marshal.IsComObject(excelWorkbooks)) Marshal.ReleaseComObject(excelWorkbooks);
                 excelWorkbooks = null;
             }
 
@@ -498,7 +498,7 @@ namespace Mimeza.OrgCertificate.Tools
             // method already needs a live application at the start.
             if (excelApplication != null)
             {
-                Marshal.ReleaseComObject(excelApplication);
+                if (Marshal.IsComObject(excelApplication)) Marshal.ReleaseComObject(excelApplication);
                 excelApplication = null;
             }
             GC.Collect();
