@@ -1,4 +1,5 @@
 using System.Configuration;
+using E.UKeyService;
 
 namespace Mimeza.OrgCertificate.Tools
 {

@@ -3,6 +3,7 @@ using System.Data.OleDb;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
+using E.UKeyService;
 
 namespace Mimeza.OrgCertificate.Tools
 {
