@@ -298,9 +298,9 @@ namespace Mimeza.OrgCertificate.Tools
             // The root must end with a separator, so that a sibling such as "out2" does not pass a
             // prefix check against "out".
             string root = Path.GetFullPath(baseDir + "\\");
-            if (!root.EndsWith("\\"))
+            if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                root += "\\";
+                root += Path.DirectorySeparatorChar;
             }
             return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }

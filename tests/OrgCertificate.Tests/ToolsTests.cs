@@ -26,6 +26,55 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void ValidateMethod_postcode_and_name_rules()
+        {
+            Assert.Equal("", ValidateMethod.ValidateYZBM("050000"));
+            Assert.NotEqual("", ValidateMethod.ValidateYZBM("05000"));
+            Assert.NotEqual("", ValidateMethod.ValidateYZBM("05000a"));
+            Assert.Equal("", ValidateMethod.ValidateName("张三"));
+            Assert.Equal("", ValidateMethod.ValidateName(""));
+            Assert.NotEqual("", ValidateMethod.ValidateName("Zhang San"));
+        }
+
+        [Fact]
+        public void SharpZipLibHelper_compresses_a_package_folder_and_unzips_it_back()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "ToolsTests_" + System.Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(root, "YWSB_001");
+            Directory.CreateDirectory(Path.Combine(folder, "DATA"));
+            File.WriteAllText(Path.Combine(folder, "info.xml"), "<业务/>");
+            File.WriteAllBytes(Path.Combine(folder, "DATA", "data.mdb"), new byte[] { 1, 2, 3, 4, 5 });
+            try
+            {
+                SharpZipLibHelper helper = new SharpZipLibHelper();
+                Assert.True(helper.Compress(folder, folder + ".zip", true));
+                Assert.False(helper.Compress(folder, folder + ".zip", true));
+
+                string target = Path.Combine(root, "out");
+                helper.UnZipDirectory(folder + ".zip", target, "");
+                Assert.Equal("<业务/>", File.ReadAllText(Path.Combine(target, "info.xml")));
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 5 }, File.ReadAllBytes(Path.Combine(target, "DATA", "data.mdb")));
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void Key_check_with_no_key_plugged_in_finds_no_drive_and_counts_as_expired()
+        {
+            EliteE eliteE = new EliteE();
+            Assert.Equal("", eliteE.QueryDriveName());
+            Assert.NotEqual(0u, eliteE.InitUniKey());
+
+            SenseUKeyImplementIUKey ukey = new SenseUKeyImplementIUKey();
+            string message = "", limitedTime = "";
+            Assert.True(ukey.QueryIsExpire("http://127.0.0.1:1/", ref message, ref limitedTime));
+            Assert.StartsWith(SenseUKeyImplementIUKey.UKEY_IS_EXPIRE_MSG, message);
+        }
+
+        [Fact]
         public void ExcelEdit_writes_cells_to_an_xls_file_and_reads_them_back()
         {
             string path = Path.Combine(Path.GetTempPath(), "ToolsTests_" + System.Guid.NewGuid().ToString("N") + ".xls");
