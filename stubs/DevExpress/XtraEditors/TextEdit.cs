@@ -144,6 +144,8 @@ namespace DevExpress.XtraEditors
                 b.Enabled = eb.Enabled;
                 b.Text = ButtonText(eb);
                 b.Image = eb.Image;
+                int arrow = ArrowDirection(eb);
+                if (arrow != 0) b.Paint += delegate(object s, PaintEventArgs e) { PaintArrow(e.Graphics, ((Control)s).ClientRectangle, arrow, ((Control)s).Enabled); };
                 EditorButton button = eb;
                 b.Click += delegate { OnEditorButtonClick(button); };
                 buttonControls.Add(b);
@@ -152,18 +154,38 @@ namespace DevExpress.XtraEditors
             MaskBox.BringToFront();
         }
 
+        /// <summary>1 for a down arrow, -1 for an up arrow, 0 for a button showing text.</summary>
+        private static int ArrowDirection(EditorButton eb)
+        {
+            if (!string.IsNullOrEmpty(eb.Caption)) return 0;
+            switch (eb.Kind)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return 1;
+                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return -1;
+                default: return 0;
+            }
+        }
+
+        private static void PaintArrow(Graphics g, Rectangle r, int direction, bool enabled)
+        {
+            int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
+            Point[] pts = direction > 0
+                ? new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) }
+                : new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) };
+            using (SolidBrush b = new SolidBrush(enabled ? SystemColors.ControlText : SystemColors.GrayText)) g.FillPolygon(b, pts);
+        }
+
         private static string ButtonText(EditorButton eb)
         {
             if (!string.IsNullOrEmpty(eb.Caption)) return eb.Caption;
+            if (ArrowDirection(eb) != 0) return "";
             switch (eb.Kind)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "▼";
-                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "▲";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "X";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Glyph: return eb.Image == null ? "…" : "";
-                default: return "…";
+                case ButtonPredefines.Glyph: return eb.Image == null ? "..." : "";
+                default: return "...";
             }
         }
 

@@ -166,10 +166,11 @@ namespace DevExpress.XtraLayout
         /// <summary>Moves the items lying wholly below the given one.</summary>
         internal void ShiftItemsBelow(BaseLayoutItem item, int dy)
         {
-            int bottom = item.Location.Y + item.Size.Height;
+            // Hiding moves up what lies below the item; showing again moves it back down.
+            int from = dy < 0 ? item.Location.Y + item.Size.Height : item.Location.Y;
             foreach (BaseLayoutItem other in items)
             {
-                if (other == item || other.Location.Y < bottom) continue;
+                if (other == item || other.Location.Y < from) continue;
                 if (other.Location.X >= item.Location.X + item.Size.Width || other.Location.X + other.Size.Width <= item.Location.X) continue;
                 other.Location = new Point(other.Location.X, other.Location.Y + dy);
                 other.MoveControls(dy);
