@@ -85,7 +85,11 @@ namespace DevExpress.XtraEditors
             try
             {
                 string text = DisplayText;
-                if (box.Text != text) box.Text = text;
+                if (box.Text != text)
+                {
+                    box.Text = text;
+                    if (box.Focused) box.SelectionStart = text.Length;
+                }
                 box.ReadOnly = !CanType;
                 box.BackColor = Enabled ? SystemColors.Window : SystemColors.Control;
                 box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;

@@ -208,6 +208,9 @@ namespace DevExpress.XtraEditors.Repository
         private object dataSource;
         private string displayMember = "", valueMember = "";
 
+        /// <summary>Without a NullText of its own, a lookup shows the localized "value is null" text.</summary>
+        public RepositoryItemLookUpEditBase() { NullText = Localizer.Active.GetLocalizedString(StringId.LookUpEditValueIsNull); }
+
         public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
