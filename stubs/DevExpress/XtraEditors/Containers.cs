@@ -21,9 +21,26 @@ namespace DevExpress.XtraEditors
             Size = new Size(60, 14);
         }
 
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        private LabelAutoSizeMode autoSizeMode;
 
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        /// <summary>By default the label grows to the width of its text.</summary>
+        public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitText(); } }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitText(); Invalidate(); }
+
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitText(); }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); FitText(); }
+
+        private void FitText()
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Default && autoSizeMode != LabelAutoSizeMode.Horizontal) return;
+            if (Dock != DockStyle.None || string.IsNullOrEmpty(Text)) return;
+            Size size = TextRenderer.MeasureText(Text, Appearance.GetFont(Font));
+            if ((Anchor & AnchorStyles.Right) != 0 && (Anchor & AnchorStyles.Left) == 0) Left -= size.Width + 2 - Width;
+            Width = size.Width + 2;
+            if (Height < size.Height) Height = size.Height;
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

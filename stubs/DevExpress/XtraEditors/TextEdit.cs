@@ -91,7 +91,10 @@ namespace DevExpress.XtraEditors
                     if (box.Focused) box.SelectionStart = text.Length;
                 }
                 box.ReadOnly = !CanType;
-                box.BackColor = Enabled ? SystemColors.Window : SystemColors.Control;
+                DevExpress.Utils.AppearanceObject a = Properties.Appearance;
+                box.BackColor = !Enabled ? SystemColors.Control : a.GetBackColor(SystemColors.Window) == Color.Transparent ? SystemColors.Window : a.GetBackColor(SystemColors.Window);
+                box.ForeColor = a.GetForeColor(SystemColors.WindowText);
+                if (a.Options.UseFont && a.Font != null) box.Font = a.Font;
                 box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
                 if (Properties.PasswordChar != '\0') box.PasswordChar = Properties.PasswordChar;
             }
@@ -204,9 +207,15 @@ namespace DevExpress.XtraEditors
     {
         public HyperLinkEdit()
         {
-            MaskBox.ForeColor = Color.Blue;
             MaskBox.Font = new Font(MaskBox.Font, FontStyle.Underline);
             MaskBox.Cursor = Cursors.Hand;
+            MaskBox.ForeColor = Color.Blue;
+        }
+
+        protected override void UpdateDisplay()
+        {
+            base.UpdateDisplay();
+            if (MaskBox != null) MaskBox.ForeColor = Color.Blue;
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemHyperLinkEdit(); }
