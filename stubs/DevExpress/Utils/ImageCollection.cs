@@ -14,6 +14,9 @@ namespace DevExpress.Utils
     {
         private readonly ArrayList keys = new ArrayList();
 
+        /// <summary>Size of the blank placeholders.</summary>
+        internal Size BlankSize = new Size(16, 16);
+
         public Image this[int index] { get { return (Image)List[index]; } }
 
         public Image this[string key] { get { int i = keys.IndexOf(key); return i < 0 ? null : (Image)List[i]; } }
@@ -25,7 +28,7 @@ namespace DevExpress.Utils
         public void SetKeyName(int index, string key)
         {
             // Designer code names slots of the (missing) streamed strip: keep the slots as blank images.
-            while (Count <= index) Add(new Bitmap(16, 16));
+            while (Count <= index) Add(new Bitmap(BlankSize.Width, BlankSize.Height));
             keys[index] = key;
         }
 
@@ -37,12 +40,13 @@ namespace DevExpress.Utils
     public class ImageCollection : Component, ISupportInitialize
     {
         private readonly Images images = new Images();
+        private Size imageSize = new Size(16, 16);
 
         public ImageCollection() { }
 
         public ImageCollection(IContainer container) { if (container != null) container.Add(this); }
 
-        public Size ImageSize { get; set; } = new Size(16, 16);
+        public Size ImageSize { get { return imageSize; } set { imageSize = value; images.BlankSize = value; } }
         public Color TransparentColor { get; set; }
         public ImageCollectionStreamer ImageStream { get; set; }
         public Images Images { get { return images; } }

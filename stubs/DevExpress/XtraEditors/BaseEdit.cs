@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors
 
     public class BaseControl : Control
     {
+        public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         public IStyleController StyleController { get; set; }
     }
 

@@ -215,15 +215,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>The data row of the current value, or null.</summary>
-        public object GetSelectedDataRow() { return Properties.FindRowByValue(EditValue); }
-
-        public object GetColumnValue(string fieldName)
-        {
-            object row = GetSelectedDataRow();
-            return row == null ? null : ListHelper.GetMemberValue(row, fieldName);
-        }
-
         protected override Control CreatePopupContent()
         {
             IList rows = Properties.GetRows();

@@ -38,11 +38,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
         public int SelectionStart { get { return box.SelectionStart; } set { box.SelectionStart = value; } }
-        public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
 
         public void ScrollToCaret() { box.ScrollToCaret(); }
-
-        public void SelectAll() { box.SelectAll(); }
 
         public override string Text
         {

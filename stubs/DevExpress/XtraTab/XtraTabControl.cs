@@ -76,7 +76,7 @@ namespace DevExpress.XtraTab
     {
         private const int HeaderHeight = 24;
         private readonly XtraTabPageCollection tabPages;
-        private XtraTabPage selected;
+        private XtraTabPage selected, pendingSelected;
         private readonly List<KeyValuePair<XtraTabPage, Rectangle>> headers = new List<KeyValuePair<XtraTabPage, Rectangle>>();
         private readonly AppearanceObject appearance = new AppearanceObject();
 
@@ -98,7 +98,9 @@ namespace DevExpress.XtraTab
             get { return selected; }
             set
             {
-                if (value == selected || (value != null && !tabPages.Contains(value))) return;
+                // Designer code names the selected page before it adds the pages.
+                if (value != null && !tabPages.Contains(value)) { pendingSelected = value; return; }
+                if (value == selected) return;
                 XtraTabPage prev = selected;
                 selected = value;
                 foreach (XtraTabPage p in tabPages) p.Visible = p == selected;
@@ -125,7 +127,8 @@ namespace DevExpress.XtraTab
             page.Dock = DockStyle.Fill;
             page.Visible = false;
             Controls.Add(page);
-            if (selected == null && page.PageVisible) SelectedTabPage = page;
+            if (page == pendingSelected) { pendingSelected = null; SelectedTabPage = page; }
+            else if (selected == null && page.PageVisible) SelectedTabPage = page;
             Invalidate();
         }
 
