@@ -224,9 +224,13 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
+        /// <summary>Made multi-line from the start: a box made single-line keeps its one-line height.</summary>
+        protected override TextBox CreateTextBox() { return new TextBox { Multiline = true, AutoSize = false }; }
+
         public MemoEdit()
         {
-            MaskBox.Multiline = true;
+            // Mono gives a multi-line box one line's height when its handle is made; fit it again.
+            MaskBox.HandleCreated += delegate { MaskBox.Bounds = DisplayRectangle; };
             MaskBox.AcceptsReturn = true;
             MaskBox.ScrollBars = ScrollBars.Vertical;
             MaskBox.WordWrap = true;
