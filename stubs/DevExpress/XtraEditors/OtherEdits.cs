@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         private ButtonBase box;
-        private bool updating;
 
         public CheckEdit()
         {
@@ -87,11 +86,9 @@ namespace DevExpress.XtraEditors
                 box.MouseClick += delegate(object s, MouseEventArgs e) { OnMouseClick(e); };
                 Controls.Add(box);
             }
-            updating = true;
             box.Text = Properties.Caption;
             if (box is CheckBox) ((CheckBox)box).Checked = Checked;
             else ((RadioButton)box).Checked = Checked;
-            updating = false;
             base.UpdateDisplay();
         }
     }
