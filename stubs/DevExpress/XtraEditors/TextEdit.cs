@@ -158,7 +158,7 @@ namespace DevExpress.XtraEditors
             MaskBox.BringToFront();
         }
 
-        /// <summary>1 for a down arrow, -1 for an up arrow, 0 for a button showing text.</summary>
+        /// <summary>1 for a down arrow, -1 for an up arrow, 2 for an ellipsis, 0 for a button showing text.</summary>
         private static int ArrowDirection(EditorButton eb)
         {
             if (!string.IsNullOrEmpty(eb.Caption)) return 0;
@@ -166,6 +166,8 @@ namespace DevExpress.XtraEditors
             {
                 case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return 1;
                 case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return -1;
+                case ButtonPredefines.Ellipsis: return 2;
+                case ButtonPredefines.Glyph: return eb.Image == null ? 2 : 0;
                 default: return 0;
             }
         }
@@ -173,6 +175,12 @@ namespace DevExpress.XtraEditors
         private static void PaintArrow(Graphics g, Rectangle r, int direction, bool enabled)
         {
             int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
+            if (direction == 2)
+            {
+                using (SolidBrush b = new SolidBrush(enabled ? SystemColors.ControlText : SystemColors.GrayText))
+                    for (int i = -1; i <= 1; i++) g.FillRectangle(b, cx + i * 4 - 1, cy + 2, 2, 2);
+                return;
+            }
             Point[] pts = direction > 0
                 ? new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) }
                 : new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) };
@@ -188,8 +196,7 @@ namespace DevExpress.XtraEditors
                 case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "X";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Glyph: return eb.Image == null ? "..." : "";
-                default: return "...";
+                default: return "";
             }
         }
 
