@@ -38,11 +38,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
         public int SelectionStart { get { return box.SelectionStart; } set { box.SelectionStart = value; } }
-        public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
 
         public void ScrollToCaret() { box.ScrollToCaret(); }
-
-        public void SelectAll() { box.SelectAll(); }
 
         public override string Text
         {
@@ -85,9 +82,16 @@ namespace DevExpress.XtraEditors
             try
             {
                 string text = DisplayText;
-                if (box.Text != text) box.Text = text;
+                if (box.Text != text)
+                {
+                    box.Text = text;
+                    if (box.Focused) box.SelectionStart = text.Length;
+                }
                 box.ReadOnly = !CanType;
-                box.BackColor = Enabled ? SystemColors.Window : SystemColors.Control;
+                DevExpress.Utils.AppearanceObject a = Properties.Appearance;
+                box.BackColor = !Enabled ? SystemColors.Control : a.GetBackColor(SystemColors.Window) == Color.Transparent ? SystemColors.Window : a.GetBackColor(SystemColors.Window);
+                box.ForeColor = a.GetForeColor(SystemColors.WindowText);
+                if (a.Options.UseFont && a.Font != null) box.Font = a.Font;
                 box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
                 if (Properties.PasswordChar != '\0') box.PasswordChar = Properties.PasswordChar;
             }
@@ -144,6 +148,8 @@ namespace DevExpress.XtraEditors
                 b.Enabled = eb.Enabled;
                 b.Text = ButtonText(eb);
                 b.Image = eb.Image;
+                int arrow = ArrowDirection(eb);
+                if (arrow != 0) b.Paint += delegate(object s, PaintEventArgs e) { PaintArrow(e.Graphics, ((Control)s).ClientRectangle, arrow, ((Control)s).Enabled); };
                 EditorButton button = eb;
                 b.Click += delegate { OnEditorButtonClick(button); };
                 buttonControls.Add(b);
@@ -152,18 +158,45 @@ namespace DevExpress.XtraEditors
             MaskBox.BringToFront();
         }
 
+        /// <summary>1 for a down arrow, -1 for an up arrow, 2 for an ellipsis, 0 for a button showing text.</summary>
+        private static int ArrowDirection(EditorButton eb)
+        {
+            if (!string.IsNullOrEmpty(eb.Caption)) return 0;
+            switch (eb.Kind)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return 1;
+                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return -1;
+                case ButtonPredefines.Ellipsis: return 2;
+                case ButtonPredefines.Glyph: return eb.Image == null ? 2 : 0;
+                default: return 0;
+            }
+        }
+
+        private static void PaintArrow(Graphics g, Rectangle r, int direction, bool enabled)
+        {
+            int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
+            if (direction == 2)
+            {
+                using (SolidBrush b = new SolidBrush(enabled ? SystemColors.ControlText : SystemColors.GrayText))
+                    for (int i = -1; i <= 1; i++) g.FillRectangle(b, cx + i * 4 - 1, cy + 2, 2, 2);
+                return;
+            }
+            Point[] pts = direction > 0
+                ? new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) }
+                : new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) };
+            using (SolidBrush b = new SolidBrush(enabled ? SystemColors.ControlText : SystemColors.GrayText)) g.FillPolygon(b, pts);
+        }
+
         private static string ButtonText(EditorButton eb)
         {
             if (!string.IsNullOrEmpty(eb.Caption)) return eb.Caption;
+            if (ArrowDirection(eb) != 0) return "";
             switch (eb.Kind)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "▼";
-                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "▲";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "X";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Glyph: return eb.Image == null ? "…" : "";
-                default: return "…";
+                default: return "";
             }
         }
 
@@ -178,9 +211,15 @@ namespace DevExpress.XtraEditors
     {
         public HyperLinkEdit()
         {
-            MaskBox.ForeColor = Color.Blue;
             MaskBox.Font = new Font(MaskBox.Font, FontStyle.Underline);
             MaskBox.Cursor = Cursors.Hand;
+            MaskBox.ForeColor = Color.Blue;
+        }
+
+        protected override void UpdateDisplay()
+        {
+            base.UpdateDisplay();
+            if (MaskBox != null) MaskBox.ForeColor = Color.Blue;
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemHyperLinkEdit(); }
@@ -192,9 +231,13 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
+        /// <summary>Made multi-line from the start: a box made single-line keeps its one-line height.</summary>
+        protected override TextBox CreateTextBox() { return new TextBox { Multiline = true, AutoSize = false }; }
+
         public MemoEdit()
         {
-            MaskBox.Multiline = true;
+            // Mono gives a multi-line box one line's height when its handle is made; fit it again.
+            MaskBox.HandleCreated += delegate { MaskBox.Bounds = DisplayRectangle; };
             MaskBox.AcceptsReturn = true;
             MaskBox.ScrollBars = ScrollBars.Vertical;
             MaskBox.WordWrap = true;
