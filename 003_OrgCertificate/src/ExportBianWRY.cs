@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.Tools;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.BLL;

@@ -1,4 +1,3 @@
-using Mimeza.OrgCertificate.UIControl.Base;
 using System;
 using System.Reflection;
 using System.Xml;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Mimeza.OrgCertificate.BLL.Constant;
+using static Mimeza.OrgCertificate.BLL.Constant;
 
 namespace OrgCertificate
 {

@@ -6,7 +6,6 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using Mimeza.OrgCertificate.Tools;
 using System.IO;
-using Mimeza.BLL;
 using Mimeza.OrgCertificate.BLL;
 using OrgCertificate.CommonCtrl;
 using E.UKeyService;

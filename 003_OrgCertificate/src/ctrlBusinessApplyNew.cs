@@ -12,7 +12,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Collections.Generic;
-using Mimeza.OrgCertificate.Model.param;
 using OrgCertificate.CommonCtrl;
 using DevExpress.XtraPrinting;
 

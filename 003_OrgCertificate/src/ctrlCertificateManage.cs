@@ -8,7 +8,6 @@ using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
 

@@ -52,7 +52,7 @@ namespace OrgCertificate
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OrgCertificate.ctrlDataManageNav));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OrgCertificate.ctrlCertificateNav));
             this.imageList1 = new System.Windows.Forms.ImageList();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.treeListMenu = new DevExpress.XtraTreeList.TreeList();

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.Model.Certificate;
 using System.Xml;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraNavBar;
@@ -534,7 +532,7 @@ namespace OrgCertificate
                             tabControlZTQK.SelectedTabPageIndex = 0;
                             break;
                         case "编制职数情况":
-                            Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageBZZSQK, "ctrlZSQK", ref this.currTabPageModule);
+                            Manager.TabPageManager.ShowModule(this.tabPageBZZSQK, "ctrlZSQK", ref this.currTabPageModule);
                             this.currTabPageModule.InitData();
                             break;
                         case "台账":
@@ -543,14 +541,14 @@ namespace OrgCertificate
                             // module.
                             if (this.jgsyTree.JGSY_TYPE == "12")
                             {
-                                Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_SY", ref this.currTabPageModule);
+                                Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_SY", ref this.currTabPageModule);
                             }
                             else
                             {
                                 if (this.jgsyTree.JGSY_TYPE == "10")
-                                    Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_JDXZ", ref this.currTabPageModule);
+                                    Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_JDXZ", ref this.currTabPageModule);
                                 else
-                                    Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_ZGBM", ref this.currTabPageModule);
+                                    Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_ZGBM", ref this.currTabPageModule);
                             }
                             this.currTabPageModule.InitData();
                             break;
@@ -561,18 +559,18 @@ namespace OrgCertificate
                             TabControlRYQK.SelectedTabPageIndex = 0;
                             break;
                         case "编外人员情况":
-                            Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageBWRY, "ctrlBWRY", ref this.currTabPageModule);
+                            Manager.TabPageManager.ShowModule(this.tabPageBWRY, "ctrlBWRY", ref this.currTabPageModule);
                             this.currTabPageModule.InitData();
                             break;
                         case "内下设情况":
-                            Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageNXSQK, "ctrlRptMain", ref this.currTabPageModule);
+                            Manager.TabPageManager.ShowModule(this.tabPageNXSQK, "ctrlRptMain", ref this.currTabPageModule);
                             // The same report module serves two tabs. The boolean argument is the
                             // only thing that tells the two uses apart: false here, true for the
                             // 事业单位情况 tab.
                             this.currTabPageModule.InitData(false);
                             break;
                         case "事业单位情况":
-                            Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageSYDWQK, "ctrlRptMain", ref this.currTabPageModule);
+                            Manager.TabPageManager.ShowModule(this.tabPageSYDWQK, "ctrlRptMain", ref this.currTabPageModule);
                             this.currTabPageModule.InitData(true);
                             break;
                         case "编制证":
@@ -590,12 +588,12 @@ namespace OrgCertificate
                             // other types share the ctrlHBGL version.
                             if (this.jgsyTree.JGSY_TYPE == "12")
                             {
-                                Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageBZHZ, "ctrlSYHBGL_BZSYKXXCX", ref this.currTabPageModule);
+                                Manager.TabPageManager.ShowModule(this.tabPageBZHZ, "ctrlSYHBGL_BZSYKXXCX", ref this.currTabPageModule);
                                 this.currTabPageModule.InitData(true);
                             }
                             else
                             {
-                                Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.tabPageBZHZ, "ctrlHBGL_BZSYKXXCX", ref this.currTabPageModule);
+                                Manager.TabPageManager.ShowModule(this.tabPageBZHZ, "ctrlHBGL_BZSYKXXCX", ref this.currTabPageModule);
                                 this.currTabPageModule.InitData(true);
                             }
                             break;
@@ -642,15 +640,15 @@ namespace OrgCertificate
                         {
                             case "05":
                             case "07":
-                                Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_NSJG", ref this.currTabPageZTQKModule);
+                                Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_NSJG", ref this.currTabPageZTQKModule);
                                 this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 break;
                             case "11":
-                                Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_JDXZNSJG", ref this.currTabPageZTQKModule);
+                                Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_JDXZNSJG", ref this.currTabPageZTQKModule);
                                 this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 break;
                             case "13":
-                                Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_SYNS", ref this.currTabPageZTQKModule);
+                                Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_SYNS", ref this.currTabPageZTQKModule);
                                 this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 break;
                             case "04":
@@ -658,25 +656,25 @@ namespace OrgCertificate
                                 // two supervising-department overview modules.
                                 if (new JGSY_COMMONService().Isqztt(this.jgsyTree.JGSY_CODE))
                                 {
-                                    Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_ZGBM_QT", ref this.currTabPageZTQKModule);
+                                    Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_ZGBM_QT", ref this.currTabPageZTQKModule);
                                     this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 }
                                 else
                                 {
-                                    Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_ZGBM", ref this.currTabPageZTQKModule);
+                                    Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_ZGBM", ref this.currTabPageZTQKModule);
                                     this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 }
                                 break;
                             case "10":
-                                Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_JDXZ", ref this.currTabPageZTQKModule);
+                                Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_JDXZ", ref this.currTabPageZTQKModule);
                                 this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 break;
                             case "12":
-                                Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_SYDW", ref this.currTabPageZTQKModule);
+                                Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_SYDW", ref this.currTabPageZTQKModule);
                                 this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 break;
                             case "06":
-                                Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_XSJG", ref this.currTabPageZTQKModule);
+                                Manager.TabPageZTQKManager.ShowModule(this.tabPageZTQK, "ctrlZTQK_XSJG", ref this.currTabPageZTQKModule);
                                 this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                                 break;
                             case "14":
@@ -690,14 +688,14 @@ namespace OrgCertificate
                         }
                         break;
                     case "主要职责":
-                        Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageJGZN, "ctrlJGZN", ref this.currTabPageZTQKModule);
+                        Manager.TabPageZTQKManager.ShowModule(this.tabPageJGZN, "ctrlJGZN", ref this.currTabPageZTQKModule);
                         // InitData is called twice here: first with the unit parameter, then with
                         // no arguments.
                         this.currTabPageZTQKModule.InitData(new DSHParameter(this.jgsyTree));
                         this.currTabPageZTQKModule.InitData();
                         break;
                     case "特殊情况说明":
-                        Mimeza.OrgCertificate.Manager.TabPageZTQKManager.ShowModule(this.tabPageTSQKSM, "ctrlTSQKSMBZ", ref this.currTabPageZTQKModule);
+                        Manager.TabPageZTQKManager.ShowModule(this.tabPageTSQKSM, "ctrlTSQKSMBZ", ref this.currTabPageZTQKModule);
                         this.currTabPageZTQKModule.InitData();
                         break;
 
@@ -722,21 +720,21 @@ namespace OrgCertificate
                 switch (this.TabControlRYQK.SelectedTabPage.Text)
                 {
                     case "在编人员":
-                        Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.TabPageZBRY, "ctrlSYRY", ref this.currTabPageModule);
+                        Manager.TabPageManager.ShowModule(this.TabPageZBRY, "ctrlSYRY", ref this.currTabPageModule);
                         this.currTabPageModule.InitData(this.TabControlRYQK.SelectedTabPage.Text);
                         break;
 
                     case "其他人员":
-                        Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.TabPageQTRY, "ctrlSYRY", ref this.currTabPageModule);
+                        Manager.TabPageManager.ShowModule(this.TabPageQTRY, "ctrlSYRY", ref this.currTabPageModule);
                         this.currTabPageModule.InitData(this.TabControlRYQK.SelectedTabPage.Text);
                         break;
 
                     case "减少人员":
-                        Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.TabPageLTXRY, "ctrlSYRY", ref this.currTabPageModule);
+                        Manager.TabPageManager.ShowModule(this.TabPageLTXRY, "ctrlSYRY", ref this.currTabPageModule);
                         this.currTabPageModule.InitData(this.TabControlRYQK.SelectedTabPage.Text);
                         break;
                     case "全部人员":
-                        Mimeza.OrgCertificate.Manager.TabPageManager.ShowModule(this.TabPageQBRY, "ctrlSYRY", ref this.currTabPageModule);
+                        Manager.TabPageManager.ShowModule(this.TabPageQBRY, "ctrlSYRY", ref this.currTabPageModule);
                         this.currTabPageModule.InitData(this.TabControlRYQK.SelectedTabPage.Text);
                         break;
 
@@ -867,33 +865,33 @@ namespace OrgCertificate
                 switch (this.xtraTabBZZ.SelectedTabPage.Text)
                 {
                     case "封面":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageFM, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageFM, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         // The page name string passed in tells the shared report module which
                         // section of the certificate to render for the unit code.
                         this.currTabPageModule.InitData("tabPageFM", this.jgsyTree.JGSY_CODE);
                         break;
                     case "基本情况":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageJBQK, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageJBQK, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         this.currTabPageModule.InitData("tabPageJBQK", this.jgsyTree.JGSY_CODE);
                         break;
                     case "人员编制和领导职数审核表":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageRYBZHLDZSSHB, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageRYBZHLDZSSHB, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         this.currTabPageModule.InitData("tabPageRYBZHLDZSSHB", this.jgsyTree.JGSY_CODE);
                         break;
                     case "内设机构审核":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageNSJGSH, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageNSJGSH, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         this.currTabPageModule.InitData("tabPageNSJGSH", this.jgsyTree.JGSY_CODE);
                         break;
                     case "实有人员变更情况":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageSYRYBGQK, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageSYRYBGQK, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         this.currTabPageModule.InitData("tabPageSYRYBGQK", this.jgsyTree.JGSY_CODE);
                         break;
                     case "实有人员登记":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageSYRYDJ, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageSYRYDJ, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         this.currTabPageModule.InitData("tabPageSYRYDJ", this.jgsyTree.JGSY_CODE);
                         break;
                     case "年检记录":
-                        Mimeza.OrgCertificate.Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageNJJL, "ctrlRptCertificateMain", ref this.currTabPageModule);
+                        Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageNJJL, "ctrlRptCertificateMain", ref this.currTabPageModule);
                         this.currTabPageModule.InitData("tabPageNJJL", this.jgsyTree.JGSY_CODE);
                         break;
                 }

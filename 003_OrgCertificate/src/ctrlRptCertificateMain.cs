@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.Common;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
 using OrgCertificate.Report;

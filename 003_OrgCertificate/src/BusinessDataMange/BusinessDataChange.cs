@@ -66,7 +66,7 @@ namespace OrgCertificate.BusinessDataMange
                     // JGSY_TYPE leaves the form blank.
                     if (jgsyTree.JGSY_TYPE == "04")
                     {
-                        OrgCertificate.DataManage.ctrlZTQK_ZGBM ctrlZTQK_ZGBM = new OrgCertificate.DataManage.ctrlZTQK_ZGBM();
+                        OrgCertificate.DataManage.InstitutionProfileControl ctrlZTQK_ZGBM = new OrgCertificate.DataManage.InstitutionProfileControl();
                         // All panels get the same flags and strings here; only the control class
                         // differs by type.
                         ctrlZTQK_ZGBM.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
@@ -77,14 +77,14 @@ namespace OrgCertificate.BusinessDataMange
                     }
                     else if (jgsyTree.JGSY_TYPE == "12")//省(部)属机构
                     {
-                        OrgCertificate.DataManage.ctrlZTQK_SYDW ctrlZTQK_SYDW = new OrgCertificate.DataManage.ctrlZTQK_SYDW();
+                        OrgCertificate.DataManage.InstitutionOverviewControl ctrlZTQK_SYDW = new OrgCertificate.DataManage.InstitutionOverviewControl();
                         ctrlZTQK_SYDW.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
                         this.Controls.Add(ctrlZTQK_SYDW);
                         ctrlZTQK_SYDW.Dock = DockStyle.Fill;
                     }
                     else if (jgsyTree.JGSY_TYPE == "06")//项目实施机构
                     {
-                        OrgCertificate.DataManage.ctrlZTQK_XSJG ctrlZTQK_XSJG = new OrgCertificate.DataManage.ctrlZTQK_XSJG();
+                        OrgCertificate.DataManage.OrgInfoEditControl ctrlZTQK_XSJG = new OrgCertificate.DataManage.OrgInfoEditControl();
                         ctrlZTQK_XSJG.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
                         this.Controls.Add(ctrlZTQK_XSJG);
                         ctrlZTQK_XSJG.Dock = DockStyle.Fill;

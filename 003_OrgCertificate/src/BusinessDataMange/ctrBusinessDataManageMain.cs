@@ -5,7 +5,6 @@ using Mimeza.OrgCertificate.BLL;
 using DevExpress.XtraEditors;
 using OrgCertificate.DataManage;
 using OrgCertificate.CommonCtrl;
-using OrgCertificate.DataManage.Controls;
 
 namespace OrgCertificate.BusinessDataMange
 {

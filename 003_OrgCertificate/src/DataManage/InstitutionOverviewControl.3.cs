@@ -8,7 +8,7 @@ using Mimeza.OrgCertificate.Tools;
 using Mimeza.OrgCertificate.BLL;
 using OrgCertificate.CommonCtrl;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.BLL.Constant;
+using static Mimeza.OrgCertificate.BLL.Constant;
 
 namespace OrgCertificate.DataManage
 {
@@ -40,8 +40,8 @@ namespace OrgCertificate.DataManage
 
                     #region 单体model
                     JGSY_COMMON_DSH JGSY_COMMON_Dsh = new JGSY_COMMON_DSH();
-                    PendingInstitutionInfo SY_Dsh = new PendingInstitutionInfo();
-                    ContactPendingInfo LXFS_Dsh = new ContactPendingInfo();
+                    SY_DSH SY_Dsh = new SY_DSH();
+                    LXFS_DSH LXFS_Dsh = new LXFS_DSH();
 
                     JGSY_COMMON_DSHService JGSY_COMMON_DSHService = new JGSY_COMMON_DSHService();
                     SY_DSHService sy_Dsh = new SY_DSHService();

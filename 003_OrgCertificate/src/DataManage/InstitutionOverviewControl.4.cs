@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Common;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using Model;
 using BLL;
 
 namespace OrgCertificate.DataManage

@@ -20,10 +20,10 @@ namespace OrgCertificate.DataManage
     {
         private JGSY_COMMON jgsyCommon;
         private JGSY_COMMON_DSH jgsyCommondsh;
-        private PendingInstitutionInfo sydsh;
-        private ContactPendingInfo pendingContactInfo;
-        private InstitutionInfo institutionInfo;
-        private ContactInfo contactInfo;
+        private SY_DSH sydsh;
+        private LXFS_DSH pendingContactInfo;
+        private SY institutionInfo;
+        private LXFS contactInfo;
         /// <summary>
         /// Each instance of the control creates its own service object.
         /// </summary>

@@ -1,15 +1,10 @@
 using System;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.BLL;
 using DevExpress.XtraEditors;
 using Mimeza;
-using Mimeza.OrgCertificate.Reports;
 using DevExpress.XtraReports.UI;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.Tools;
-using Mimeza.OrgCertificate.Tools.RegexCheck;
-using Mimeza.OrgCertificate.Windows;
-using Mimeza.OrgCertificate.Reports.DisposuerReport;
 using DevExpress.XtraEditors.Controls;
 
 namespace OrgCertificate.DataManage

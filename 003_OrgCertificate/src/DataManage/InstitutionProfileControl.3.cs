@@ -20,12 +20,11 @@ using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.Component;
 using Mimeza.OrgCertificate.Model;
 using OrgCertificate.CommonCtrl;
 using Mimeza.OrgCertificate.Tools;
 
-using r = Mimeza.OrgCertificate.Properties.Resources;
+using r = OrgCertificate.Properties.Resources;
 
 namespace OrgCertificate.DataManage
 {
@@ -58,7 +57,7 @@ namespace OrgCertificate.DataManage
                     LOCAL_DSHService localDSHService = new LOCAL_DSHService();//地方特有信息
                     LOCAL_DSH localDSH_model = new LOCAL_DSH();
                     LXFS_DSHService lxfsDSHService = new LXFS_DSHService();//联系方式待审核
-                    ContactPendingInfo lxfs_model = new ContactPendingInfo();
+                    LXFS_DSH lxfs_model = new LXFS_DSH();
                     //编辑状态
 
                     if (IsDshInfo)

@@ -143,8 +143,8 @@ namespace OrgCertificate.DataManage
         JGSY_COMMON jgsyCommon = new JGSY_COMMON();
         JGSY_COMMON_DSH jgsydshCommon = new JGSY_COMMON_DSH();
         LOCAL_DSH localdsh = new LOCAL_DSH();
-        ContactPendingInfo ContactPendingModel = new ContactPendingInfo();
-        ContactInfo ContactModel=new ContactInfo();
+        LXFS_DSH ContactPendingModel = new LXFS_DSH();
+        LXFS ContactModel=new LXFS();
         /// <summary>
         /// All three flags are public fields and start out false. Callers must set them on the
         /// instance, because nothing shown here assigns them.

@@ -5,13 +5,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.BLL.Constant;
-using Mimeza.OrgCertificate.Common;
+using static Mimeza.OrgCertificate.BLL.Constant;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.Tools;
 using OrgCertificate.CommonCtrl;
 using OrgCertificate.BusinessDataMange;
-using Mimeza.OrgCertificate.BLL.Query;
 
 namespace OrgCertificate.DataManage
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using OrgCertificate.Common;
 using Mimeza.OrgCertificate.BLL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;

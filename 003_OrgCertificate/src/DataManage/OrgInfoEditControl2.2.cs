@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.Tools;
 using DevExpress.XtraLayout.Utils;
 
@@ -11,7 +10,6 @@ namespace OrgCertificate.DataManage
 {
     public partial class OrgInfoEditControl2 : ModuleControlBase
     {
-        private DevExpress.XtraEditors.LookUpEdit txt_JGLB;
         private System.ComponentModel.IContainer components = null;
         BUSINESSService businessService = new BUSINESSService();
         public bool IsInZTQK = true;

@@ -11,14 +11,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using Mimeza.OrgCertificate.UIControl.Base;
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.DBAccess.DALFactory;
-using Mimeza.OrgCertificate.Manager;
-using Mimeza.OrgCertificate.UIControl.MainForm;
-using Mimeza.OrgCertificate.UIControl.Forms;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.UIControl.CLBCertificateControl;
 using Mimeza.OrgCertificate.Tools;
 using OrgCertificate.CommonCtrl;
 using OrgCertificate.BusinessDataMange;
@@ -111,7 +105,7 @@ namespace OrgCertificate.DataManage
 
                     //待审核联系方式
                     LXFS_DSHService lxfs_dsh_Service = new LXFS_DSHService();
-                    ContactPendingInfo lxfs_dsh = new ContactPendingInfo();
+                    LXFS_DSH lxfs_dsh = new LXFS_DSH();
                     #endregion
 
                     // When IsDshInfo is false nothing is built or saved, and the click has no

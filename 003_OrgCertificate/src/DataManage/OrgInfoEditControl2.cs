@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.Common.Enum;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.Common;
-using Mimeza.OrgCertificate.Report;
 
 namespace OrgCertificate.DataManage
 {
@@ -190,8 +187,8 @@ namespace OrgCertificate.DataManage
         /// </summary>
         private JGSY_COMMON_DSH jgsydshCommon = null;
         private LOCAL_DSH localdsh = null;
-        private ContactPendingInfo contactPending = null;
-        private ContactInfo contactDataItem = null;
+        private LXFS_DSH contactPending = null;
+        private LXFS contactDataItem = null;
 
         /// <summary>
         /// 获取值判断是否待审核信息

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.Tools;
-using Mimeza.OrgCertificate.Common;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.BLL.Common;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.Tools;
 

@@ -1,10 +1,9 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Mimeza.OrgCertificate.BLL.Global;
+using static Mimeza.OrgCertificate.BLL.Global;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.BLL;
-using OrgCertificate.Common;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraReports.UI;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
-using Mimeza.OrgCertificate.DataOperate;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Tools;
 using Mimeza.OrgCertificate.Model;

@@ -186,7 +186,7 @@ namespace OrgCertificate.DataManage
 
 
 
-        private ctrlZTQK_XSJG ZTQK_XSJG;
+        private OrgInfoEditControl ZTQK_XSJG;
 
 
         public frmBZZSMappingDict(string jgsyType, string dbz_DICTTYPE)
@@ -221,7 +221,7 @@ namespace OrgCertificate.DataManage
 
         }
 
-        public frmBZZSMappingDict(string jgsyType,ctrlZTQK_XSJG ztqkXsjg, string dbz_DICTVALUE, string frmCaption,
+        public frmBZZSMappingDict(string jgsyType,OrgInfoEditControl ztqkXsjg, string dbz_DICTVALUE, string frmCaption,
             String CtrlName, int RequestCtrlType)
         {
             if (jgsyType == "10" || jgsyType == "3")

@@ -204,7 +204,7 @@ namespace OrgCertificate.DataManage
             else//在职人员信息库中有这个人
             {
                 t_ry_jbxx = t_ry_jbxxSev.GetModel(RYID);
-                PersonBasicInfo t_ry_jbxx_temp = t_ry_jbxxSev.GetDicModel(RYID);
+                T_RY_JBXX t_ry_jbxx_temp = t_ry_jbxxSev.GetDicModel(RYID);
                 txt_Name.EditValue = t_ry_jbxx.XM;
                 txt_SFZH.Text = t_ry_jbxx.SFZH;
                 txt_XB.EditValue = t_ry_jbxx.XB;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.Model;
 
 namespace OrgCertificate.DataManage

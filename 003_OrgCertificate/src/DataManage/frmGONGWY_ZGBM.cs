@@ -6,7 +6,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.Model;
 
 #endregion
@@ -151,7 +150,7 @@ namespace OrgCertificate.DataManage
         /// <summary>
         /// 人员基本情况实例
         /// </summary>
-        private PersonBasicInfo t_ry_jbxx = new PersonBasicInfo();
+        private T_RY_JBXX t_ry_jbxx = new T_RY_JBXX();
 
         /// <summary>
         /// 人员基本情况多审合实例

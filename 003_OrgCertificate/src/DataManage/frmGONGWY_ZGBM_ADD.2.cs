@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
-using Mimeza.OrgCertificate.Model.Idod;
 
 namespace OrgCertificate.DataManage
 {
@@ -703,10 +702,10 @@ namespace OrgCertificate.DataManage
                 {
                     // Any exception while building or saving is logged as a failed add and
                     // reported to the user.
-                    string a = Mimeza.OrgCertificate.BLL.LogOperate.PropmptMessage(false, 
+                    string a = LogOperate.PropmptMessage(false, 
                         Mimeza.OrgCertificate.BLL.Constant.HandleType.Add, 
                         Mimeza.OrgCertificate.BLL.Constant.Sender.Person);
-                    Mimeza.OrgCertificate.BLL.LogOperate.AddOperateLog(a);
+                    LogOperate.AddOperateLog(a);
                     MessageBoxShow.InActualInfo(false, 
                         Mimeza.OrgCertificate.BLL.Constant.HandleType.Add, 
                         Mimeza.OrgCertificate.BLL.Constant.Sender.Person);

@@ -138,7 +138,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.SimpleButton SelectAllowanceCoefficientButton;
         private DevExpress.XtraEditors.TextEdit txt_bzjfxs;
         private DevExpress.XtraEditors.LabelControl StaffingCategoryLabel;
-        private Mimeza.OrgCertificate.Model.PersonBasicInfo personBasicInfo;
+        private Mimeza.OrgCertificate.Model.T_RY_JBXX personBasicInfo;
         private bool isPublicInstitution;
         private byte[] imgBytes;
         private Mimeza.OrgCertificate.Model.JGSYTree jgsyTree;

@@ -7,7 +7,6 @@ using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
 using OrgCertificate.CommonCtrl;
 using System.IO;
-using Tools;
 using Mimeza.OrgCertificate.Tools;
 
 namespace OrgCertificate.DataManage

@@ -1,5 +1,4 @@
 using Mimeza.OrgCertificate.BLL;
-using Mimeza.OrgCertificate.Common;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.Tools;
 using System;

@@ -6,7 +6,7 @@ using Mimeza.OrgCertificate.Tools;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.BLL;
 using System.Data;
-using Mimeza.OrgCertificate.BLL.Global;
+using static Mimeza.OrgCertificate.BLL.Global;
 using System.Collections;
 
 namespace OrgCertificate.ImportExport

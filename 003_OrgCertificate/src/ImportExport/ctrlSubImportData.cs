@@ -9,9 +9,7 @@ using DevExpress.XtraEditors;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Tools;
-using Mimeza.OrgCertificate.BLL.Global;
-using Combine.Model;
-using Mimeza.OrgCertificate.Model.Config;
+using static Mimeza.OrgCertificate.BLL.Global;
 
 namespace OrgCertificate.ImportExport
 {
