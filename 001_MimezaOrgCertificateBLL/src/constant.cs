@@ -466,6 +466,23 @@ namespace Mimeza.OrgCertificate.BLL
             内设 = 17,
             [Description("特殊情况说明")]
             特殊情况说明 = 18,
+            dsh = 19,
+            Save = 20,
+            CHANGEBUDGET = 21,
+            组织机构 = 22,
+            核编汇总表统计 = 23,
+            查询窗口 = 24,
+            ZTQK = 25,
+            TSQKSM = 26,
+            OrgMain = 27,
+            NULL = 28,
+            LOCAL = 29,
+            HBGL_YWSBXXCX = 30,
+            BUSINESS = 31,
+            SERVER = 32,
+            DSH_HZD = 33,
+            ADDNEWRY = 34,
+            Person = 35,
         }
         /// <summary>
         /// 导出人员类型
@@ -487,7 +504,8 @@ namespace Mimeza.OrgCertificate.BLL
             /// the member is 非在编人员.
             /// </summary>
             [Description("编外聘用")]
-            非在编人员 = 6
+            非在编人员 = 6,
+            事业单位 = 7
         }
         /// <summary>
         /// 上传的操作类型（编制）
@@ -557,7 +575,19 @@ namespace Mimeza.OrgCertificate.BLL
             [Description("核减")]
             核减=9,
             [Description("审核")]
-            审核=10
+            审核=10,
+            upd=11,
+            Add=12,
+            UPDATE=13,
+            INSERT=14,
+            EDIT=15,
+            SHTG=16,
+            Modify=17,
+            EXP=18,
+            Export=19,
+            Delete=20,
+            RYZL_XZ=21,
+            INSERTRYXX=22
         }
         /// <summary>
         /// 业务状态（是否审核）

@@ -27,3 +27,55 @@ namespace OrgCertificate
         }
     }
 }
+
+namespace OrgCertificate
+{
+    /// <summary>
+    /// 编辑控件中文资源
+    /// </summary>
+    public class XtraEditors_CN : Localizer
+    {
+    }
+
+    /// <summary>
+    /// 工具栏中文资源
+    /// </summary>
+    public class XtraBar_CN : BarLocalizer
+    {
+    }
+
+    /// <summary>
+    /// 工具栏自定义窗口中文资源
+    /// </summary>
+    public class XtraBarsCustomizationLocalization_CN : CustomizationControl
+    {
+    }
+
+    /// <summary>
+    /// 导航栏中文资源
+    /// </summary>
+    public class XtraNavBar_CN : NavBarLocalizer
+    {
+    }
+
+    /// <summary>
+    /// 打印预览中文资源
+    /// </summary>
+    public class XtraPrinting_CN : PreviewLocalizer
+    {
+    }
+
+    /// <summary>
+    /// 报表中文资源
+    /// </summary>
+    public class XtraReports_CN : ReportLocalizer
+    {
+    }
+
+    /// <summary>
+    /// 树控件中文资源
+    /// </summary>
+    public class XtraTreeList_CN : TreeListLocalizer
+    {
+    }
+}

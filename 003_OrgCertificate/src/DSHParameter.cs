@@ -145,5 +145,14 @@ namespace OrgCertificate
             IsInZTQK = isInZTQK;
             JGSYTREE = jgsyTree;
         }
+
+        /// <summary>
+        /// 只带单位的参数
+        /// </summary>
+        /// <param name="jgsyTree">事业单位树型结构</param>
+        public DSHParameter(JGSYTree jgsyTree)
+        {
+            JGSYTREE = jgsyTree;
+        }
     }
 }

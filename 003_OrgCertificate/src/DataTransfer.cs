@@ -6,6 +6,15 @@ namespace OrgCertificate
 {
     public static class DataTransfer
     {
+        /// <summary>
+        /// 申报状态(1 成功 2 异常)
+        /// </summary>
+        public enum ApplyState
+        {
+            Success = 1,
+            Error = 2
+        }
+
 
         #region 构造函数，防止第一次调用时初始Web服务
         //防止第一次调用时初始Web服务

@@ -18,5 +18,9 @@ namespace OrgCertificate
         {
             this.Parameters = parameters;
         }
+        public ModuleArgs(string parameter)
+            : this(new object[] { parameter })
+        {
+        }
     }
 }

@@ -372,8 +372,8 @@ namespace OrgCertificate
             }
             LogAccess.Log("正在设置用户登录名称...");
             // These settings let the login form prefill the imported user name when it reloads.
-            AppConfig.SetValue(Constant.REMEMBERED_USER_NAME, newUserName);
-            AppConfig.SetValue(Constant.IS_REMEMBER_USER_NAME, Constant.TRUE);
+            SetXMLConfig.SetValue(Constant.REMEMBERED_USER_NAME, newUserName);
+            SetXMLConfig.SetValue(Constant.IS_REMEMBER_USER_NAME, Constant.TRUE);
 
             LogAccess.Log("初始化数据成功...");
             InvokeUpdateImportProgress(Constant.DATA_INIT_SUCCESS_MSG, 100);

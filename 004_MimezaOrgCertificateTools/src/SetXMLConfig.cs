@@ -8,6 +8,14 @@ namespace Mimeza.OrgCertificate.Tools
     /// </summary>
     public static class SetXMLConfig
     {
+        /// <summary>
+        /// 读取appSettings中的配置值
+        /// </summary>
+        public static string GetValue(string AppKey)
+        {
+            return System.Configuration.ConfigurationManager.AppSettings[AppKey];
+        }
+
         public static void SetValue(string AppKey, string AppValue)
         {
 

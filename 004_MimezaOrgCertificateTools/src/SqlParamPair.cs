@@ -24,5 +24,13 @@ namespace Mimeza.OrgCertificate.Tools
             set { param = value; }
         }
 
+        /// <summary>
+        /// 无参数的SQL语句
+        /// </summary>
+        public SqlParamPair(string sql)
+        {
+            Sql = sql;
+        }
+
     }
 }

@@ -252,7 +252,7 @@ namespace OrgCertificate.BusinessDataMange
                     // accepted (reason "1") or being handled (reason "2") is skipped, but it still
                     // counts as selected. So a selection made only of such rows passes the "select
                     // at least one" check and then stops silently at the empty-dictionary check.
-                    if (business_bzhz.ExistsByJgsyCode(pri_key, "1", ref reason))    //一个机构只能有一个业务单处于待受理或办理
+                    if (business_bzhz.ExistsByJgsyCode(pri_key, "1", out reason))    //一个机构只能有一个业务单处于待受理或办理
                     {
                         if (reason.Trim() == "1")
                         {

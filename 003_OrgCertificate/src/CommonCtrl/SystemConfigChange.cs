@@ -277,11 +277,11 @@ namespace OrgCertificate.CommonCtrl
                    strUrl = dt.Rows[0]["sconf_value"].ToString();
                // The database value wins. The app config key WSUPDATEURL is used when the row is
                // missing or empty, or when any exception occurs.
-               if(strUrl=="")  strUrl = AppConfig.GetValue("WSUPDATEURL");
+               if(strUrl=="")  strUrl = SetXMLConfig.GetValue("WSUPDATEURL");
            }
            catch
            {
-                strUrl = AppConfig.GetValue("WSUPDATEURL");
+                strUrl = SetXMLConfig.GetValue("WSUPDATEURL");
            }
             return strUrl;
            

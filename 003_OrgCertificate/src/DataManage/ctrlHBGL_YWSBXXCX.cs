@@ -325,9 +325,9 @@ namespace OrgCertificate.DataManage
                     excel.SetCellValue(1, 12, 8, modelJGSYDetailEx.N1_SY);
                     excel.SetCellValue(1, 12, 11, modelJGSYDetailEx.N1_BZ - modelJGSYDetailEx.N1_SY);
                     // The management post count is the sum of N9_BZ and N12_BZ. If GetModel finds
-                    // no record, modelSY is null, this line throws, and the catch reports an
+                    // no record, modelJGSYDetailEx is null, this line throws, and the catch reports an
                     // export failure.
-                    excel.SetCellValue(1, 13, 4, string.Format("管理岗位{0}人；专业技术岗位{1}人；工勤技能岗位{2}人；其他{3}人", ((modelSY.N9_BZ) + (modelSY.N12_BZ)), modelSY.N10_BZ, modelSY.N11_BZ, modelSY.N14_BZ));
+                    excel.SetCellValue(1, 13, 4, string.Format("管理岗位{0}人；专业技术岗位{1}人；工勤技能岗位{2}人；其他{3}人", ((modelJGSYDetailEx.N9_BZ) + (modelJGSYDetailEx.N12_BZ)), modelJGSYDetailEx.N10_BZ, modelJGSYDetailEx.N11_BZ, modelJGSYDetailEx.N14_BZ));
                     int? kaoshi = 0, diaorenz = 0, zhengceAZ = 0, qitaRY = 0;
                     foreach (ZBD ctnew in listZBD)
                     {

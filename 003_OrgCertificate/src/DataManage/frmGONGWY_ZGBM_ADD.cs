@@ -13,7 +13,6 @@ namespace OrgCertificate.DataManage
 {
     public partial class frmGONGWY_ZGBM_ADD : XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
 
 
         T_RY_JBXXService t_ry_jbxxSev = new T_RY_JBXXService();

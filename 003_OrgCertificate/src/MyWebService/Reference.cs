@@ -202,3 +202,14 @@ namespace OrgCertificate.MyWebService {
 }
 
 #pragma warning restore 1591
+
+namespace OrgCertificate.MyWebService {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.57.0")]
+    public delegate void GetDownLoadUrlCompletedEventHandler(object sender, GetDownLoadUrlCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.57.0")]
+    public delegate void webTestCompletedEventHandler(object sender, webTestCompletedEventArgs e);
+}

@@ -295,7 +295,7 @@ namespace OrgCertificate.SystemManage
                         if (File.Exists(localPath))
                         {
                             ss.UnZipDirectory(localPath, savepath, "");
-                            AppConfig.SetValue("softVision", newVison.ToString());
+                            SetXMLConfig.SetValue("softVision", newVison.ToString());
                             Process.Start(string.Format("{0}\\DzbzzUpgrade.exe", savepath), "3");
                             System.Windows.Forms.Application.Exit();
                         }
