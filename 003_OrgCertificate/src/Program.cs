@@ -61,7 +61,7 @@ namespace OrgCertificate
                 LogAccess.Log("开始查看key是否过期");
                 // The date goes in as yyyy-MM-dd. True means expired; strMsg is then shown to the
                 // user.
-                bool bl = uKeyService.QueryIsExpire(DateTime.Now.ToString("yyyy-MM-dd"), out strMsg, out overTime);
+                bool bl = uKeyService.QueryIsExpire(DateTime.Now.ToString("yyyy-MM-dd"), ref strMsg, ref overTime);
                 LogAccess.Log("key日期状态"+bl);
                 // On expiry, startup ends whatever the TimeAlong dialog returns.
                 if (bl)
