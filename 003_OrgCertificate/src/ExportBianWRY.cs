@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using Mimeza.OrgCertificate.Tools;
 using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.BLL;
-using BLL = Mimeza.OrgCertificate.BLL;
 using Model = Mimeza.OrgCertificate.Model;
 namespace OrgCertificate
 {
+    using BLL = Mimeza.OrgCertificate.BLL;
     /// <summary>
     /// Turns staff records kept outside the official headcount into ExcelGongwy rows, then writes
     /// those rows into a template sheet. There are four builders: supervising department or public

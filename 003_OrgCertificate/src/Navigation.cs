@@ -25,7 +25,6 @@ namespace OrgCertificate
             XmlDocument doc = new XmlDocument();
             doc.Load(Global.AppPath + NAVIGATION_XML_FILE_NAME);
             tree.BeginUnboundLoad();
-            tree.Nodes.Clear();
             foreach (XmlNode node in doc.SelectNodes(xpath))
             {
                 AddNode(tree, node, null);

@@ -207,7 +207,7 @@ namespace OrgCertificate.ImportExport
                 DBHelperOleDb2.connectionString = string.Format("Provider={0};Data Source={1}", provider, this.txtImportFile.Text);
                 Sys_DataFlowService sysDFServer = new Sys_DataFlowService();
                 sysDataFlow = sysDFServer.GetModel();
-                if (sysDataFlow != null && sysDataFlow.Accept_JGSY.Equals(User.JGSY_CODE))
+                if (sysDataFlow != null && sysDataFlow.Accept_JGSY.Equals(Global.User.JGSY_CODE))
                 {
                     this.txtOperateLog.Text = "";
                     InvokeUpdateOperateLog("是该单位的编制使用核准导入数据，可进行导入!");
