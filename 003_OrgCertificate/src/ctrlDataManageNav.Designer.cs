@@ -24,8 +24,6 @@ namespace OrgCertificate
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctrlDataManageNav));
-            this.imageList1 = new System.Windows.Forms.ImageList();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.treeListMenu = new DevExpress.XtraTreeList.TreeList();
             this.imageCollection1 = new DevExpress.Utils.ImageCollection();
@@ -34,15 +32,6 @@ namespace OrgCertificate
             ((System.ComponentModel.ISupportInitialize)(this.treeListMenu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).BeginInit();
             this.SuspendLayout();
-            // 
-            // imageList1
-            // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
-            this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "node_1.bmp");
-            this.imageList1.Images.SetKeyName(1, "node_5.bmp");
-            this.imageList1.Images.SetKeyName(2, "node_2.bmp");
-            this.imageList1.Images.SetKeyName(3, "node_10.bmp");
             // 
             // panelControl1
             // 
@@ -74,7 +63,6 @@ namespace OrgCertificate
             // imageCollection1
             // 
             this.imageCollection1.ImageSize = new System.Drawing.Size(18, 18);
-            this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
             this.imageCollection1.Images.SetKeyName(0, "node_1.bmp");
             this.imageCollection1.Images.SetKeyName(1, "node_5.bmp");
             this.imageCollection1.Images.SetKeyName(2, "node_2.bmp");
@@ -102,7 +90,6 @@ namespace OrgCertificate
 
         #endregion
 
-        private System.Windows.Forms.ImageList imageList1;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.Utils.ImageCollection imageCollection1;
         private DevExpress.XtraTreeList.TreeList treeListMenu;
