@@ -5,7 +5,6 @@ namespace Mimeza.OrgCertificate.DAL
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using System.Data.OleDb;
     using System.Text;
 
     public class ZGBMDAO
