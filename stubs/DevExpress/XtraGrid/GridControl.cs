@@ -65,6 +65,8 @@ namespace DevExpress.XtraGrid
         {
             base.OnHandleCreated(e);
             if (mainView != null) mainView.ApplyPendingLayout();
+            ColumnView view = mainView as ColumnView;
+            if (view != null) BeginInvoke(new MethodInvoker(delegate { if (view.RowCount > 0) view.FocusedRowHandle = view.FocusedRowHandle; }));
         }
 
         public void BeginInit() { }

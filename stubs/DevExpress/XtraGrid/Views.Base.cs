@@ -130,7 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 focusedRowHandle = value;
                 DataGridView g = Grid;
-                if (g != null && value >= 0 && value < g.Rows.Count && g.Columns.Count > 0)
+                if (g != null && g.IsHandleCreated && value >= 0 && value < g.Rows.Count && g.Columns.Count > 0)
                 {
                     try
                     {
@@ -277,10 +277,12 @@ namespace DevExpress.XtraGrid.Views.Base
             g.SuspendLayout();
             g.DataSource = null;
             g.Columns.Clear();
+            PropertyDescriptorCollection fields = GridControl.DataSource == null ? null : ListBindingHelper.GetListItemProperties(GridControl.DataSource);
             foreach (GridColumn c in GetVisibleColumns())
             {
                 DataGridViewColumn dc;
-                if (c.ColumnEdit is RepositoryItemCheckEdit) dc = new DataGridViewCheckBoxColumn();
+                PropertyDescriptor field = fields == null ? null : fields.Find(c.FieldName, true);
+                if (c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && field != null && field.PropertyType == typeof(bool))) dc = new DataGridViewCheckBoxColumn();
                 else if (c.ColumnEdit is RepositoryItemHyperLinkEdit) dc = new DataGridViewLinkColumn();
                 else if (c.ColumnEdit is RepositoryItemPictureEdit) dc = new DataGridViewImageColumn();
                 else dc = new DataGridViewTextBoxColumn();
@@ -303,6 +305,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ApplyViewOptions(g);
             g.DataSource = GridControl.DataSource;
             g.ResumeLayout();
+            if (g.IsHandleCreated) g.BeginInvoke(new MethodInvoker(delegate { if (focusedRowHandle >= 0 && focusedRowHandle < g.Rows.Count) FocusedRowHandle = focusedRowHandle; }));
             focusedRowHandle = focus;
             if (focus >= 0 && focus < g.Rows.Count) FocusedRowHandle = focus;
         }
@@ -343,8 +346,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
+            // Only the user's moves count; the grid picks the first row by itself when it binds.
             DataGridView g = (DataGridView)sender;
-            if (g.CurrentCell != null) focusedRowHandle = g.CurrentCell.RowIndex;
+            if (g.CurrentCell != null && g.ContainsFocus) focusedRowHandle = g.CurrentCell.RowIndex;
         }
 
         private void Grid_CurrentCellDirtyStateChanged(object sender, EventArgs e)

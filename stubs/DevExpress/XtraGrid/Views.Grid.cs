@@ -104,12 +104,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             g.MultiSelect = optionsSelection.MultiSelect;
             g.ColumnHeadersVisible = ShowHeaders;
-            g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            if (columnPanelRowHeight > 0)
-            {
-                g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                g.ColumnHeadersHeight = columnPanelRowHeight;
-            }
+            // Header height: the set height, else room for the most lines a header has (band captions stack).
+            int lines = 1;
+            foreach (DataGridViewColumn dc in g.Columns) lines = Math.Max(lines, dc.HeaderText.Split('\n').Length);
+            g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            g.ColumnHeadersHeight = Math.Max(columnPanelRowHeight, lines * (g.Font.Height + 4) + 4);
             g.RowHeadersVisible = true;
             g.RowHeadersWidth = indicatorWidth > 4 ? indicatorWidth : 20;
             g.AutoSizeColumnsMode = optionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;

@@ -58,11 +58,8 @@ namespace DevExpress.XtraPrinting.Control
                     using (Graphics g = Graphics.FromImage(bmp))
                     {
                         g.Clear(Color.White);
-                        g.PageUnit = GraphicsUnit.Inch;
-                        g.PageScale = 0.01f;
-                        g.ScaleTransform(zoom, zoom);
                         g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                        page.Draw(g);
+                        page.Draw(g, zoom);
                     }
                     images.Add(bmp);
                     width = Math.Max(width, bmp.Width);

@@ -62,13 +62,15 @@ namespace DevExpress.XtraPrinting
             float scale = Padding.Dpi > 0 ? 100f / Padding.Dpi : 1f;
             RectangleF r = RectangleF.FromLTRB(Bounds.Left + Padding.Left * scale, Bounds.Top + Padding.Top * scale,
                 Bounds.Right - Padding.Right * scale, Bounds.Bottom - Padding.Bottom * scale);
+            // The font is sized in page units (hundredths of an inch), so the page's scale applies to it too.
+            using (Font f = new Font(Font.FontFamily, Font.SizeInPoints * 100f / 72f, Font.Style, GraphicsUnit.Pixel))
             using (StringFormat sf = new StringFormat())
             using (Brush b = new SolidBrush(ForeColor))
             {
                 int a = (int)Alignment;
                 sf.Alignment = (StringAlignment)(a % 3);
                 sf.LineAlignment = (StringAlignment)(a / 3);
-                g.DrawString(Text, Font, b, r, sf);
+                g.DrawString(Text, f, b, r, sf);
             }
         }
     }
@@ -87,7 +89,13 @@ namespace DevExpress.XtraPrinting
         public SizeF Size;
         public readonly List<PageBrick> Bricks = new List<PageBrick>();
 
-        public void Draw(Graphics g) { foreach (PageBrick b in Bricks) b.Draw(g); }
+        /// <summary>Draws the page on a device, a page unit being a hundredth of an inch times the zoom.</summary>
+        public void Draw(Graphics g, float zoom)
+        {
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.ScaleTransform(g.DpiX / 100f * zoom, g.DpiY / 100f * zoom);
+            foreach (PageBrick b in Bricks) b.Draw(g);
+        }
     }
 
     public class PrintingSystem : Component
@@ -126,8 +134,7 @@ namespace DevExpress.XtraPrinting
                 doc.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
                 doc.PrintPage += delegate (object s, PrintPageEventArgs e)
                 {
-                    e.Graphics.PageUnit = GraphicsUnit.Display;
-                    Pages[next++].Draw(e.Graphics);
+                    Pages[next++].Draw(e.Graphics, 1f);
                     e.HasMorePages = next < Pages.Count;
                 };
                 dlg.Document = doc;

@@ -164,6 +164,7 @@ namespace DevExpress.XtraTreeList
             grid.CurrentCellChanged += Grid_CurrentCellChanged;
             grid.CellDoubleClick += Grid_CellDoubleClick;
             grid.KeyDown += Grid_KeyDown;
+            grid.HandleCreated += delegate { BeginInvoke(new MethodInvoker(SyncSelection)); };
             grid.DataError += delegate (object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             grid.MouseDown += Grid_MouseDown;
             grid.MouseUp += delegate (object s, MouseEventArgs e) { OnMouseUp(e); };
@@ -456,7 +457,8 @@ namespace DevExpress.XtraTreeList
 
         private void SyncSelection()
         {
-            if (syncing || rowsPending) return;
+            // Before the grid has its handle (and its size) a move would scroll it for good on Mono; the move waits.
+            if (syncing || rowsPending || !grid.IsHandleCreated) return;
             int row = focusedNode == null ? -1 : rows.IndexOf(focusedNode);
             if (row < 0 || row >= grid.RowCount || grid.Columns.Count == 0) return;
             syncing = true;
@@ -488,9 +490,18 @@ namespace DevExpress.XtraTreeList
             if (e.RowIndex < rows.Count) e.Value = rows[e.RowIndex].GetDisplayText(grid.Columns[e.ColumnIndex].Tag);
         }
 
+        /// <summary>
+        /// The user moved to another row. Moves the grid makes by itself while it has no focus (when it binds
+        /// its rows or gets its handle) are put back to the focused node.
+        /// </summary>
         private void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing || grid.CurrentCell == null || grid.CurrentCell.RowIndex >= rows.Count) return;
+            if (!grid.ContainsFocus)
+            {
+                if (IsHandleCreated && focusedNode != null && rows[grid.CurrentCell.RowIndex] != focusedNode) BeginInvoke(new MethodInvoker(SyncSelection));
+                return;
+            }
             TreeListNode node = rows[grid.CurrentCell.RowIndex];
             if (node != focusedNode)
             {
@@ -640,7 +651,7 @@ namespace DevExpress.XtraTreeList
 
             // The tree column: expand button, check box, state image, select image, then the text.
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
-            e.PaintBackground(e.CellBounds, selected);
+            using (Brush back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
             NodeLayout l = GetLayout(node, e.CellBounds);
             Graphics g = e.Graphics;
             if (node.HasChildren)
