@@ -348,7 +348,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             // Only the user's moves count; the grid picks the first row by itself when it binds.
             DataGridView g = (DataGridView)sender;
-            if (g.CurrentCell != null && g.ContainsFocus) focusedRowHandle = g.CurrentCell.RowIndex;
+            if (g.CurrentCell != null && (g.ContainsFocus || Control.MouseButtons != MouseButtons.None)) focusedRowHandle = g.CurrentCell.RowIndex;
         }
 
         private void Grid_CurrentCellDirtyStateChanged(object sender, EventArgs e)

@@ -497,7 +497,7 @@ namespace DevExpress.XtraTreeList
         private void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing || grid.CurrentCell == null || grid.CurrentCell.RowIndex >= rows.Count) return;
-            if (!grid.ContainsFocus)
+            if (!grid.ContainsFocus && Control.MouseButtons == MouseButtons.None)
             {
                 if (IsHandleCreated && focusedNode != null && rows[grid.CurrentCell.RowIndex] != focusedNode) BeginInvoke(new MethodInvoker(SyncSelection));
                 return;
