@@ -20,6 +20,1021 @@ namespace OrgCertificate.DataManage
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The controls laid out plainly: personal data, post data, education and notes, one
+        /// caption label beside each editor, the picker buttons beside the boxes they fill.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
+            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_Name = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
+            this.IdNumber = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_XB = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl46 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_CSNY = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl44 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_MZ = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_JIGUAN = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_FORMER = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
+            this.PoliticalStatus = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_RDSJ = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
+            this.WorkStartDate = new DevExpress.XtraEditors.DateEdit();
+            this.picEditGWYPictrue = new DevExpress.XtraEditors.PictureEdit();
+            this.btnBrowsePic = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDeletePic = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl86 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl40 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_SZJG = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl87 = new DevExpress.XtraEditors.LabelControl();
+            this.label_BZJFXS = new DevExpress.XtraEditors.LabelControl();
+            this.StaffingType = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_BZLB = new DevExpress.XtraEditors.SimpleButton();
+            this.StaffingCategoryLabel = new DevExpress.XtraEditors.LabelControl();
+            this.AllowanceCoefficientCaptionLabel = new DevExpress.XtraEditors.LabelControl();
+            this.txt_bzjfxs = new DevExpress.XtraEditors.TextEdit();
+            this.SelectAllowanceCoefficientButton = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_RYFL = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_RYFL = new DevExpress.XtraEditors.SimpleButton();
+            this.PublicAgencyPersonnelCategoryLabel = new DevExpress.XtraEditors.LabelControl();
+            this.PostCategoryLabel = new DevExpress.XtraEditors.LabelControl();
+            this.PublicAgencyPersonnelCategory = new DevExpress.XtraEditors.TextEdit();
+            this.PersonnelCategoryChangeButton = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_RYZT = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_RYZT = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.LeaderPostName = new DevExpress.XtraEditors.TextEdit();
+            this.LldccLabel = new DevExpress.XtraEditors.LabelControl();
+            this.RankLevel = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_ZWCC = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.RankLevelTwo = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_ZSJB2 = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.TechnicalPostLevel = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_ZYJSLFlDZW = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
+            this.AdminPostLevel = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_xzzflfldzw = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_ZC = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelectZC = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
+            this.EntryUnitNature = new DevExpress.XtraEditors.TextEdit();
+            this.btnSelect_JRBDWXS = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl95 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_JRSJ = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl93 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_RuBianDJSJ = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl90 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_RenXianZhiSJ = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl88 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUpGZLY = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl83 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_ZJLY = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl81 = new DevExpress.XtraEditors.LabelControl();
+            this.DocumentNumberA = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl74 = new DevExpress.XtraEditors.LabelControl();
+            this.DocumentNumberB = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.labelControl73 = new DevExpress.XtraEditors.LabelControl();
+            this.IsCivilServantCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl69 = new DevExpress.XtraEditors.LabelControl();
+            this.IsContractStaffCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl68 = new DevExpress.XtraEditors.LabelControl();
+            this.IsAdminStaffingCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl54 = new DevExpress.XtraEditors.LabelControl();
+            this.IsCadreStaffingCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl41 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_xuexiao = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_BYSJ = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_XL = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_XW = new DevExpress.XtraEditors.LookUpEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_zhuanye = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_BZ = new DevExpress.XtraEditors.MemoEdit();
+            this.xtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.SuspendLayout();
+            // 
+            // labelControl11
+            // 
+            this.labelControl11.Location = new System.Drawing.Point(10, 33);
+            this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Size = new System.Drawing.Size(115, 14);
+            this.labelControl11.Text = "姓名";
+            // 
+            // txt_Name
+            // 
+            this.txt_Name.Location = new System.Drawing.Point(130, 30);
+            this.txt_Name.Name = "txt_Name";
+            this.txt_Name.Size = new System.Drawing.Size(190, 20);
+            this.txt_Name.TabIndex = 0;
+            // 
+            // labelControl43
+            // 
+            this.labelControl43.Location = new System.Drawing.Point(350, 33);
+            this.labelControl43.Name = "labelControl43";
+            this.labelControl43.Size = new System.Drawing.Size(115, 14);
+            this.labelControl43.Text = "身份证号";
+            // 
+            // IdNumber
+            // 
+            this.IdNumber.Location = new System.Drawing.Point(470, 30);
+            this.IdNumber.Name = "txt_SFZH";
+            this.IdNumber.Size = new System.Drawing.Size(190, 20);
+            this.IdNumber.TabIndex = 1;
+            // 
+            // labelControl35
+            // 
+            this.labelControl35.Location = new System.Drawing.Point(10, 61);
+            this.labelControl35.Name = "labelControl35";
+            this.labelControl35.Size = new System.Drawing.Size(115, 14);
+            this.labelControl35.Text = "性别";
+            // 
+            // txt_XB
+            // 
+            this.txt_XB.Location = new System.Drawing.Point(130, 58);
+            this.txt_XB.Name = "txt_XB";
+            this.txt_XB.Size = new System.Drawing.Size(190, 20);
+            this.txt_XB.TabIndex = 2;
+            // 
+            // labelControl46
+            // 
+            this.labelControl46.Location = new System.Drawing.Point(350, 61);
+            this.labelControl46.Name = "labelControl46";
+            this.labelControl46.Size = new System.Drawing.Size(115, 14);
+            this.labelControl46.Text = "出生年月";
+            // 
+            // txt_CSNY
+            // 
+            this.txt_CSNY.Location = new System.Drawing.Point(470, 58);
+            this.txt_CSNY.Name = "txt_CSNY";
+            this.txt_CSNY.Size = new System.Drawing.Size(190, 20);
+            this.txt_CSNY.TabIndex = 3;
+            // 
+            // labelControl44
+            // 
+            this.labelControl44.Location = new System.Drawing.Point(10, 89);
+            this.labelControl44.Name = "labelControl44";
+            this.labelControl44.Size = new System.Drawing.Size(115, 14);
+            this.labelControl44.Text = "民族";
+            // 
+            // txt_MZ
+            // 
+            this.txt_MZ.Location = new System.Drawing.Point(130, 86);
+            this.txt_MZ.Name = "txt_MZ";
+            this.txt_MZ.Size = new System.Drawing.Size(190, 20);
+            this.txt_MZ.TabIndex = 4;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(350, 89);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(115, 14);
+            this.labelControl1.Text = "籍贯";
+            // 
+            // txt_JIGUAN
+            // 
+            this.txt_JIGUAN.Location = new System.Drawing.Point(470, 86);
+            this.txt_JIGUAN.Name = "txt_JIGUAN";
+            this.txt_JIGUAN.Size = new System.Drawing.Size(190, 20);
+            this.txt_JIGUAN.TabIndex = 5;
+            // 
+            // labelControl34
+            // 
+            this.labelControl34.Location = new System.Drawing.Point(10, 117);
+            this.labelControl34.Name = "labelControl34";
+            this.labelControl34.Size = new System.Drawing.Size(115, 14);
+            this.labelControl34.Text = "曾用名";
+            // 
+            // txt_FORMER
+            // 
+            this.txt_FORMER.Location = new System.Drawing.Point(130, 114);
+            this.txt_FORMER.Name = "txt_FORMER";
+            this.txt_FORMER.Size = new System.Drawing.Size(190, 20);
+            this.txt_FORMER.TabIndex = 6;
+            // 
+            // labelControl26
+            // 
+            this.labelControl26.Location = new System.Drawing.Point(350, 117);
+            this.labelControl26.Name = "labelControl26";
+            this.labelControl26.Size = new System.Drawing.Size(115, 14);
+            this.labelControl26.Text = "政治面貌";
+            // 
+            // PoliticalStatus
+            // 
+            this.PoliticalStatus.Location = new System.Drawing.Point(470, 114);
+            this.PoliticalStatus.Name = "txt_ZHZMM";
+            this.PoliticalStatus.Size = new System.Drawing.Size(190, 20);
+            this.PoliticalStatus.TabIndex = 7;
+            // 
+            // labelControl10
+            // 
+            this.labelControl10.Location = new System.Drawing.Point(10, 145);
+            this.labelControl10.Name = "labelControl10";
+            this.labelControl10.Size = new System.Drawing.Size(115, 14);
+            this.labelControl10.Text = "入党时间";
+            // 
+            // txt_RDSJ
+            // 
+            this.txt_RDSJ.Location = new System.Drawing.Point(130, 142);
+            this.txt_RDSJ.Name = "txt_RDSJ";
+            this.txt_RDSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_RDSJ.TabIndex = 8;
+            // 
+            // labelControl21
+            // 
+            this.labelControl21.Location = new System.Drawing.Point(350, 145);
+            this.labelControl21.Name = "labelControl21";
+            this.labelControl21.Size = new System.Drawing.Size(115, 14);
+            this.labelControl21.Text = "参加工作时间";
+            // 
+            // WorkStartDate
+            // 
+            this.WorkStartDate.Location = new System.Drawing.Point(470, 142);
+            this.WorkStartDate.Name = "txt_CJGZSJ";
+            this.WorkStartDate.Size = new System.Drawing.Size(190, 20);
+            this.WorkStartDate.TabIndex = 9;
+            // 
+            // picEditGWYPictrue
+            // 
+            this.picEditGWYPictrue.Location = new System.Drawing.Point(690, 30);
+            this.picEditGWYPictrue.Name = "picEditGWYPictrue";
+            this.picEditGWYPictrue.Size = new System.Drawing.Size(110, 130);
+            this.picEditGWYPictrue.TabIndex = 10;
+            // 
+            // btnBrowsePic
+            // 
+            this.btnBrowsePic.Location = new System.Drawing.Point(690, 165);
+            this.btnBrowsePic.Name = "btnBrowsePic";
+            this.btnBrowsePic.Size = new System.Drawing.Size(52, 22);
+            this.btnBrowsePic.Text = "浏览";
+            // 
+            // btnDeletePic
+            // 
+            this.btnDeletePic.Location = new System.Drawing.Point(748, 165);
+            this.btnDeletePic.Name = "btnDeletePic";
+            this.btnDeletePic.Size = new System.Drawing.Size(52, 22);
+            this.btnDeletePic.Text = "删除";
+            // 
+            // labelControl40
+            // 
+            this.labelControl40.Location = new System.Drawing.Point(10, 33);
+            this.labelControl40.Name = "labelControl40";
+            this.labelControl40.Size = new System.Drawing.Size(115, 14);
+            this.labelControl40.Text = "所在机构";
+            // 
+            // txt_SZJG
+            // 
+            this.txt_SZJG.Location = new System.Drawing.Point(130, 30);
+            this.txt_SZJG.Name = "txt_SZJG";
+            this.txt_SZJG.Size = new System.Drawing.Size(190, 20);
+            this.txt_SZJG.TabIndex = 10;
+            // 
+            // labelControl87
+            // 
+            this.labelControl87.Location = new System.Drawing.Point(350, 33);
+            this.labelControl87.Name = "labelControl87";
+            this.labelControl87.Size = new System.Drawing.Size(115, 14);
+            this.labelControl87.Text = "编制类型";
+            // 
+            // label_BZJFXS
+            // 
+            this.label_BZJFXS.Location = new System.Drawing.Point(350, 33);
+            this.label_BZJFXS.Name = "label_BZJFXS";
+            this.label_BZJFXS.Size = new System.Drawing.Size(115, 14);
+            this.label_BZJFXS.Text = "经费编制形式";
+            // 
+            // StaffingType
+            // 
+            this.StaffingType.Location = new System.Drawing.Point(470, 30);
+            this.StaffingType.Name = "txt_BZLB";
+            this.StaffingType.Size = new System.Drawing.Size(190, 20);
+            this.StaffingType.TabIndex = 11;
+            // 
+            // btnSelect_BZLB
+            // 
+            this.btnSelect_BZLB.Location = new System.Drawing.Point(665, 30);
+            this.btnSelect_BZLB.Name = "btnSelect_BZLB";
+            this.btnSelect_BZLB.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_BZLB.TabIndex = 12;
+            this.btnSelect_BZLB.Tag = "1,dt20,编制类型,txt_BZLB";
+            this.btnSelect_BZLB.Text = "...";
+            this.btnSelect_BZLB.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // StaffingCategoryLabel
+            // 
+            this.StaffingCategoryLabel.Location = new System.Drawing.Point(10, 61);
+            this.StaffingCategoryLabel.Name = "lbl_bzlx";
+            this.StaffingCategoryLabel.Size = new System.Drawing.Size(115, 14);
+            this.StaffingCategoryLabel.Text = "编制类型";
+            // 
+            // AllowanceCoefficientCaptionLabel
+            // 
+            this.AllowanceCoefficientCaptionLabel.Location = new System.Drawing.Point(10, 61);
+            this.AllowanceCoefficientCaptionLabel.Name = "lbl_bzjfxs";
+            this.AllowanceCoefficientCaptionLabel.Size = new System.Drawing.Size(115, 14);
+            this.AllowanceCoefficientCaptionLabel.Text = "经费编制形式";
+            // 
+            // txt_bzjfxs
+            // 
+            this.txt_bzjfxs.Location = new System.Drawing.Point(130, 58);
+            this.txt_bzjfxs.Name = "txt_bzjfxs";
+            this.txt_bzjfxs.Size = new System.Drawing.Size(190, 20);
+            this.txt_bzjfxs.TabIndex = 13;
+            // 
+            // SelectAllowanceCoefficientButton
+            // 
+            this.SelectAllowanceCoefficientButton.Location = new System.Drawing.Point(325, 58);
+            this.SelectAllowanceCoefficientButton.Name = "btn_bzjfxs";
+            this.SelectAllowanceCoefficientButton.Size = new System.Drawing.Size(24, 20);
+            this.SelectAllowanceCoefficientButton.TabIndex = 14;
+            this.SelectAllowanceCoefficientButton.Tag = "1,dt31,经费编制形式,txt_bzjfxs";
+            this.SelectAllowanceCoefficientButton.Text = "...";
+            this.SelectAllowanceCoefficientButton.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl18
+            // 
+            this.labelControl18.Location = new System.Drawing.Point(350, 61);
+            this.labelControl18.Name = "labelControl18";
+            this.labelControl18.Size = new System.Drawing.Size(115, 14);
+            this.labelControl18.Text = "人员分类";
+            // 
+            // txt_RYFL
+            // 
+            this.txt_RYFL.Location = new System.Drawing.Point(470, 58);
+            this.txt_RYFL.Name = "txt_RYFL";
+            this.txt_RYFL.Size = new System.Drawing.Size(190, 20);
+            this.txt_RYFL.TabIndex = 15;
+            // 
+            // btnSelect_RYFL
+            // 
+            this.btnSelect_RYFL.Location = new System.Drawing.Point(665, 58);
+            this.btnSelect_RYFL.Name = "btnSelect_RYFL";
+            this.btnSelect_RYFL.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_RYFL.TabIndex = 16;
+            this.btnSelect_RYFL.Tag = "2,dt70,人员分类,txt_RYFL";
+            this.btnSelect_RYFL.Text = "...";
+            this.btnSelect_RYFL.Click += new System.EventHandler(this.btnSelect_RYFL_Click);
+            // 
+            // PublicAgencyPersonnelCategoryLabel
+            // 
+            this.PublicAgencyPersonnelCategoryLabel.Location = new System.Drawing.Point(10, 89);
+            this.PublicAgencyPersonnelCategoryLabel.Name = "lbl_zfjgryfl";
+            this.PublicAgencyPersonnelCategoryLabel.Size = new System.Drawing.Size(115, 14);
+            this.PublicAgencyPersonnelCategoryLabel.Text = "政府机关人员分类";
+            // 
+            // PostCategoryLabel
+            // 
+            this.PostCategoryLabel.Location = new System.Drawing.Point(10, 89);
+            this.PostCategoryLabel.Name = "lbl_GWLB";
+            this.PostCategoryLabel.Size = new System.Drawing.Size(115, 14);
+            this.PostCategoryLabel.Text = "岗位类别";
+            // 
+            // PublicAgencyPersonnelCategory
+            // 
+            this.PublicAgencyPersonnelCategory.Location = new System.Drawing.Point(130, 86);
+            this.PublicAgencyPersonnelCategory.Name = "txtZFJGRYFL";
+            this.PublicAgencyPersonnelCategory.Size = new System.Drawing.Size(190, 20);
+            this.PublicAgencyPersonnelCategory.TabIndex = 17;
+            // 
+            // PersonnelCategoryChangeButton
+            // 
+            this.PersonnelCategoryChangeButton.Location = new System.Drawing.Point(325, 86);
+            this.PersonnelCategoryChangeButton.Name = "btnZZRYFL";
+            this.PersonnelCategoryChangeButton.Size = new System.Drawing.Size(24, 20);
+            this.PersonnelCategoryChangeButton.TabIndex = 18;
+            this.PersonnelCategoryChangeButton.Tag = "3,50810,政府机关人员分类,txtZFJGRYFL";
+            this.PersonnelCategoryChangeButton.Text = "...";
+            this.PersonnelCategoryChangeButton.Click += new System.EventHandler(this.btnZZRYFL_Click);
+            // 
+            // labelControl8
+            // 
+            this.labelControl8.Location = new System.Drawing.Point(350, 89);
+            this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Size = new System.Drawing.Size(115, 14);
+            this.labelControl8.Text = "正副职";
+            // 
+            // txt_RYZT
+            // 
+            this.txt_RYZT.Location = new System.Drawing.Point(470, 86);
+            this.txt_RYZT.Name = "txt_RYZT";
+            this.txt_RYZT.Size = new System.Drawing.Size(190, 20);
+            this.txt_RYZT.TabIndex = 19;
+            // 
+            // btnSelect_RYZT
+            // 
+            this.btnSelect_RYZT.Location = new System.Drawing.Point(665, 86);
+            this.btnSelect_RYZT.Name = "btnSelect_RYZT";
+            this.btnSelect_RYZT.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_RYZT.TabIndex = 20;
+            this.btnSelect_RYZT.Tag = "3,22,正副职,txt_RYZT";
+            this.btnSelect_RYZT.Text = "...";
+            this.btnSelect_RYZT.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl5
+            // 
+            this.labelControl5.Location = new System.Drawing.Point(10, 117);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(115, 14);
+            this.labelControl5.Text = "领导职务名称";
+            // 
+            // LeaderPostName
+            // 
+            this.LeaderPostName.Location = new System.Drawing.Point(130, 114);
+            this.LeaderPostName.Name = "txt_LDZWMC";
+            this.LeaderPostName.Size = new System.Drawing.Size(190, 20);
+            this.LeaderPostName.TabIndex = 21;
+            // 
+            // LldccLabel
+            // 
+            this.LldccLabel.Location = new System.Drawing.Point(350, 117);
+            this.LldccLabel.Name = "lldcc";
+            this.LldccLabel.Size = new System.Drawing.Size(115, 14);
+            this.LldccLabel.Text = "领导职务层次";
+            // 
+            // RankLevel
+            // 
+            this.RankLevel.Location = new System.Drawing.Point(470, 114);
+            this.RankLevel.Name = "txt_zsjb";
+            this.RankLevel.Size = new System.Drawing.Size(190, 20);
+            this.RankLevel.TabIndex = 22;
+            // 
+            // btnSelect_ZWCC
+            // 
+            this.btnSelect_ZWCC.Location = new System.Drawing.Point(665, 114);
+            this.btnSelect_ZWCC.Name = "btnSelect_ZWCC";
+            this.btnSelect_ZWCC.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_ZWCC.TabIndex = 23;
+            this.btnSelect_ZWCC.Tag = "3,dt71,领导职务层次,txt_zsjb";
+            this.btnSelect_ZWCC.Text = "...";
+            this.btnSelect_ZWCC.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(10, 145);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(115, 14);
+            this.labelControl2.Text = "非领导职务层次";
+            // 
+            // RankLevelTwo
+            // 
+            this.RankLevelTwo.Location = new System.Drawing.Point(130, 142);
+            this.RankLevelTwo.Name = "txt_zsjb2";
+            this.RankLevelTwo.Size = new System.Drawing.Size(190, 20);
+            this.RankLevelTwo.TabIndex = 24;
+            // 
+            // btnSelect_ZSJB2
+            // 
+            this.btnSelect_ZSJB2.Location = new System.Drawing.Point(325, 142);
+            this.btnSelect_ZSJB2.Name = "btnSelect_ZSJB2";
+            this.btnSelect_ZSJB2.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_ZSJB2.TabIndex = 25;
+            this.btnSelect_ZSJB2.Tag = "3,dt72,非领导职务层次,txt_zsjb2";
+            this.btnSelect_ZSJB2.Text = "...";
+            this.btnSelect_ZSJB2.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl12
+            // 
+            this.labelControl12.Location = new System.Drawing.Point(350, 145);
+            this.labelControl12.Name = "labelControl12";
+            this.labelControl12.Size = new System.Drawing.Size(115, 14);
+            this.labelControl12.Text = "专业技术人员非领导职务";
+            // 
+            // TechnicalPostLevel
+            // 
+            this.TechnicalPostLevel.Location = new System.Drawing.Point(470, 142);
+            this.TechnicalPostLevel.Name = "txt_zyjslfldzw";
+            this.TechnicalPostLevel.Size = new System.Drawing.Size(190, 20);
+            this.TechnicalPostLevel.TabIndex = 26;
+            // 
+            // btnSelect_ZYJSLFlDZW
+            // 
+            this.btnSelect_ZYJSLFlDZW.Location = new System.Drawing.Point(665, 142);
+            this.btnSelect_ZYJSLFlDZW.Name = "btnSelect_ZYJSLFlDZW";
+            this.btnSelect_ZYJSLFlDZW.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_ZYJSLFlDZW.TabIndex = 27;
+            this.btnSelect_ZYJSLFlDZW.Tag = "3,dt82,专业技术人员非领导职务,txt_zyjslfldzw";
+            this.btnSelect_ZYJSLFlDZW.Text = "...";
+            this.btnSelect_ZYJSLFlDZW.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl27
+            // 
+            this.labelControl27.Location = new System.Drawing.Point(10, 173);
+            this.labelControl27.Name = "labelControl27";
+            this.labelControl27.Size = new System.Drawing.Size(115, 14);
+            this.labelControl27.Text = "行政执法人员非领导职务";
+            // 
+            // AdminPostLevel
+            // 
+            this.AdminPostLevel.Location = new System.Drawing.Point(130, 170);
+            this.AdminPostLevel.Name = "txt_xzzflfldzw";
+            this.AdminPostLevel.Size = new System.Drawing.Size(190, 20);
+            this.AdminPostLevel.TabIndex = 28;
+            // 
+            // btnSelect_xzzflfldzw
+            // 
+            this.btnSelect_xzzflfldzw.Location = new System.Drawing.Point(325, 170);
+            this.btnSelect_xzzflfldzw.Name = "btnSelect_xzzflfldzw";
+            this.btnSelect_xzzflfldzw.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_xzzflfldzw.TabIndex = 29;
+            this.btnSelect_xzzflfldzw.Tag = "3,dt83,行政执法人员非领导职务,txt_xzzflfldzw";
+            this.btnSelect_xzzflfldzw.Text = "...";
+            this.btnSelect_xzzflfldzw.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl28
+            // 
+            this.labelControl28.Location = new System.Drawing.Point(350, 173);
+            this.labelControl28.Name = "labelControl28";
+            this.labelControl28.Size = new System.Drawing.Size(115, 14);
+            this.labelControl28.Text = "专业技术职称";
+            // 
+            // txt_ZC
+            // 
+            this.txt_ZC.Location = new System.Drawing.Point(470, 170);
+            this.txt_ZC.Name = "txt_ZC";
+            this.txt_ZC.Size = new System.Drawing.Size(190, 20);
+            this.txt_ZC.TabIndex = 30;
+            // 
+            // btnSelectZC
+            // 
+            this.btnSelectZC.Location = new System.Drawing.Point(665, 170);
+            this.btnSelectZC.Name = "btnSelectZC";
+            this.btnSelectZC.Size = new System.Drawing.Size(24, 20);
+            this.btnSelectZC.TabIndex = 31;
+            this.btnSelectZC.Tag = "3,dt01,专业技术职称,txt_ZC";
+            this.btnSelectZC.Text = "...";
+            this.btnSelectZC.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl29
+            // 
+            this.labelControl29.Location = new System.Drawing.Point(10, 201);
+            this.labelControl29.Name = "labelControl29";
+            this.labelControl29.Size = new System.Drawing.Size(115, 14);
+            this.labelControl29.Text = "进入本单位形式";
+            // 
+            // EntryUnitNature
+            // 
+            this.EntryUnitNature.Location = new System.Drawing.Point(130, 198);
+            this.EntryUnitNature.Name = "txt_JRBDWXS";
+            this.EntryUnitNature.Size = new System.Drawing.Size(190, 20);
+            this.EntryUnitNature.TabIndex = 32;
+            // 
+            // btnSelect_JRBDWXS
+            // 
+            this.btnSelect_JRBDWXS.Location = new System.Drawing.Point(325, 198);
+            this.btnSelect_JRBDWXS.Name = "btnSelect_JRBDWXS";
+            this.btnSelect_JRBDWXS.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_JRBDWXS.TabIndex = 33;
+            this.btnSelect_JRBDWXS.Tag = "3,dt27,进入本单位形式,txt_JRBDWXS";
+            this.btnSelect_JRBDWXS.Text = "...";
+            this.btnSelect_JRBDWXS.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // labelControl95
+            // 
+            this.labelControl95.Location = new System.Drawing.Point(350, 201);
+            this.labelControl95.Name = "labelControl95";
+            this.labelControl95.Size = new System.Drawing.Size(115, 14);
+            this.labelControl95.Text = "进入本单位时间";
+            // 
+            // txt_JRSJ
+            // 
+            this.txt_JRSJ.Location = new System.Drawing.Point(470, 198);
+            this.txt_JRSJ.Name = "txt_JRSJ";
+            this.txt_JRSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_JRSJ.TabIndex = 34;
+            // 
+            // labelControl93
+            // 
+            this.labelControl93.Location = new System.Drawing.Point(10, 229);
+            this.labelControl93.Name = "labelControl93";
+            this.labelControl93.Size = new System.Drawing.Size(115, 14);
+            this.labelControl93.Text = "入编登记时间";
+            // 
+            // txt_RuBianDJSJ
+            // 
+            this.txt_RuBianDJSJ.Location = new System.Drawing.Point(130, 226);
+            this.txt_RuBianDJSJ.Name = "txt_RuBianDJSJ";
+            this.txt_RuBianDJSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_RuBianDJSJ.TabIndex = 35;
+            // 
+            // labelControl90
+            // 
+            this.labelControl90.Location = new System.Drawing.Point(350, 229);
+            this.labelControl90.Name = "labelControl90";
+            this.labelControl90.Size = new System.Drawing.Size(115, 14);
+            this.labelControl90.Text = "任现职时间";
+            // 
+            // txt_RenXianZhiSJ
+            // 
+            this.txt_RenXianZhiSJ.Location = new System.Drawing.Point(470, 226);
+            this.txt_RenXianZhiSJ.Name = "txt_RenXianZhiSJ";
+            this.txt_RenXianZhiSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_RenXianZhiSJ.TabIndex = 36;
+            // 
+            // labelControl88
+            // 
+            this.labelControl88.Location = new System.Drawing.Point(10, 257);
+            this.labelControl88.Name = "labelControl88";
+            this.labelControl88.Size = new System.Drawing.Size(115, 14);
+            this.labelControl88.Text = "工资来源";
+            // 
+            // lookUpGZLY
+            // 
+            this.lookUpGZLY.Location = new System.Drawing.Point(130, 254);
+            this.lookUpGZLY.Name = "lookUpGZLY";
+            this.lookUpGZLY.Size = new System.Drawing.Size(190, 20);
+            this.lookUpGZLY.TabIndex = 37;
+            // 
+            // labelControl83
+            // 
+            this.labelControl83.Location = new System.Drawing.Point(350, 257);
+            this.labelControl83.Name = "labelControl83";
+            this.labelControl83.Size = new System.Drawing.Size(115, 14);
+            this.labelControl83.Text = "资金来源";
+            // 
+            // txt_ZJLY
+            // 
+            this.txt_ZJLY.Location = new System.Drawing.Point(470, 254);
+            this.txt_ZJLY.Name = "txt_ZJLY";
+            this.txt_ZJLY.Size = new System.Drawing.Size(190, 20);
+            this.txt_ZJLY.TabIndex = 38;
+            // 
+            // labelControl81
+            // 
+            this.labelControl81.Location = new System.Drawing.Point(10, 285);
+            this.labelControl81.Name = "labelControl81";
+            this.labelControl81.Size = new System.Drawing.Size(115, 14);
+            this.labelControl81.Text = "核编单号";
+            // 
+            // DocumentNumberA
+            // 
+            this.DocumentNumberA.Location = new System.Drawing.Point(130, 282);
+            this.DocumentNumberA.Name = "txt_HBDDH";
+            this.DocumentNumberA.Size = new System.Drawing.Size(190, 20);
+            this.DocumentNumberA.TabIndex = 39;
+            // 
+            // labelControl74
+            // 
+            this.labelControl74.Location = new System.Drawing.Point(350, 285);
+            this.labelControl74.Name = "labelControl74";
+            this.labelControl74.Size = new System.Drawing.Size(115, 14);
+            this.labelControl74.Text = "通知单号";
+            // 
+            // DocumentNumberB
+            // 
+            this.DocumentNumberB.Location = new System.Drawing.Point(470, 282);
+            this.DocumentNumberB.Name = "txt_TZDH";
+            this.DocumentNumberB.Size = new System.Drawing.Size(190, 20);
+            this.DocumentNumberB.TabIndex = 40;
+            // 
+            // labelControl73
+            // 
+            this.labelControl73.Location = new System.Drawing.Point(10, 313);
+            this.labelControl73.Name = "labelControl73";
+            this.labelControl73.Size = new System.Drawing.Size(115, 14);
+            this.labelControl73.Text = "是否政府雇员";
+            // 
+            // IsCivilServantCheck
+            // 
+            this.IsCivilServantCheck.Location = new System.Drawing.Point(130, 310);
+            this.IsCivilServantCheck.Name = "chk_IsGWY";
+            this.IsCivilServantCheck.Properties.Caption = "";
+            this.IsCivilServantCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsCivilServantCheck.TabIndex = 41;
+            // 
+            // labelControl69
+            // 
+            this.labelControl69.Location = new System.Drawing.Point(350, 313);
+            this.labelControl69.Name = "labelControl69";
+            this.labelControl69.Size = new System.Drawing.Size(115, 14);
+            this.labelControl69.Text = "是否公聘";
+            // 
+            // IsContractStaffCheck
+            // 
+            this.IsContractStaffCheck.Location = new System.Drawing.Point(470, 310);
+            this.IsContractStaffCheck.Name = "chk_IsGP";
+            this.IsContractStaffCheck.Properties.Caption = "";
+            this.IsContractStaffCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsContractStaffCheck.TabIndex = 42;
+            // 
+            // labelControl68
+            // 
+            this.labelControl68.Location = new System.Drawing.Point(10, 341);
+            this.labelControl68.Name = "labelControl68";
+            this.labelControl68.Size = new System.Drawing.Size(115, 14);
+            this.labelControl68.Text = "单列管理行政编制";
+            // 
+            // IsAdminStaffingCheck
+            // 
+            this.IsAdminStaffingCheck.Location = new System.Drawing.Point(130, 338);
+            this.IsAdminStaffingCheck.Name = "txtISDLXZBZ";
+            this.IsAdminStaffingCheck.Properties.Caption = "";
+            this.IsAdminStaffingCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsAdminStaffingCheck.TabIndex = 43;
+            // 
+            // labelControl54
+            // 
+            this.labelControl54.Location = new System.Drawing.Point(350, 341);
+            this.labelControl54.Name = "labelControl54";
+            this.labelControl54.Size = new System.Drawing.Size(115, 14);
+            this.labelControl54.Text = "单列管理警务编制";
+            // 
+            // IsCadreStaffingCheck
+            // 
+            this.IsCadreStaffingCheck.Location = new System.Drawing.Point(470, 338);
+            this.IsCadreStaffingCheck.Name = "txtISDLJZBZ";
+            this.IsCadreStaffingCheck.Properties.Caption = "";
+            this.IsCadreStaffingCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsCadreStaffingCheck.TabIndex = 44;
+            // 
+            // labelControl86
+            // 
+            this.labelControl86.Location = new System.Drawing.Point(2, 33);
+            this.labelControl86.Name = "labelControl86";
+            this.labelControl86.Size = new System.Drawing.Size(7, 14);
+            this.labelControl86.Text = "*";
+            // 
+            // labelControl41
+            // 
+            this.labelControl41.Location = new System.Drawing.Point(10, 33);
+            this.labelControl41.Name = "labelControl41";
+            this.labelControl41.Size = new System.Drawing.Size(115, 14);
+            this.labelControl41.Text = "毕业学校";
+            // 
+            // txt_xuexiao
+            // 
+            this.txt_xuexiao.Location = new System.Drawing.Point(130, 30);
+            this.txt_xuexiao.Name = "txt_xuexiao";
+            this.txt_xuexiao.Size = new System.Drawing.Size(190, 20);
+            this.txt_xuexiao.TabIndex = 45;
+            // 
+            // labelControl37
+            // 
+            this.labelControl37.Location = new System.Drawing.Point(350, 33);
+            this.labelControl37.Name = "labelControl37";
+            this.labelControl37.Size = new System.Drawing.Size(115, 14);
+            this.labelControl37.Text = "毕业时间";
+            // 
+            // txt_BYSJ
+            // 
+            this.txt_BYSJ.Location = new System.Drawing.Point(470, 30);
+            this.txt_BYSJ.Name = "txt_BYSJ";
+            this.txt_BYSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_BYSJ.TabIndex = 46;
+            // 
+            // labelControl25
+            // 
+            this.labelControl25.Location = new System.Drawing.Point(10, 61);
+            this.labelControl25.Name = "labelControl25";
+            this.labelControl25.Size = new System.Drawing.Size(115, 14);
+            this.labelControl25.Text = "学历";
+            // 
+            // txt_XL
+            // 
+            this.txt_XL.Location = new System.Drawing.Point(130, 58);
+            this.txt_XL.Name = "txt_XL";
+            this.txt_XL.Size = new System.Drawing.Size(190, 20);
+            this.txt_XL.TabIndex = 47;
+            // 
+            // labelControl9
+            // 
+            this.labelControl9.Location = new System.Drawing.Point(350, 61);
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Size = new System.Drawing.Size(115, 14);
+            this.labelControl9.Text = "学位";
+            // 
+            // txt_XW
+            // 
+            this.txt_XW.Location = new System.Drawing.Point(470, 58);
+            this.txt_XW.Name = "txt_XW";
+            this.txt_XW.Size = new System.Drawing.Size(190, 20);
+            this.txt_XW.TabIndex = 48;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(10, 89);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(115, 14);
+            this.labelControl4.Text = "专业";
+            // 
+            // txt_zhuanye
+            // 
+            this.txt_zhuanye.Location = new System.Drawing.Point(130, 86);
+            this.txt_zhuanye.Name = "txt_zhuanye";
+            this.txt_zhuanye.Size = new System.Drawing.Size(190, 20);
+            this.txt_zhuanye.TabIndex = 49;
+            // 
+            // labelControl13
+            // 
+            this.labelControl13.Location = new System.Drawing.Point(10, 117);
+            this.labelControl13.Name = "labelControl13";
+            this.labelControl13.Size = new System.Drawing.Size(115, 14);
+            this.labelControl13.Text = "备注";
+            // 
+            // txt_BZ
+            // 
+            this.txt_BZ.Location = new System.Drawing.Point(130, 114);
+            this.txt_BZ.Name = "txt_BZ";
+            this.txt_BZ.Size = new System.Drawing.Size(670, 60);
+            this.txt_BZ.TabIndex = 50;
+            // 
+            // groupControl1
+            // 
+            this.groupControl1.Location = new System.Drawing.Point(5, 5);
+            this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Size = new System.Drawing.Size(810, 195);
+            this.groupControl1.Text = "基本信息";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.Location = new System.Drawing.Point(5, 205);
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(810, 376);
+            this.groupControl2.Text = "岗位信息";
+            // 
+            // groupControl3
+            // 
+            this.groupControl3.Location = new System.Drawing.Point(5, 586);
+            this.groupControl3.Name = "groupControl3";
+            this.groupControl3.Size = new System.Drawing.Size(810, 184);
+            this.groupControl3.Text = "学历及其他";
+            // 
+            // xtraScrollableControl1
+            // 
+            this.xtraScrollableControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraScrollableControl1.Name = "xtraScrollableControl1";
+            // 
+            // btnSave
+            // 
+            this.btnSave.Location = new System.Drawing.Point(640, 8);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(75, 24);
+            this.btnSave.Text = "保存";
+            // 
+            // btnClose
+            // 
+            this.btnClose.Location = new System.Drawing.Point(725, 8);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(75, 24);
+            this.btnClose.Text = "关闭";
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(840, 40);
+            // 
+            // simpleButton1
+            // 
+            this.simpleButton1.Location = new System.Drawing.Point(530, 8);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Size = new System.Drawing.Size(100, 24);
+            this.simpleButton1.Text = "保存并继续";
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.panelControl1.Controls.Add(this.simpleButton1);
+            this.txt_Name.Validated += new System.EventHandler(this.txt_Name_Validated);
+            this.IdNumber.Validated += new System.EventHandler(this.txt_SFZH_Validated);
+            this.StaffingType.TextChanged += new System.EventHandler(this.txt_BZLB_TextChanged);
+            this.DocumentNumberB.TextChanged += new System.EventHandler(this.txt_TZDH_TextChanged);
+            this.txt_RYFL.TextChanged += new System.EventHandler(this.txt_RYFL_TextChanged);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            this.btnBrowsePic.Click += new System.EventHandler(this.btnBrowsePic_Click);
+            this.btnDeletePic.Click += new System.EventHandler(this.btnDeletePic_Click);
+            this.groupControl1.Controls.Add(this.labelControl11);
+            this.groupControl1.Controls.Add(this.txt_Name);
+            this.groupControl1.Controls.Add(this.labelControl43);
+            this.groupControl1.Controls.Add(this.IdNumber);
+            this.groupControl1.Controls.Add(this.labelControl35);
+            this.groupControl1.Controls.Add(this.txt_XB);
+            this.groupControl1.Controls.Add(this.labelControl46);
+            this.groupControl1.Controls.Add(this.txt_CSNY);
+            this.groupControl1.Controls.Add(this.labelControl44);
+            this.groupControl1.Controls.Add(this.txt_MZ);
+            this.groupControl1.Controls.Add(this.labelControl1);
+            this.groupControl1.Controls.Add(this.txt_JIGUAN);
+            this.groupControl1.Controls.Add(this.labelControl34);
+            this.groupControl1.Controls.Add(this.txt_FORMER);
+            this.groupControl1.Controls.Add(this.labelControl26);
+            this.groupControl1.Controls.Add(this.PoliticalStatus);
+            this.groupControl1.Controls.Add(this.labelControl10);
+            this.groupControl1.Controls.Add(this.txt_RDSJ);
+            this.groupControl1.Controls.Add(this.labelControl21);
+            this.groupControl1.Controls.Add(this.WorkStartDate);
+            this.groupControl1.Controls.Add(this.picEditGWYPictrue);
+            this.groupControl1.Controls.Add(this.btnBrowsePic);
+            this.groupControl1.Controls.Add(this.btnDeletePic);
+            this.groupControl2.Controls.Add(this.labelControl40);
+            this.groupControl2.Controls.Add(this.txt_SZJG);
+            this.groupControl2.Controls.Add(this.labelControl87);
+            this.groupControl2.Controls.Add(this.label_BZJFXS);
+            this.groupControl2.Controls.Add(this.StaffingType);
+            this.groupControl2.Controls.Add(this.btnSelect_BZLB);
+            this.groupControl2.Controls.Add(this.StaffingCategoryLabel);
+            this.groupControl2.Controls.Add(this.AllowanceCoefficientCaptionLabel);
+            this.groupControl2.Controls.Add(this.txt_bzjfxs);
+            this.groupControl2.Controls.Add(this.SelectAllowanceCoefficientButton);
+            this.groupControl2.Controls.Add(this.labelControl18);
+            this.groupControl2.Controls.Add(this.txt_RYFL);
+            this.groupControl2.Controls.Add(this.btnSelect_RYFL);
+            this.groupControl2.Controls.Add(this.PublicAgencyPersonnelCategoryLabel);
+            this.groupControl2.Controls.Add(this.PostCategoryLabel);
+            this.groupControl2.Controls.Add(this.PublicAgencyPersonnelCategory);
+            this.groupControl2.Controls.Add(this.PersonnelCategoryChangeButton);
+            this.groupControl2.Controls.Add(this.labelControl8);
+            this.groupControl2.Controls.Add(this.txt_RYZT);
+            this.groupControl2.Controls.Add(this.btnSelect_RYZT);
+            this.groupControl2.Controls.Add(this.labelControl5);
+            this.groupControl2.Controls.Add(this.LeaderPostName);
+            this.groupControl2.Controls.Add(this.LldccLabel);
+            this.groupControl2.Controls.Add(this.RankLevel);
+            this.groupControl2.Controls.Add(this.btnSelect_ZWCC);
+            this.groupControl2.Controls.Add(this.labelControl2);
+            this.groupControl2.Controls.Add(this.RankLevelTwo);
+            this.groupControl2.Controls.Add(this.btnSelect_ZSJB2);
+            this.groupControl2.Controls.Add(this.labelControl12);
+            this.groupControl2.Controls.Add(this.TechnicalPostLevel);
+            this.groupControl2.Controls.Add(this.btnSelect_ZYJSLFlDZW);
+            this.groupControl2.Controls.Add(this.labelControl27);
+            this.groupControl2.Controls.Add(this.AdminPostLevel);
+            this.groupControl2.Controls.Add(this.btnSelect_xzzflfldzw);
+            this.groupControl2.Controls.Add(this.labelControl28);
+            this.groupControl2.Controls.Add(this.txt_ZC);
+            this.groupControl2.Controls.Add(this.btnSelectZC);
+            this.groupControl2.Controls.Add(this.labelControl29);
+            this.groupControl2.Controls.Add(this.EntryUnitNature);
+            this.groupControl2.Controls.Add(this.btnSelect_JRBDWXS);
+            this.groupControl2.Controls.Add(this.labelControl95);
+            this.groupControl2.Controls.Add(this.txt_JRSJ);
+            this.groupControl2.Controls.Add(this.labelControl93);
+            this.groupControl2.Controls.Add(this.txt_RuBianDJSJ);
+            this.groupControl2.Controls.Add(this.labelControl90);
+            this.groupControl2.Controls.Add(this.txt_RenXianZhiSJ);
+            this.groupControl2.Controls.Add(this.labelControl88);
+            this.groupControl2.Controls.Add(this.lookUpGZLY);
+            this.groupControl2.Controls.Add(this.labelControl83);
+            this.groupControl2.Controls.Add(this.txt_ZJLY);
+            this.groupControl2.Controls.Add(this.labelControl81);
+            this.groupControl2.Controls.Add(this.DocumentNumberA);
+            this.groupControl2.Controls.Add(this.labelControl74);
+            this.groupControl2.Controls.Add(this.DocumentNumberB);
+            this.groupControl2.Controls.Add(this.labelControl73);
+            this.groupControl2.Controls.Add(this.IsCivilServantCheck);
+            this.groupControl2.Controls.Add(this.labelControl69);
+            this.groupControl2.Controls.Add(this.IsContractStaffCheck);
+            this.groupControl2.Controls.Add(this.labelControl68);
+            this.groupControl2.Controls.Add(this.IsAdminStaffingCheck);
+            this.groupControl2.Controls.Add(this.labelControl54);
+            this.groupControl2.Controls.Add(this.IsCadreStaffingCheck);
+            this.groupControl2.Controls.Add(this.labelControl86);
+            this.groupControl3.Controls.Add(this.labelControl41);
+            this.groupControl3.Controls.Add(this.txt_xuexiao);
+            this.groupControl3.Controls.Add(this.labelControl37);
+            this.groupControl3.Controls.Add(this.txt_BYSJ);
+            this.groupControl3.Controls.Add(this.labelControl25);
+            this.groupControl3.Controls.Add(this.txt_XL);
+            this.groupControl3.Controls.Add(this.labelControl9);
+            this.groupControl3.Controls.Add(this.txt_XW);
+            this.groupControl3.Controls.Add(this.labelControl4);
+            this.groupControl3.Controls.Add(this.txt_zhuanye);
+            this.groupControl3.Controls.Add(this.labelControl13);
+            this.groupControl3.Controls.Add(this.txt_BZ);
+            this.xtraScrollableControl1.Controls.Add(this.groupControl1);
+            this.xtraScrollableControl1.Controls.Add(this.groupControl2);
+            this.xtraScrollableControl1.Controls.Add(this.groupControl3);
+            this.panelControl1.Controls.Add(this.btnSave);
+            this.panelControl1.Controls.Add(this.btnClose);
+            // 
+            // frmGONGWY_ZGBM_ADD
+            // 
+            this.ClientSize = new System.Drawing.Size(840, 640);
+            this.Controls.Add(this.xtraScrollableControl1);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "frmGONGWY_ZGBM_ADD";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "人员信息";
+            this.ResumeLayout(false);
+        }
+
         private DevExpress.XtraBars.Ribbon.BackstageViewButtonItem backstageViewButtonItem1;
         private DevExpress.XtraBars.Ribbon.BackstageViewTabItem backstageViewTabItem1;
         private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
