@@ -186,6 +186,11 @@ namespace Mimeza.OrgCertificate.BLL
         public static string JGLX_XSJGNSJG = "07";
         public static string JGLX_QT = "12";//为了保证机构类型不会出现对应不起来的情况
         /// <summary>
+        /// Unit types T_RY_JBXXService names in its switches; their codes are unknown, so they are
+        /// left unset (those cases take the same query as the default branch).
+        /// </summary>
+        public static string JGLX_SYSU, JGLX_LUNTAN, JGLX_SWSY, JGLX_SHYY, JGLX_SYWX, JGLX_SHJTSY;
+        /// <summary>
         /// Three-digit codes in three ranges, 000 to 009, 100 to 102 and 201 to 204, compared as
         /// text.
         /// </summary>
@@ -466,6 +471,23 @@ namespace Mimeza.OrgCertificate.BLL
             内设 = 17,
             [Description("特殊情况说明")]
             特殊情况说明 = 18,
+            dsh = 19,
+            Save = 20,
+            CHANGEBUDGET = 21,
+            组织机构 = 22,
+            核编汇总表统计 = 23,
+            查询窗口 = 24,
+            ZTQK = 25,
+            TSQKSM = 26,
+            OrgMain = 27,
+            NULL = 28,
+            LOCAL = 29,
+            HBGL_YWSBXXCX = 30,
+            BUSINESS = 31,
+            SERVER = 32,
+            DSH_HZD = 33,
+            ADDNEWRY = 34,
+            Person = 35,
         }
         /// <summary>
         /// 导出人员类型
@@ -487,7 +509,8 @@ namespace Mimeza.OrgCertificate.BLL
             /// the member is 非在编人员.
             /// </summary>
             [Description("编外聘用")]
-            非在编人员 = 6
+            非在编人员 = 6,
+            事业单位 = 7
         }
         /// <summary>
         /// 上传的操作类型（编制）
@@ -557,7 +580,19 @@ namespace Mimeza.OrgCertificate.BLL
             [Description("核减")]
             核减=9,
             [Description("审核")]
-            审核=10
+            审核=10,
+            upd=11,
+            Add=12,
+            UPDATE=13,
+            INSERT=14,
+            EDIT=15,
+            SHTG=16,
+            Modify=17,
+            EXP=18,
+            Export=19,
+            Delete=20,
+            RYZL_XZ=21,
+            INSERTRYXX=22
         }
         /// <summary>
         /// 业务状态（是否审核）
