@@ -241,7 +241,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl != null && GridControl.IsHandleCreated && !invokePosted)
             {
                 invokePosted = true;
-                GridControl.BeginInvoke(new MethodInvoker(delegate { invokePosted = false; if (layoutPending) ApplyLayout(); }));
+                GridControl.BeginInvoke(new MethodInvoker(delegate { invokePosted = false; if (layoutPending && GridControl != null && !GridControl.IsDisposed) ApplyLayout(); }));
             }
         }
 
