@@ -86,6 +86,12 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             b.View = view;
             b.Changed();
         }
+
+        protected override void OnClearComplete()
+        {
+            if (view != null) view.LayoutChanged();
+            else if (ownerBand != null) ownerBand.Changed();
+        }
     }
 
     public class BandedGridView : GridView
