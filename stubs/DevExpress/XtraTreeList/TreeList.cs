@@ -313,7 +313,6 @@ namespace DevExpress.XtraTreeList
                 dataDirty = false;
                 allNodes.Clear();
                 nodes.Items.Clear();
-                TreeListNode oldFocus = focusedNode;
                 focusedNode = null;
                 IList records = ListHelper.GetRows(dataSource);
                 Dictionary<string, TreeListNode> byKey = new Dictionary<string, TreeListNode>();
@@ -335,7 +334,6 @@ namespace DevExpress.XtraTreeList
                     }
                     else nodes.Items.Add(n);
                 }
-                if (oldFocus != null && FocusedNodeChanged != null && unboundLock == 0) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(oldFocus, null));
             }
             finally { building = false; }
             rowsPending = true;
