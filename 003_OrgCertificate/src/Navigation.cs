@@ -9,7 +9,7 @@ namespace OrgCertificate
 {
     /// <summary>
     /// 导航菜单: fills a menu tree from Navigation.xml in the program folder. Each Navigation
-    /// element at the given path is a node: column 0 its Caption, column 1 its module Name; nested
+    /// element at the given path is a node: column 0 its Caption, column 1 its ModuleName; nested
     /// Navigation elements are its children. An element with Visible="false" is left out, with its
     /// children.
     /// </summary>
@@ -39,7 +39,7 @@ namespace OrgCertificate
             {
                 return;
             }
-            TreeListNode treeNode = tree.AppendNode(new object[] { element.GetAttribute("Caption"), element.GetAttribute("Name") }, parent);
+            TreeListNode treeNode = tree.AppendNode(new object[] { element.GetAttribute("Caption"), element.GetAttribute("ModuleName") }, parent);
             foreach (XmlNode child in element.SelectNodes("Navigation"))
             {
                 AddNode(tree, child, treeNode);
