@@ -24,10 +24,10 @@ namespace OrgCertificate
         /// </summary>
         public void frmLogin_Load(object sender, EventArgs e)
         {
-            if (Constant.TRUE.Equals(AppConfig.GetValue(Constant.IS_REMEMBER_USER_NAME)))
+            if (Constant.TRUE.Equals(SetXMLConfig.GetValue(Constant.IS_REMEMBER_USER_NAME)))
             {
                 chkRememberUserName.Checked = true;
-                txtUserName.Text = AppConfig.GetValue(Constant.REMEMBERED_USER_NAME);
+                txtUserName.Text = SetXMLConfig.GetValue(Constant.REMEMBERED_USER_NAME);
             }
             else
             {
@@ -80,13 +80,13 @@ namespace OrgCertificate
             //记住用户名
             if (chkRememberUserName.Checked)
             {
-                AppConfig.SetValue(Constant.REMEMBERED_USER_NAME, loginUser.JS_USER_NAME);
-                AppConfig.SetValue(Constant.IS_REMEMBER_USER_NAME, Constant.TRUE);
+                SetXMLConfig.SetValue(Constant.REMEMBERED_USER_NAME, loginUser.JS_USER_NAME);
+                SetXMLConfig.SetValue(Constant.IS_REMEMBER_USER_NAME, Constant.TRUE);
             }
             else
             {
-                AppConfig.SetValue(Constant.REMEMBERED_USER_NAME, "");
-                AppConfig.SetValue(Constant.IS_REMEMBER_USER_NAME, Constant.FALSE);
+                SetXMLConfig.SetValue(Constant.REMEMBERED_USER_NAME, "");
+                SetXMLConfig.SetValue(Constant.IS_REMEMBER_USER_NAME, Constant.FALSE);
             }
             LogAccess.Log("用户登录成功:" + loginUser.JS_USER_NAME);
 
