@@ -207,7 +207,7 @@ namespace OrgCertificate.DataManage
             // 
             this.gridView_SYRY.GridControl = this.gridControl_SYRY;
             this.gridView_SYRY.Name = "gridView_SYRY";
-            this.gridView_SYRY.DoubleClick += new System.EventHandler(this.gridView_SYRY_DoubleClick);
+            this.gridControl_SYRY.DoubleClick += new System.EventHandler(this.gridView_SYRY_DoubleClick);
             // 
             // ctrlSYRY
             // 
