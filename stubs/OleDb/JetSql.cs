@@ -174,8 +174,9 @@ namespace System.Data.OleDb
                 else if (IsPunct(t, i, "(") && n >= 0 && t[n].Is("select"))
                 {
                     int p = Prev(t, i), c = Close(t, i), after = Next(t, c);
-                    bool compound = p >= 0 && (t[p].Is("union") || t[p].Is("all"));
-                    if (compound || (after >= 0 && t[after].Is("union")))
+                    bool afterUnion = p >= 0 && (t[p].Is("union") || t[p].Is("all"));
+                    bool beforeUnion = (p < 0 || IsPunct(t, p, "(")) && after >= 0 && t[after].Is("union");
+                    if (afterUnion || beforeUnion)
                         k.Text = "SELECT * FROM (";
                 }
             }
