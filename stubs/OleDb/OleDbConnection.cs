@@ -73,7 +73,8 @@ namespace System.Data.OleDb
             try
             {
                 c.Open();
-                using (SqliteCommand check = new SqliteCommand("select count(*) from sqlite_master", c))
+                // Jet commits implicit transactions without waiting for the disk; so does this.
+                using (SqliteCommand check = new SqliteCommand("pragma synchronous=OFF; select count(*) from sqlite_master", c))
                     check.ExecuteScalar();
             }
             catch (SqliteException e)
