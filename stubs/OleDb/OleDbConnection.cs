@@ -115,8 +115,7 @@ namespace System.Data.OleDb
 
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
 
-        public new OleDbCommand CreateCommand() { return new OleDbCommand("", this); }
-        protected override DbCommand CreateDbCommand() { return CreateCommand(); }
+        protected override DbCommand CreateDbCommand() { return new OleDbCommand("", this); }
 
         /// <summary>OleDbSchemaGuid.Columns: TABLE_NAME, COLUMN_NAME, ORDINAL_POSITION, DATA_TYPE (OLE DB type code).</summary>
         public DataTable GetOleDbSchemaTable(Guid schema, object[] restrictions)

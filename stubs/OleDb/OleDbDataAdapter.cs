@@ -13,10 +13,8 @@ namespace System.Data.OleDb
         public OleDbDataAdapter() { }
         public OleDbDataAdapter(OleDbCommand selectCommand) { SelectCommand = selectCommand; }
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection) : this(new OleDbCommand(selectCommandText, selectConnection)) { }
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString) : this(selectCommandText, new OleDbConnection(selectConnectionString)) { }
 
         public new OleDbCommand SelectCommand { get { return (OleDbCommand)base.SelectCommand; } set { base.SelectCommand = value; } }
-        public new OleDbCommand InsertCommand { get { return (OleDbCommand)base.InsertCommand; } set { base.InsertCommand = value; } }
 
         protected override void OnRowUpdating(RowUpdatingEventArgs value)
         {
@@ -38,7 +36,6 @@ namespace System.Data.OleDb
 
         public string QuotePrefix { get; set; } = "[";
         public string QuoteSuffix { get; set; } = "]";
-        public OleDbDataAdapter DataAdapter { get { return adapter; } }
 
         /// <summary>INSERT INTO [table] ([col], ...) VALUES (?, ...) with the row's values.</summary>
         internal OleDbCommand GetInsertCommand(DataRow row)

@@ -87,8 +87,6 @@ namespace System.Data.OleDb
         readonly List<OleDbParameter> items = new List<OleDbParameter>();
 
         public OleDbParameter Add(OleDbParameter value) { items.Add(value); return value; }
-        public OleDbParameter Add(string name, OleDbType type) { return Add(new OleDbParameter(name, type)); }
-        public OleDbParameter AddWithValue(string name, object value) { return Add(new OleDbParameter(name, value)); }
         public new OleDbParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
 
         public override int Add(object value) { items.Add((OleDbParameter)value); return items.Count - 1; }
