@@ -81,7 +81,7 @@ namespace System.Data.OleDb
                     j = Math.Min(j + 1, s.Length);
                     t.Add(new Tok(c == '[' ? K.Brk : K.Str, s.Substring(i, j - i)));
                 }
-                else if (c == '#' && s.IndexOf('#', j) > 0)
+                else if (c == '#' && s.IndexOf('#', j) > 0 && (i == 0 || !IsWordChar(s[i - 1])))
                 {
                     j = s.IndexOf('#', j);
                     string body = s.Substring(i + 1, j - i - 1).Trim();
