@@ -7,14 +7,12 @@ using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
 using OrgCertificate.CommonCtrl;
 using System.IO;
-using Tools;
 using Mimeza.OrgCertificate.Tools;
 
 namespace OrgCertificate.DataManage
 {
     public partial class frmGONGWY_ZGBM_ADD : XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
 
 
         T_RY_JBXXService t_ry_jbxxSev = new T_RY_JBXXService();
