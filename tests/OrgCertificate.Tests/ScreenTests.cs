@@ -54,7 +54,8 @@ namespace OrgCertificate.Tests
                 try
                 {
                     InstitutionProfileControl screen = new InstitutionProfileControl();
-                    screen.InitData(new DSHParameter(unit));
+                    // DSHParameter is internal to the program: made as ctrlDataManage makes it, with the unit.
+                    screen.InitData(Activator.CreateInstance(typeof(InstitutionProfileControl).Assembly.GetType("OrgCertificate.DSHParameter"), unit));
                     Assert.Equal("测试主管部门", Field(screen, "OrgFullNameBox").Text);
                     Assert.Equal("测试部门另名", Field(screen, "OtherFullNameBox").Text);
                     Assert.Equal("5", Field(screen, "ApprovedInternalOrgCountEdit").Text);
