@@ -35,6 +35,25 @@ namespace OrgCertificate
     /// </summary>
     public class XtraEditors_CN : Localizer
     {
+        public override string GetLocalizedString(StringId id)
+        {
+            switch (id)
+            {
+                case StringId.OK: return "确定";
+                case StringId.Cancel: return "取消";
+                case StringId.DateEditToday: return "今天";
+                case StringId.DateEditClear: return "清除";
+                case StringId.LookUpEditValueIsNull: return "";
+                case StringId.XtraMessageBoxOkButtonText: return "确定(&O)";
+                case StringId.XtraMessageBoxCancelButtonText: return "取消(&C)";
+                case StringId.XtraMessageBoxYesButtonText: return "是(&Y)";
+                case StringId.XtraMessageBoxNoButtonText: return "否(&N)";
+                case StringId.CheckedListBoxSelectAllItem: return "(全选)";
+                case StringId.PictureEditMenuLoad: return "加载...";
+                case StringId.PictureEditMenuDelete: return "删除";
+            }
+            return base.GetLocalizedString(id);
+        }
     }
 
     /// <summary>
@@ -42,6 +61,19 @@ namespace OrgCertificate
     /// </summary>
     public class XtraBar_CN : BarLocalizer
     {
+        public override string GetLocalizedString(BarString id)
+        {
+            switch (id)
+            {
+                case BarString.CustomizeButton: return "自定义(&C)...";
+                case BarString.AddOrRemove: return "添加或删除按钮(&A)";
+                case BarString.ResetBar: return "重置工具栏";
+                case BarString.ResetBarCaption: return "自定义";
+                case BarString.RenameToolbar: return "重命名工具栏";
+                case BarString.NewToolbarCaption: return "新建工具栏";
+            }
+            return base.GetLocalizedString(id);
+        }
     }
 
     /// <summary>
@@ -56,6 +88,17 @@ namespace OrgCertificate
     /// </summary>
     public class XtraNavBar_CN : NavBarLocalizer
     {
+        public override string GetLocalizedString(NavBarStringId id)
+        {
+            switch (id)
+            {
+                case NavBarStringId.NavPaneMenuShowMoreButtons: return "显示更多按钮(&M)";
+                case NavBarStringId.NavPaneMenuShowFewerButtons: return "显示较少按钮(&F)";
+                case NavBarStringId.NavPaneMenuAddRemoveButtons: return "添加或删除按钮(&A)";
+                case NavBarStringId.NavPaneChevronHint: return "配置按钮";
+            }
+            return base.GetLocalizedString(id);
+        }
     }
 
     /// <summary>
@@ -63,6 +106,16 @@ namespace OrgCertificate
     /// </summary>
     public class XtraPrinting_CN : PreviewLocalizer
     {
+        public override string GetLocalizedString(PreviewStringId id)
+        {
+            switch (id)
+            {
+                case PreviewStringId.TB_TTip_Print: return "打印";
+                case PreviewStringId.TB_TTip_ZoomIn: return "放大";
+                case PreviewStringId.TB_TTip_ZoomOut: return "缩小";
+            }
+            return base.GetLocalizedString(id);
+        }
     }
 
     /// <summary>
@@ -70,6 +123,14 @@ namespace OrgCertificate
     /// </summary>
     public class XtraReports_CN : ReportLocalizer
     {
+        public override string GetLocalizedString(ReportStringId id)
+        {
+            switch (id)
+            {
+                case ReportStringId.Msg_CreatingDocument: return "正在生成文档...";
+            }
+            return base.GetLocalizedString(id);
+        }
     }
 
     /// <summary>
@@ -77,5 +138,13 @@ namespace OrgCertificate
     /// </summary>
     public class XtraTreeList_CN : TreeListLocalizer
     {
+        public override string GetLocalizedString(TreeListStringId id)
+        {
+            switch (id)
+            {
+                case TreeListStringId.InvalidNodeExceptionText: return "无效的值。";
+            }
+            return base.GetLocalizedString(id);
+        }
     }
 }
