@@ -136,205 +136,206 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl11
             // 
-            this.labelControl11.Location = new System.Drawing.Point(10, 33);
+            this.labelControl11.Location = new System.Drawing.Point(12, 33);
             this.labelControl11.Name = "labelControl11";
-            this.labelControl11.Size = new System.Drawing.Size(115, 14);
+            this.labelControl11.Size = new System.Drawing.Size(130, 14);
             this.labelControl11.Text = "姓名";
             // 
             // txt_Name
             // 
-            this.txt_Name.Location = new System.Drawing.Point(130, 30);
+            this.txt_Name.Location = new System.Drawing.Point(147, 30);
             this.txt_Name.Name = "txt_Name";
-            this.txt_Name.Size = new System.Drawing.Size(190, 20);
+            this.txt_Name.Size = new System.Drawing.Size(180, 20);
             this.txt_Name.TabIndex = 0;
             // 
             // labelControl43
             // 
-            this.labelControl43.Location = new System.Drawing.Point(350, 33);
+            this.labelControl43.Location = new System.Drawing.Point(372, 33);
             this.labelControl43.Name = "labelControl43";
-            this.labelControl43.Size = new System.Drawing.Size(115, 14);
+            this.labelControl43.Size = new System.Drawing.Size(130, 14);
             this.labelControl43.Text = "身份证号";
             // 
             // IdNumber
             // 
-            this.IdNumber.Location = new System.Drawing.Point(470, 30);
+            this.IdNumber.Location = new System.Drawing.Point(507, 30);
             this.IdNumber.Name = "txt_SFZH";
-            this.IdNumber.Size = new System.Drawing.Size(190, 20);
+            this.IdNumber.Size = new System.Drawing.Size(180, 20);
             this.IdNumber.TabIndex = 1;
             // 
             // labelControl35
             // 
-            this.labelControl35.Location = new System.Drawing.Point(10, 61);
+            this.labelControl35.Location = new System.Drawing.Point(12, 61);
             this.labelControl35.Name = "labelControl35";
-            this.labelControl35.Size = new System.Drawing.Size(115, 14);
+            this.labelControl35.Size = new System.Drawing.Size(130, 14);
             this.labelControl35.Text = "性别";
             // 
             // txt_XB
             // 
-            this.txt_XB.Location = new System.Drawing.Point(130, 58);
+            this.txt_XB.Location = new System.Drawing.Point(147, 58);
             this.txt_XB.Name = "txt_XB";
-            this.txt_XB.Size = new System.Drawing.Size(190, 20);
+            this.txt_XB.Size = new System.Drawing.Size(180, 20);
             this.txt_XB.TabIndex = 2;
             // 
             // labelControl46
             // 
-            this.labelControl46.Location = new System.Drawing.Point(350, 61);
+            this.labelControl46.Location = new System.Drawing.Point(372, 61);
             this.labelControl46.Name = "labelControl46";
-            this.labelControl46.Size = new System.Drawing.Size(115, 14);
+            this.labelControl46.Size = new System.Drawing.Size(130, 14);
             this.labelControl46.Text = "出生年月";
             // 
             // txt_CSNY
             // 
-            this.txt_CSNY.Location = new System.Drawing.Point(470, 58);
+            this.txt_CSNY.Location = new System.Drawing.Point(507, 58);
             this.txt_CSNY.Name = "txt_CSNY";
-            this.txt_CSNY.Size = new System.Drawing.Size(190, 20);
+            this.txt_CSNY.Size = new System.Drawing.Size(180, 20);
             this.txt_CSNY.TabIndex = 3;
             // 
             // labelControl44
             // 
-            this.labelControl44.Location = new System.Drawing.Point(10, 89);
+            this.labelControl44.Location = new System.Drawing.Point(12, 89);
             this.labelControl44.Name = "labelControl44";
-            this.labelControl44.Size = new System.Drawing.Size(115, 14);
+            this.labelControl44.Size = new System.Drawing.Size(130, 14);
             this.labelControl44.Text = "民族";
             // 
             // txt_MZ
             // 
-            this.txt_MZ.Location = new System.Drawing.Point(130, 86);
+            this.txt_MZ.Location = new System.Drawing.Point(147, 86);
             this.txt_MZ.Name = "txt_MZ";
-            this.txt_MZ.Size = new System.Drawing.Size(190, 20);
+            this.txt_MZ.Size = new System.Drawing.Size(180, 20);
             this.txt_MZ.TabIndex = 4;
             // 
             // labelControl1
             // 
-            this.labelControl1.Location = new System.Drawing.Point(350, 89);
+            this.labelControl1.Location = new System.Drawing.Point(372, 89);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(115, 14);
+            this.labelControl1.Size = new System.Drawing.Size(130, 14);
             this.labelControl1.Text = "籍贯";
             // 
             // txt_JIGUAN
             // 
-            this.txt_JIGUAN.Location = new System.Drawing.Point(470, 86);
+            this.txt_JIGUAN.Location = new System.Drawing.Point(507, 86);
             this.txt_JIGUAN.Name = "txt_JIGUAN";
-            this.txt_JIGUAN.Size = new System.Drawing.Size(190, 20);
+            this.txt_JIGUAN.Size = new System.Drawing.Size(180, 20);
             this.txt_JIGUAN.TabIndex = 5;
             // 
             // labelControl34
             // 
-            this.labelControl34.Location = new System.Drawing.Point(10, 117);
+            this.labelControl34.Location = new System.Drawing.Point(12, 117);
             this.labelControl34.Name = "labelControl34";
-            this.labelControl34.Size = new System.Drawing.Size(115, 14);
+            this.labelControl34.Size = new System.Drawing.Size(130, 14);
             this.labelControl34.Text = "曾用名";
             // 
             // txt_FORMER
             // 
-            this.txt_FORMER.Location = new System.Drawing.Point(130, 114);
+            this.txt_FORMER.Location = new System.Drawing.Point(147, 114);
             this.txt_FORMER.Name = "txt_FORMER";
-            this.txt_FORMER.Size = new System.Drawing.Size(190, 20);
+            this.txt_FORMER.Size = new System.Drawing.Size(180, 20);
             this.txt_FORMER.TabIndex = 6;
             // 
             // labelControl26
             // 
-            this.labelControl26.Location = new System.Drawing.Point(350, 117);
+            this.labelControl26.Location = new System.Drawing.Point(372, 117);
             this.labelControl26.Name = "labelControl26";
-            this.labelControl26.Size = new System.Drawing.Size(115, 14);
+            this.labelControl26.Size = new System.Drawing.Size(130, 14);
             this.labelControl26.Text = "政治面貌";
             // 
             // PoliticalStatus
             // 
-            this.PoliticalStatus.Location = new System.Drawing.Point(470, 114);
+            this.PoliticalStatus.Location = new System.Drawing.Point(507, 114);
             this.PoliticalStatus.Name = "txt_ZHZMM";
-            this.PoliticalStatus.Size = new System.Drawing.Size(190, 20);
+            this.PoliticalStatus.Size = new System.Drawing.Size(180, 20);
             this.PoliticalStatus.TabIndex = 7;
             // 
             // labelControl10
             // 
-            this.labelControl10.Location = new System.Drawing.Point(10, 145);
+            this.labelControl10.Location = new System.Drawing.Point(12, 145);
             this.labelControl10.Name = "labelControl10";
-            this.labelControl10.Size = new System.Drawing.Size(115, 14);
+            this.labelControl10.Size = new System.Drawing.Size(130, 14);
             this.labelControl10.Text = "入党时间";
             // 
             // txt_RDSJ
             // 
-            this.txt_RDSJ.Location = new System.Drawing.Point(130, 142);
+            this.txt_RDSJ.Location = new System.Drawing.Point(147, 142);
             this.txt_RDSJ.Name = "txt_RDSJ";
-            this.txt_RDSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_RDSJ.Size = new System.Drawing.Size(180, 20);
             this.txt_RDSJ.TabIndex = 8;
             // 
             // labelControl21
             // 
-            this.labelControl21.Location = new System.Drawing.Point(350, 145);
+            this.labelControl21.Location = new System.Drawing.Point(372, 145);
             this.labelControl21.Name = "labelControl21";
-            this.labelControl21.Size = new System.Drawing.Size(115, 14);
+            this.labelControl21.Size = new System.Drawing.Size(130, 14);
             this.labelControl21.Text = "参加工作时间";
             // 
             // WorkStartDate
             // 
-            this.WorkStartDate.Location = new System.Drawing.Point(470, 142);
+            this.WorkStartDate.Location = new System.Drawing.Point(507, 142);
             this.WorkStartDate.Name = "txt_CJGZSJ";
-            this.WorkStartDate.Size = new System.Drawing.Size(190, 20);
+            this.WorkStartDate.Size = new System.Drawing.Size(180, 20);
             this.WorkStartDate.TabIndex = 9;
             // 
             // picEditGWYPictrue
             // 
-            this.picEditGWYPictrue.Location = new System.Drawing.Point(690, 30);
+            this.picEditGWYPictrue.Location = new System.Drawing.Point(735, 30);
             this.picEditGWYPictrue.Name = "picEditGWYPictrue";
-            this.picEditGWYPictrue.Size = new System.Drawing.Size(110, 130);
+            this.picEditGWYPictrue.Size = new System.Drawing.Size(110, 135);
             this.picEditGWYPictrue.TabIndex = 10;
             // 
             // btnBrowsePic
             // 
-            this.btnBrowsePic.Location = new System.Drawing.Point(690, 165);
+            this.btnBrowsePic.Location = new System.Drawing.Point(735, 170);
             this.btnBrowsePic.Name = "btnBrowsePic";
-            this.btnBrowsePic.Size = new System.Drawing.Size(52, 22);
+            this.btnBrowsePic.Size = new System.Drawing.Size(52, 24);
             this.btnBrowsePic.Text = "浏览";
             // 
             // btnDeletePic
             // 
-            this.btnDeletePic.Location = new System.Drawing.Point(748, 165);
+            this.btnDeletePic.Location = new System.Drawing.Point(793, 170);
             this.btnDeletePic.Name = "btnDeletePic";
-            this.btnDeletePic.Size = new System.Drawing.Size(52, 22);
+            this.btnDeletePic.Size = new System.Drawing.Size(52, 24);
             this.btnDeletePic.Text = "删除";
             // 
             // labelControl40
             // 
-            this.labelControl40.Location = new System.Drawing.Point(10, 33);
+            this.labelControl40.Location = new System.Drawing.Point(12, 33);
             this.labelControl40.Name = "labelControl40";
-            this.labelControl40.Size = new System.Drawing.Size(115, 14);
+            this.labelControl40.Size = new System.Drawing.Size(130, 14);
             this.labelControl40.Text = "所在机构";
             // 
             // txt_SZJG
             // 
-            this.txt_SZJG.Location = new System.Drawing.Point(130, 30);
+            this.txt_SZJG.Location = new System.Drawing.Point(147, 30);
             this.txt_SZJG.Name = "txt_SZJG";
-            this.txt_SZJG.Size = new System.Drawing.Size(190, 20);
+            this.txt_SZJG.Size = new System.Drawing.Size(180, 20);
             this.txt_SZJG.TabIndex = 10;
             // 
             // labelControl87
             // 
-            this.labelControl87.Location = new System.Drawing.Point(350, 33);
+            this.labelControl87.Location = new System.Drawing.Point(372, 33);
             this.labelControl87.Name = "labelControl87";
-            this.labelControl87.Size = new System.Drawing.Size(115, 14);
+            this.labelControl87.Size = new System.Drawing.Size(130, 14);
             this.labelControl87.Text = "编制类型";
             // 
             // label_BZJFXS
             // 
-            this.label_BZJFXS.Location = new System.Drawing.Point(350, 33);
+            this.label_BZJFXS.Location = new System.Drawing.Point(372, 33);
             this.label_BZJFXS.Name = "label_BZJFXS";
-            this.label_BZJFXS.Size = new System.Drawing.Size(115, 14);
+            this.label_BZJFXS.Size = new System.Drawing.Size(130, 14);
             this.label_BZJFXS.Text = "经费编制形式";
+            this.label_BZJFXS.Visible = false;
             // 
             // StaffingType
             // 
-            this.StaffingType.Location = new System.Drawing.Point(470, 30);
+            this.StaffingType.Location = new System.Drawing.Point(507, 30);
             this.StaffingType.Name = "txt_BZLB";
-            this.StaffingType.Size = new System.Drawing.Size(190, 20);
+            this.StaffingType.Size = new System.Drawing.Size(180, 20);
             this.StaffingType.TabIndex = 11;
             // 
             // btnSelect_BZLB
             // 
-            this.btnSelect_BZLB.Location = new System.Drawing.Point(665, 30);
+            this.btnSelect_BZLB.Location = new System.Drawing.Point(691, 28);
             this.btnSelect_BZLB.Name = "btnSelect_BZLB";
-            this.btnSelect_BZLB.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_BZLB.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_BZLB.TabIndex = 12;
             this.btnSelect_BZLB.Tag = "1,dt20,编制类型,txt_BZLB";
             this.btnSelect_BZLB.Text = "...";
@@ -342,30 +343,31 @@ namespace OrgCertificate.DataManage
             // 
             // StaffingCategoryLabel
             // 
-            this.StaffingCategoryLabel.Location = new System.Drawing.Point(10, 61);
+            this.StaffingCategoryLabel.Location = new System.Drawing.Point(12, 61);
             this.StaffingCategoryLabel.Name = "lbl_bzlx";
-            this.StaffingCategoryLabel.Size = new System.Drawing.Size(115, 14);
+            this.StaffingCategoryLabel.Size = new System.Drawing.Size(130, 14);
             this.StaffingCategoryLabel.Text = "编制类型";
             // 
             // AllowanceCoefficientCaptionLabel
             // 
-            this.AllowanceCoefficientCaptionLabel.Location = new System.Drawing.Point(10, 61);
+            this.AllowanceCoefficientCaptionLabel.Location = new System.Drawing.Point(12, 61);
             this.AllowanceCoefficientCaptionLabel.Name = "lbl_bzjfxs";
-            this.AllowanceCoefficientCaptionLabel.Size = new System.Drawing.Size(115, 14);
+            this.AllowanceCoefficientCaptionLabel.Size = new System.Drawing.Size(130, 14);
             this.AllowanceCoefficientCaptionLabel.Text = "经费编制形式";
+            this.AllowanceCoefficientCaptionLabel.Visible = false;
             // 
             // txt_bzjfxs
             // 
-            this.txt_bzjfxs.Location = new System.Drawing.Point(130, 58);
+            this.txt_bzjfxs.Location = new System.Drawing.Point(147, 58);
             this.txt_bzjfxs.Name = "txt_bzjfxs";
-            this.txt_bzjfxs.Size = new System.Drawing.Size(190, 20);
+            this.txt_bzjfxs.Size = new System.Drawing.Size(180, 20);
             this.txt_bzjfxs.TabIndex = 13;
             // 
             // SelectAllowanceCoefficientButton
             // 
-            this.SelectAllowanceCoefficientButton.Location = new System.Drawing.Point(325, 58);
+            this.SelectAllowanceCoefficientButton.Location = new System.Drawing.Point(331, 56);
             this.SelectAllowanceCoefficientButton.Name = "btn_bzjfxs";
-            this.SelectAllowanceCoefficientButton.Size = new System.Drawing.Size(24, 20);
+            this.SelectAllowanceCoefficientButton.Size = new System.Drawing.Size(28, 24);
             this.SelectAllowanceCoefficientButton.TabIndex = 14;
             this.SelectAllowanceCoefficientButton.Tag = "1,dt31,经费编制形式,txt_bzjfxs";
             this.SelectAllowanceCoefficientButton.Text = "...";
@@ -373,23 +375,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl18
             // 
-            this.labelControl18.Location = new System.Drawing.Point(350, 61);
+            this.labelControl18.Location = new System.Drawing.Point(372, 61);
             this.labelControl18.Name = "labelControl18";
-            this.labelControl18.Size = new System.Drawing.Size(115, 14);
+            this.labelControl18.Size = new System.Drawing.Size(130, 14);
             this.labelControl18.Text = "人员分类";
             // 
             // txt_RYFL
             // 
-            this.txt_RYFL.Location = new System.Drawing.Point(470, 58);
+            this.txt_RYFL.Location = new System.Drawing.Point(507, 58);
             this.txt_RYFL.Name = "txt_RYFL";
-            this.txt_RYFL.Size = new System.Drawing.Size(190, 20);
+            this.txt_RYFL.Size = new System.Drawing.Size(180, 20);
             this.txt_RYFL.TabIndex = 15;
             // 
             // btnSelect_RYFL
             // 
-            this.btnSelect_RYFL.Location = new System.Drawing.Point(665, 58);
+            this.btnSelect_RYFL.Location = new System.Drawing.Point(691, 56);
             this.btnSelect_RYFL.Name = "btnSelect_RYFL";
-            this.btnSelect_RYFL.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_RYFL.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_RYFL.TabIndex = 16;
             this.btnSelect_RYFL.Tag = "2,dt70,人员分类,txt_RYFL";
             this.btnSelect_RYFL.Text = "...";
@@ -397,30 +399,31 @@ namespace OrgCertificate.DataManage
             // 
             // PublicAgencyPersonnelCategoryLabel
             // 
-            this.PublicAgencyPersonnelCategoryLabel.Location = new System.Drawing.Point(10, 89);
+            this.PublicAgencyPersonnelCategoryLabel.Location = new System.Drawing.Point(12, 89);
             this.PublicAgencyPersonnelCategoryLabel.Name = "lbl_zfjgryfl";
-            this.PublicAgencyPersonnelCategoryLabel.Size = new System.Drawing.Size(115, 14);
+            this.PublicAgencyPersonnelCategoryLabel.Size = new System.Drawing.Size(130, 14);
             this.PublicAgencyPersonnelCategoryLabel.Text = "政府机关人员分类";
             // 
             // PostCategoryLabel
             // 
-            this.PostCategoryLabel.Location = new System.Drawing.Point(10, 89);
+            this.PostCategoryLabel.Location = new System.Drawing.Point(12, 89);
             this.PostCategoryLabel.Name = "lbl_GWLB";
-            this.PostCategoryLabel.Size = new System.Drawing.Size(115, 14);
+            this.PostCategoryLabel.Size = new System.Drawing.Size(130, 14);
             this.PostCategoryLabel.Text = "岗位类别";
+            this.PostCategoryLabel.Visible = false;
             // 
             // PublicAgencyPersonnelCategory
             // 
-            this.PublicAgencyPersonnelCategory.Location = new System.Drawing.Point(130, 86);
+            this.PublicAgencyPersonnelCategory.Location = new System.Drawing.Point(147, 86);
             this.PublicAgencyPersonnelCategory.Name = "txtZFJGRYFL";
-            this.PublicAgencyPersonnelCategory.Size = new System.Drawing.Size(190, 20);
+            this.PublicAgencyPersonnelCategory.Size = new System.Drawing.Size(180, 20);
             this.PublicAgencyPersonnelCategory.TabIndex = 17;
             // 
             // PersonnelCategoryChangeButton
             // 
-            this.PersonnelCategoryChangeButton.Location = new System.Drawing.Point(325, 86);
+            this.PersonnelCategoryChangeButton.Location = new System.Drawing.Point(331, 84);
             this.PersonnelCategoryChangeButton.Name = "btnZZRYFL";
-            this.PersonnelCategoryChangeButton.Size = new System.Drawing.Size(24, 20);
+            this.PersonnelCategoryChangeButton.Size = new System.Drawing.Size(28, 24);
             this.PersonnelCategoryChangeButton.TabIndex = 18;
             this.PersonnelCategoryChangeButton.Tag = "3,50810,政府机关人员分类,txtZFJGRYFL";
             this.PersonnelCategoryChangeButton.Text = "...";
@@ -428,23 +431,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl8
             // 
-            this.labelControl8.Location = new System.Drawing.Point(350, 89);
+            this.labelControl8.Location = new System.Drawing.Point(372, 89);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(115, 14);
+            this.labelControl8.Size = new System.Drawing.Size(130, 14);
             this.labelControl8.Text = "正副职";
             // 
             // txt_RYZT
             // 
-            this.txt_RYZT.Location = new System.Drawing.Point(470, 86);
+            this.txt_RYZT.Location = new System.Drawing.Point(507, 86);
             this.txt_RYZT.Name = "txt_RYZT";
-            this.txt_RYZT.Size = new System.Drawing.Size(190, 20);
+            this.txt_RYZT.Size = new System.Drawing.Size(180, 20);
             this.txt_RYZT.TabIndex = 19;
             // 
             // btnSelect_RYZT
             // 
-            this.btnSelect_RYZT.Location = new System.Drawing.Point(665, 86);
+            this.btnSelect_RYZT.Location = new System.Drawing.Point(691, 84);
             this.btnSelect_RYZT.Name = "btnSelect_RYZT";
-            this.btnSelect_RYZT.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_RYZT.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_RYZT.TabIndex = 20;
             this.btnSelect_RYZT.Tag = "3,22,正副职,txt_RYZT";
             this.btnSelect_RYZT.Text = "...";
@@ -452,37 +455,37 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl5
             // 
-            this.labelControl5.Location = new System.Drawing.Point(10, 117);
+            this.labelControl5.Location = new System.Drawing.Point(12, 117);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(115, 14);
+            this.labelControl5.Size = new System.Drawing.Size(130, 14);
             this.labelControl5.Text = "领导职务名称";
             // 
             // LeaderPostName
             // 
-            this.LeaderPostName.Location = new System.Drawing.Point(130, 114);
+            this.LeaderPostName.Location = new System.Drawing.Point(147, 114);
             this.LeaderPostName.Name = "txt_LDZWMC";
-            this.LeaderPostName.Size = new System.Drawing.Size(190, 20);
+            this.LeaderPostName.Size = new System.Drawing.Size(180, 20);
             this.LeaderPostName.TabIndex = 21;
             // 
             // LldccLabel
             // 
-            this.LldccLabel.Location = new System.Drawing.Point(350, 117);
+            this.LldccLabel.Location = new System.Drawing.Point(372, 117);
             this.LldccLabel.Name = "lldcc";
-            this.LldccLabel.Size = new System.Drawing.Size(115, 14);
+            this.LldccLabel.Size = new System.Drawing.Size(130, 14);
             this.LldccLabel.Text = "领导职务层次";
             // 
             // RankLevel
             // 
-            this.RankLevel.Location = new System.Drawing.Point(470, 114);
+            this.RankLevel.Location = new System.Drawing.Point(507, 114);
             this.RankLevel.Name = "txt_zsjb";
-            this.RankLevel.Size = new System.Drawing.Size(190, 20);
+            this.RankLevel.Size = new System.Drawing.Size(180, 20);
             this.RankLevel.TabIndex = 22;
             // 
             // btnSelect_ZWCC
             // 
-            this.btnSelect_ZWCC.Location = new System.Drawing.Point(665, 114);
+            this.btnSelect_ZWCC.Location = new System.Drawing.Point(691, 112);
             this.btnSelect_ZWCC.Name = "btnSelect_ZWCC";
-            this.btnSelect_ZWCC.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_ZWCC.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_ZWCC.TabIndex = 23;
             this.btnSelect_ZWCC.Tag = "3,dt71,领导职务层次,txt_zsjb";
             this.btnSelect_ZWCC.Text = "...";
@@ -490,23 +493,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl2
             // 
-            this.labelControl2.Location = new System.Drawing.Point(10, 145);
+            this.labelControl2.Location = new System.Drawing.Point(12, 145);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(115, 14);
+            this.labelControl2.Size = new System.Drawing.Size(130, 14);
             this.labelControl2.Text = "非领导职务层次";
             // 
             // RankLevelTwo
             // 
-            this.RankLevelTwo.Location = new System.Drawing.Point(130, 142);
+            this.RankLevelTwo.Location = new System.Drawing.Point(147, 142);
             this.RankLevelTwo.Name = "txt_zsjb2";
-            this.RankLevelTwo.Size = new System.Drawing.Size(190, 20);
+            this.RankLevelTwo.Size = new System.Drawing.Size(180, 20);
             this.RankLevelTwo.TabIndex = 24;
             // 
             // btnSelect_ZSJB2
             // 
-            this.btnSelect_ZSJB2.Location = new System.Drawing.Point(325, 142);
+            this.btnSelect_ZSJB2.Location = new System.Drawing.Point(331, 140);
             this.btnSelect_ZSJB2.Name = "btnSelect_ZSJB2";
-            this.btnSelect_ZSJB2.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_ZSJB2.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_ZSJB2.TabIndex = 25;
             this.btnSelect_ZSJB2.Tag = "3,dt72,非领导职务层次,txt_zsjb2";
             this.btnSelect_ZSJB2.Text = "...";
@@ -514,23 +517,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl12
             // 
-            this.labelControl12.Location = new System.Drawing.Point(350, 145);
+            this.labelControl12.Location = new System.Drawing.Point(372, 145);
             this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Size = new System.Drawing.Size(115, 14);
+            this.labelControl12.Size = new System.Drawing.Size(130, 14);
             this.labelControl12.Text = "专业技术人员非领导职务";
             // 
             // TechnicalPostLevel
             // 
-            this.TechnicalPostLevel.Location = new System.Drawing.Point(470, 142);
+            this.TechnicalPostLevel.Location = new System.Drawing.Point(507, 142);
             this.TechnicalPostLevel.Name = "txt_zyjslfldzw";
-            this.TechnicalPostLevel.Size = new System.Drawing.Size(190, 20);
+            this.TechnicalPostLevel.Size = new System.Drawing.Size(180, 20);
             this.TechnicalPostLevel.TabIndex = 26;
             // 
             // btnSelect_ZYJSLFlDZW
             // 
-            this.btnSelect_ZYJSLFlDZW.Location = new System.Drawing.Point(665, 142);
+            this.btnSelect_ZYJSLFlDZW.Location = new System.Drawing.Point(691, 140);
             this.btnSelect_ZYJSLFlDZW.Name = "btnSelect_ZYJSLFlDZW";
-            this.btnSelect_ZYJSLFlDZW.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_ZYJSLFlDZW.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_ZYJSLFlDZW.TabIndex = 27;
             this.btnSelect_ZYJSLFlDZW.Tag = "3,dt82,专业技术人员非领导职务,txt_zyjslfldzw";
             this.btnSelect_ZYJSLFlDZW.Text = "...";
@@ -538,23 +541,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl27
             // 
-            this.labelControl27.Location = new System.Drawing.Point(10, 173);
+            this.labelControl27.Location = new System.Drawing.Point(12, 173);
             this.labelControl27.Name = "labelControl27";
-            this.labelControl27.Size = new System.Drawing.Size(115, 14);
+            this.labelControl27.Size = new System.Drawing.Size(130, 14);
             this.labelControl27.Text = "行政执法人员非领导职务";
             // 
             // AdminPostLevel
             // 
-            this.AdminPostLevel.Location = new System.Drawing.Point(130, 170);
+            this.AdminPostLevel.Location = new System.Drawing.Point(147, 170);
             this.AdminPostLevel.Name = "txt_xzzflfldzw";
-            this.AdminPostLevel.Size = new System.Drawing.Size(190, 20);
+            this.AdminPostLevel.Size = new System.Drawing.Size(180, 20);
             this.AdminPostLevel.TabIndex = 28;
             // 
             // btnSelect_xzzflfldzw
             // 
-            this.btnSelect_xzzflfldzw.Location = new System.Drawing.Point(325, 170);
+            this.btnSelect_xzzflfldzw.Location = new System.Drawing.Point(331, 168);
             this.btnSelect_xzzflfldzw.Name = "btnSelect_xzzflfldzw";
-            this.btnSelect_xzzflfldzw.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_xzzflfldzw.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_xzzflfldzw.TabIndex = 29;
             this.btnSelect_xzzflfldzw.Tag = "3,dt83,行政执法人员非领导职务,txt_xzzflfldzw";
             this.btnSelect_xzzflfldzw.Text = "...";
@@ -562,23 +565,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl28
             // 
-            this.labelControl28.Location = new System.Drawing.Point(350, 173);
+            this.labelControl28.Location = new System.Drawing.Point(372, 173);
             this.labelControl28.Name = "labelControl28";
-            this.labelControl28.Size = new System.Drawing.Size(115, 14);
+            this.labelControl28.Size = new System.Drawing.Size(130, 14);
             this.labelControl28.Text = "专业技术职称";
             // 
             // txt_ZC
             // 
-            this.txt_ZC.Location = new System.Drawing.Point(470, 170);
+            this.txt_ZC.Location = new System.Drawing.Point(507, 170);
             this.txt_ZC.Name = "txt_ZC";
-            this.txt_ZC.Size = new System.Drawing.Size(190, 20);
+            this.txt_ZC.Size = new System.Drawing.Size(180, 20);
             this.txt_ZC.TabIndex = 30;
             // 
             // btnSelectZC
             // 
-            this.btnSelectZC.Location = new System.Drawing.Point(665, 170);
+            this.btnSelectZC.Location = new System.Drawing.Point(691, 168);
             this.btnSelectZC.Name = "btnSelectZC";
-            this.btnSelectZC.Size = new System.Drawing.Size(24, 20);
+            this.btnSelectZC.Size = new System.Drawing.Size(28, 24);
             this.btnSelectZC.TabIndex = 31;
             this.btnSelectZC.Tag = "3,dt01,专业技术职称,txt_ZC";
             this.btnSelectZC.Text = "...";
@@ -586,23 +589,23 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl29
             // 
-            this.labelControl29.Location = new System.Drawing.Point(10, 201);
+            this.labelControl29.Location = new System.Drawing.Point(12, 201);
             this.labelControl29.Name = "labelControl29";
-            this.labelControl29.Size = new System.Drawing.Size(115, 14);
+            this.labelControl29.Size = new System.Drawing.Size(130, 14);
             this.labelControl29.Text = "进入本单位形式";
             // 
             // EntryUnitNature
             // 
-            this.EntryUnitNature.Location = new System.Drawing.Point(130, 198);
+            this.EntryUnitNature.Location = new System.Drawing.Point(147, 198);
             this.EntryUnitNature.Name = "txt_JRBDWXS";
-            this.EntryUnitNature.Size = new System.Drawing.Size(190, 20);
+            this.EntryUnitNature.Size = new System.Drawing.Size(180, 20);
             this.EntryUnitNature.TabIndex = 32;
             // 
             // btnSelect_JRBDWXS
             // 
-            this.btnSelect_JRBDWXS.Location = new System.Drawing.Point(325, 198);
+            this.btnSelect_JRBDWXS.Location = new System.Drawing.Point(331, 196);
             this.btnSelect_JRBDWXS.Name = "btnSelect_JRBDWXS";
-            this.btnSelect_JRBDWXS.Size = new System.Drawing.Size(24, 20);
+            this.btnSelect_JRBDWXS.Size = new System.Drawing.Size(28, 24);
             this.btnSelect_JRBDWXS.TabIndex = 33;
             this.btnSelect_JRBDWXS.Tag = "3,dt27,进入本单位形式,txt_JRBDWXS";
             this.btnSelect_JRBDWXS.Text = "...";
@@ -610,272 +613,273 @@ namespace OrgCertificate.DataManage
             // 
             // labelControl95
             // 
-            this.labelControl95.Location = new System.Drawing.Point(350, 201);
+            this.labelControl95.Location = new System.Drawing.Point(372, 201);
             this.labelControl95.Name = "labelControl95";
-            this.labelControl95.Size = new System.Drawing.Size(115, 14);
+            this.labelControl95.Size = new System.Drawing.Size(130, 14);
             this.labelControl95.Text = "进入本单位时间";
             // 
             // txt_JRSJ
             // 
-            this.txt_JRSJ.Location = new System.Drawing.Point(470, 198);
+            this.txt_JRSJ.Location = new System.Drawing.Point(507, 198);
             this.txt_JRSJ.Name = "txt_JRSJ";
-            this.txt_JRSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_JRSJ.Size = new System.Drawing.Size(180, 20);
             this.txt_JRSJ.TabIndex = 34;
             // 
             // labelControl93
             // 
-            this.labelControl93.Location = new System.Drawing.Point(10, 229);
+            this.labelControl93.Location = new System.Drawing.Point(12, 229);
             this.labelControl93.Name = "labelControl93";
-            this.labelControl93.Size = new System.Drawing.Size(115, 14);
+            this.labelControl93.Size = new System.Drawing.Size(130, 14);
             this.labelControl93.Text = "入编登记时间";
             // 
             // txt_RuBianDJSJ
             // 
-            this.txt_RuBianDJSJ.Location = new System.Drawing.Point(130, 226);
+            this.txt_RuBianDJSJ.Location = new System.Drawing.Point(147, 226);
             this.txt_RuBianDJSJ.Name = "txt_RuBianDJSJ";
-            this.txt_RuBianDJSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_RuBianDJSJ.Size = new System.Drawing.Size(180, 20);
             this.txt_RuBianDJSJ.TabIndex = 35;
             // 
             // labelControl90
             // 
-            this.labelControl90.Location = new System.Drawing.Point(350, 229);
+            this.labelControl90.Location = new System.Drawing.Point(372, 229);
             this.labelControl90.Name = "labelControl90";
-            this.labelControl90.Size = new System.Drawing.Size(115, 14);
+            this.labelControl90.Size = new System.Drawing.Size(130, 14);
             this.labelControl90.Text = "任现职时间";
             // 
             // txt_RenXianZhiSJ
             // 
-            this.txt_RenXianZhiSJ.Location = new System.Drawing.Point(470, 226);
+            this.txt_RenXianZhiSJ.Location = new System.Drawing.Point(507, 226);
             this.txt_RenXianZhiSJ.Name = "txt_RenXianZhiSJ";
-            this.txt_RenXianZhiSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_RenXianZhiSJ.Size = new System.Drawing.Size(180, 20);
             this.txt_RenXianZhiSJ.TabIndex = 36;
             // 
             // labelControl88
             // 
-            this.labelControl88.Location = new System.Drawing.Point(10, 257);
+            this.labelControl88.Location = new System.Drawing.Point(12, 257);
             this.labelControl88.Name = "labelControl88";
-            this.labelControl88.Size = new System.Drawing.Size(115, 14);
+            this.labelControl88.Size = new System.Drawing.Size(130, 14);
             this.labelControl88.Text = "工资来源";
             // 
             // lookUpGZLY
             // 
-            this.lookUpGZLY.Location = new System.Drawing.Point(130, 254);
+            this.lookUpGZLY.Location = new System.Drawing.Point(147, 254);
             this.lookUpGZLY.Name = "lookUpGZLY";
-            this.lookUpGZLY.Size = new System.Drawing.Size(190, 20);
+            this.lookUpGZLY.Size = new System.Drawing.Size(180, 20);
             this.lookUpGZLY.TabIndex = 37;
             // 
             // labelControl83
             // 
-            this.labelControl83.Location = new System.Drawing.Point(350, 257);
+            this.labelControl83.Location = new System.Drawing.Point(372, 257);
             this.labelControl83.Name = "labelControl83";
-            this.labelControl83.Size = new System.Drawing.Size(115, 14);
+            this.labelControl83.Size = new System.Drawing.Size(130, 14);
             this.labelControl83.Text = "资金来源";
             // 
             // txt_ZJLY
             // 
-            this.txt_ZJLY.Location = new System.Drawing.Point(470, 254);
+            this.txt_ZJLY.Location = new System.Drawing.Point(507, 254);
             this.txt_ZJLY.Name = "txt_ZJLY";
-            this.txt_ZJLY.Size = new System.Drawing.Size(190, 20);
+            this.txt_ZJLY.Size = new System.Drawing.Size(180, 20);
             this.txt_ZJLY.TabIndex = 38;
             // 
             // labelControl81
             // 
-            this.labelControl81.Location = new System.Drawing.Point(10, 285);
+            this.labelControl81.Location = new System.Drawing.Point(12, 285);
             this.labelControl81.Name = "labelControl81";
-            this.labelControl81.Size = new System.Drawing.Size(115, 14);
+            this.labelControl81.Size = new System.Drawing.Size(130, 14);
             this.labelControl81.Text = "核编单号";
             // 
             // DocumentNumberA
             // 
-            this.DocumentNumberA.Location = new System.Drawing.Point(130, 282);
+            this.DocumentNumberA.Location = new System.Drawing.Point(147, 282);
             this.DocumentNumberA.Name = "txt_HBDDH";
-            this.DocumentNumberA.Size = new System.Drawing.Size(190, 20);
+            this.DocumentNumberA.Size = new System.Drawing.Size(180, 20);
             this.DocumentNumberA.TabIndex = 39;
             // 
             // labelControl74
             // 
-            this.labelControl74.Location = new System.Drawing.Point(350, 285);
+            this.labelControl74.Location = new System.Drawing.Point(372, 285);
             this.labelControl74.Name = "labelControl74";
-            this.labelControl74.Size = new System.Drawing.Size(115, 14);
+            this.labelControl74.Size = new System.Drawing.Size(130, 14);
             this.labelControl74.Text = "通知单号";
             // 
             // DocumentNumberB
             // 
-            this.DocumentNumberB.Location = new System.Drawing.Point(470, 282);
+            this.DocumentNumberB.Location = new System.Drawing.Point(507, 282);
             this.DocumentNumberB.Name = "txt_TZDH";
-            this.DocumentNumberB.Size = new System.Drawing.Size(190, 20);
+            this.DocumentNumberB.Size = new System.Drawing.Size(180, 20);
             this.DocumentNumberB.TabIndex = 40;
             // 
             // labelControl73
             // 
-            this.labelControl73.Location = new System.Drawing.Point(10, 313);
+            this.labelControl73.Location = new System.Drawing.Point(12, 313);
             this.labelControl73.Name = "labelControl73";
-            this.labelControl73.Size = new System.Drawing.Size(115, 14);
+            this.labelControl73.Size = new System.Drawing.Size(130, 14);
             this.labelControl73.Text = "是否政府雇员";
             // 
             // IsCivilServantCheck
             // 
-            this.IsCivilServantCheck.Location = new System.Drawing.Point(130, 310);
+            this.IsCivilServantCheck.Location = new System.Drawing.Point(147, 310);
             this.IsCivilServantCheck.Name = "chk_IsGWY";
             this.IsCivilServantCheck.Properties.Caption = "";
-            this.IsCivilServantCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsCivilServantCheck.Size = new System.Drawing.Size(180, 20);
             this.IsCivilServantCheck.TabIndex = 41;
             // 
             // labelControl69
             // 
-            this.labelControl69.Location = new System.Drawing.Point(350, 313);
+            this.labelControl69.Location = new System.Drawing.Point(372, 313);
             this.labelControl69.Name = "labelControl69";
-            this.labelControl69.Size = new System.Drawing.Size(115, 14);
+            this.labelControl69.Size = new System.Drawing.Size(130, 14);
             this.labelControl69.Text = "是否公聘";
             // 
             // IsContractStaffCheck
             // 
-            this.IsContractStaffCheck.Location = new System.Drawing.Point(470, 310);
+            this.IsContractStaffCheck.Location = new System.Drawing.Point(507, 310);
             this.IsContractStaffCheck.Name = "chk_IsGP";
             this.IsContractStaffCheck.Properties.Caption = "";
-            this.IsContractStaffCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsContractStaffCheck.Size = new System.Drawing.Size(180, 20);
             this.IsContractStaffCheck.TabIndex = 42;
             // 
             // labelControl68
             // 
-            this.labelControl68.Location = new System.Drawing.Point(10, 341);
+            this.labelControl68.Location = new System.Drawing.Point(12, 341);
             this.labelControl68.Name = "labelControl68";
-            this.labelControl68.Size = new System.Drawing.Size(115, 14);
+            this.labelControl68.Size = new System.Drawing.Size(130, 14);
             this.labelControl68.Text = "单列管理行政编制";
             // 
             // IsAdminStaffingCheck
             // 
-            this.IsAdminStaffingCheck.Location = new System.Drawing.Point(130, 338);
+            this.IsAdminStaffingCheck.Location = new System.Drawing.Point(147, 338);
             this.IsAdminStaffingCheck.Name = "txtISDLXZBZ";
             this.IsAdminStaffingCheck.Properties.Caption = "";
-            this.IsAdminStaffingCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsAdminStaffingCheck.Size = new System.Drawing.Size(180, 20);
             this.IsAdminStaffingCheck.TabIndex = 43;
             // 
             // labelControl54
             // 
-            this.labelControl54.Location = new System.Drawing.Point(350, 341);
+            this.labelControl54.Location = new System.Drawing.Point(372, 341);
             this.labelControl54.Name = "labelControl54";
-            this.labelControl54.Size = new System.Drawing.Size(115, 14);
+            this.labelControl54.Size = new System.Drawing.Size(130, 14);
             this.labelControl54.Text = "单列管理警务编制";
             // 
             // IsCadreStaffingCheck
             // 
-            this.IsCadreStaffingCheck.Location = new System.Drawing.Point(470, 338);
+            this.IsCadreStaffingCheck.Location = new System.Drawing.Point(507, 338);
             this.IsCadreStaffingCheck.Name = "txtISDLJZBZ";
             this.IsCadreStaffingCheck.Properties.Caption = "";
-            this.IsCadreStaffingCheck.Size = new System.Drawing.Size(190, 20);
+            this.IsCadreStaffingCheck.Size = new System.Drawing.Size(180, 20);
             this.IsCadreStaffingCheck.TabIndex = 44;
             // 
             // labelControl86
             // 
-            this.labelControl86.Location = new System.Drawing.Point(2, 33);
+            this.labelControl86.Location = new System.Drawing.Point(364, 33);
             this.labelControl86.Name = "labelControl86";
             this.labelControl86.Size = new System.Drawing.Size(7, 14);
             this.labelControl86.Text = "*";
+            this.labelControl86.Visible = false;
             // 
             // labelControl41
             // 
-            this.labelControl41.Location = new System.Drawing.Point(10, 33);
+            this.labelControl41.Location = new System.Drawing.Point(12, 33);
             this.labelControl41.Name = "labelControl41";
-            this.labelControl41.Size = new System.Drawing.Size(115, 14);
+            this.labelControl41.Size = new System.Drawing.Size(130, 14);
             this.labelControl41.Text = "毕业学校";
             // 
             // txt_xuexiao
             // 
-            this.txt_xuexiao.Location = new System.Drawing.Point(130, 30);
+            this.txt_xuexiao.Location = new System.Drawing.Point(147, 30);
             this.txt_xuexiao.Name = "txt_xuexiao";
-            this.txt_xuexiao.Size = new System.Drawing.Size(190, 20);
+            this.txt_xuexiao.Size = new System.Drawing.Size(180, 20);
             this.txt_xuexiao.TabIndex = 45;
             // 
             // labelControl37
             // 
-            this.labelControl37.Location = new System.Drawing.Point(350, 33);
+            this.labelControl37.Location = new System.Drawing.Point(372, 33);
             this.labelControl37.Name = "labelControl37";
-            this.labelControl37.Size = new System.Drawing.Size(115, 14);
+            this.labelControl37.Size = new System.Drawing.Size(130, 14);
             this.labelControl37.Text = "毕业时间";
             // 
             // txt_BYSJ
             // 
-            this.txt_BYSJ.Location = new System.Drawing.Point(470, 30);
+            this.txt_BYSJ.Location = new System.Drawing.Point(507, 30);
             this.txt_BYSJ.Name = "txt_BYSJ";
-            this.txt_BYSJ.Size = new System.Drawing.Size(190, 20);
+            this.txt_BYSJ.Size = new System.Drawing.Size(180, 20);
             this.txt_BYSJ.TabIndex = 46;
             // 
             // labelControl25
             // 
-            this.labelControl25.Location = new System.Drawing.Point(10, 61);
+            this.labelControl25.Location = new System.Drawing.Point(12, 61);
             this.labelControl25.Name = "labelControl25";
-            this.labelControl25.Size = new System.Drawing.Size(115, 14);
+            this.labelControl25.Size = new System.Drawing.Size(130, 14);
             this.labelControl25.Text = "学历";
             // 
             // txt_XL
             // 
-            this.txt_XL.Location = new System.Drawing.Point(130, 58);
+            this.txt_XL.Location = new System.Drawing.Point(147, 58);
             this.txt_XL.Name = "txt_XL";
-            this.txt_XL.Size = new System.Drawing.Size(190, 20);
+            this.txt_XL.Size = new System.Drawing.Size(180, 20);
             this.txt_XL.TabIndex = 47;
             // 
             // labelControl9
             // 
-            this.labelControl9.Location = new System.Drawing.Point(350, 61);
+            this.labelControl9.Location = new System.Drawing.Point(372, 61);
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(115, 14);
+            this.labelControl9.Size = new System.Drawing.Size(130, 14);
             this.labelControl9.Text = "学位";
             // 
             // txt_XW
             // 
-            this.txt_XW.Location = new System.Drawing.Point(470, 58);
+            this.txt_XW.Location = new System.Drawing.Point(507, 58);
             this.txt_XW.Name = "txt_XW";
-            this.txt_XW.Size = new System.Drawing.Size(190, 20);
+            this.txt_XW.Size = new System.Drawing.Size(180, 20);
             this.txt_XW.TabIndex = 48;
             // 
             // labelControl4
             // 
-            this.labelControl4.Location = new System.Drawing.Point(10, 89);
+            this.labelControl4.Location = new System.Drawing.Point(12, 89);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(115, 14);
+            this.labelControl4.Size = new System.Drawing.Size(130, 14);
             this.labelControl4.Text = "专业";
             // 
             // txt_zhuanye
             // 
-            this.txt_zhuanye.Location = new System.Drawing.Point(130, 86);
+            this.txt_zhuanye.Location = new System.Drawing.Point(147, 86);
             this.txt_zhuanye.Name = "txt_zhuanye";
-            this.txt_zhuanye.Size = new System.Drawing.Size(190, 20);
+            this.txt_zhuanye.Size = new System.Drawing.Size(180, 20);
             this.txt_zhuanye.TabIndex = 49;
             // 
             // labelControl13
             // 
-            this.labelControl13.Location = new System.Drawing.Point(10, 117);
+            this.labelControl13.Location = new System.Drawing.Point(12, 117);
             this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Size = new System.Drawing.Size(115, 14);
+            this.labelControl13.Size = new System.Drawing.Size(130, 14);
             this.labelControl13.Text = "备注";
             // 
             // txt_BZ
             // 
-            this.txt_BZ.Location = new System.Drawing.Point(130, 114);
+            this.txt_BZ.Location = new System.Drawing.Point(147, 114);
             this.txt_BZ.Name = "txt_BZ";
-            this.txt_BZ.Size = new System.Drawing.Size(670, 60);
+            this.txt_BZ.Size = new System.Drawing.Size(698, 60);
             this.txt_BZ.TabIndex = 50;
             // 
             // groupControl1
             // 
             this.groupControl1.Location = new System.Drawing.Point(5, 5);
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Size = new System.Drawing.Size(810, 195);
+            this.groupControl1.Size = new System.Drawing.Size(855, 205);
             this.groupControl1.Text = "基本信息";
             // 
             // groupControl2
             // 
-            this.groupControl2.Location = new System.Drawing.Point(5, 205);
+            this.groupControl2.Location = new System.Drawing.Point(5, 215);
             this.groupControl2.Name = "groupControl2";
-            this.groupControl2.Size = new System.Drawing.Size(810, 376);
+            this.groupControl2.Size = new System.Drawing.Size(855, 376);
             this.groupControl2.Text = "岗位信息";
             // 
             // groupControl3
             // 
-            this.groupControl3.Location = new System.Drawing.Point(5, 586);
+            this.groupControl3.Location = new System.Drawing.Point(5, 596);
             this.groupControl3.Name = "groupControl3";
-            this.groupControl3.Size = new System.Drawing.Size(810, 184);
+            this.groupControl3.Size = new System.Drawing.Size(855, 184);
             this.groupControl3.Text = "学历及其他";
             // 
             // xtraScrollableControl1
@@ -885,14 +889,14 @@ namespace OrgCertificate.DataManage
             // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(640, 8);
+            this.btnSave.Location = new System.Drawing.Point(690, 8);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 24);
             this.btnSave.Text = "保存";
             // 
             // btnClose
             // 
-            this.btnClose.Location = new System.Drawing.Point(725, 8);
+            this.btnClose.Location = new System.Drawing.Point(775, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(75, 24);
             this.btnClose.Text = "关闭";
@@ -901,11 +905,11 @@ namespace OrgCertificate.DataManage
             // 
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(840, 40);
+            this.panelControl1.Size = new System.Drawing.Size(890, 40);
             // 
             // simpleButton1
             // 
-            this.simpleButton1.Location = new System.Drawing.Point(530, 8);
+            this.simpleButton1.Location = new System.Drawing.Point(580, 8);
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Size = new System.Drawing.Size(100, 24);
             this.simpleButton1.Text = "保存并继续";
@@ -1026,7 +1030,7 @@ namespace OrgCertificate.DataManage
             // 
             // frmGONGWY_ZGBM_ADD
             // 
-            this.ClientSize = new System.Drawing.Size(840, 640);
+            this.ClientSize = new System.Drawing.Size(890, 660);
             this.Controls.Add(this.xtraScrollableControl1);
             this.Controls.Add(this.panelControl1);
             this.Name = "frmGONGWY_ZGBM_ADD";
