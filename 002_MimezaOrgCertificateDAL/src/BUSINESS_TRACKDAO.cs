@@ -434,7 +434,7 @@ namespace Mimeza.OrgCertificate.DAL
         public DataSet GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select BNST_ID,BUSINESSID,BNS_STATE,USERNAME,BNST_OPERTYPE,BNST_OPERTIME,BNST_OPINION,BNST_ARRIVETIME,PREV_OPER,USERID,DEP_CODE ");
+            strSql.Append("select BNST_ID,BUSINESSID,BNS_STATE,USERNAME,BNST_OPERTYPE,BNST_OPERTIME,BNST_OPINION,BNST_ARRIVETIME,PREV_OPER,USERID,DEP_CODE,CHECK_DEP ");
             strSql.Append(" FROM BUSINESS_TRACK ");
             if (strWhere.Trim() != "")
             {

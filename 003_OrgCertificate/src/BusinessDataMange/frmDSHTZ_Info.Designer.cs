@@ -20,8 +20,6 @@ namespace OrgCertificate.BusinessDataMange
         private DevExpress.XtraEditors.MemoEdit memo_BDZY;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.MemoEdit memo_BZ;
-        private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.MemoEdit memo_BGNR;
 
         protected override void Dispose(bool disposing)
         {
@@ -51,8 +49,6 @@ namespace OrgCertificate.BusinessDataMange
             this.memo_BDZY = new DevExpress.XtraEditors.MemoEdit();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.memo_BZ = new DevExpress.XtraEditors.MemoEdit();
-            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
-            this.memo_BGNR = new DevExpress.XtraEditors.MemoEdit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_TZMC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_PZWH.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_SHIJIAN.Properties)).BeginInit();
@@ -61,7 +57,6 @@ namespace OrgCertificate.BusinessDataMange
             ((System.ComponentModel.ISupportInitialize)(this.txt_PZQTGZJGS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_BDZY.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_BZ.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memo_BGNR.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // labelControl1
@@ -192,25 +187,9 @@ namespace OrgCertificate.BusinessDataMange
             this.memo_BZ.Size = new System.Drawing.Size(520, 50);
             this.memo_BZ.TabIndex = 15;
             // 
-            // labelControl9
-            // 
-            this.labelControl9.Location = new System.Drawing.Point(10, 288);
-            this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(120, 14);
-            this.labelControl9.TabIndex = 16;
-            this.labelControl9.Text = "变更内容：";
-            // 
-            // memo_BGNR
-            // 
-            this.memo_BGNR.Location = new System.Drawing.Point(140, 285);
-            this.memo_BGNR.Name = "memo_BGNR";
-            this.memo_BGNR.Properties.ReadOnly = true;
-            this.memo_BGNR.Size = new System.Drawing.Size(520, 80);
-            this.memo_BGNR.TabIndex = 17;
-            // 
             // butCancel
             // 
-            this.butCancel.Location = new System.Drawing.Point(300, 380);
+            this.butCancel.Location = new System.Drawing.Point(300, 290);
             this.butCancel.Name = "butCancel";
             this.butCancel.Size = new System.Drawing.Size(75, 27);
             this.butCancel.TabIndex = 30;
@@ -221,7 +200,7 @@ namespace OrgCertificate.BusinessDataMange
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(680, 420);
+            this.ClientSize = new System.Drawing.Size(680, 330);
             this.Controls.Add(this.butCancel);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.memo_TZMC);
@@ -239,8 +218,6 @@ namespace OrgCertificate.BusinessDataMange
             this.Controls.Add(this.memo_BDZY);
             this.Controls.Add(this.labelControl8);
             this.Controls.Add(this.memo_BZ);
-            this.Controls.Add(this.labelControl9);
-            this.Controls.Add(this.memo_BGNR);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -255,7 +232,6 @@ namespace OrgCertificate.BusinessDataMange
             ((System.ComponentModel.ISupportInitialize)(this.txt_PZQTGZJGS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_BDZY.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_BZ.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memo_BGNR.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -40,7 +40,6 @@ namespace OrgCertificate.BusinessDataMange
                     txt_PZQTGZJGS.Text = !model.QTGZJGS.HasValue ? "0" : model.QTGZJGS.ToString();
                     memo_BDZY.Text = model.ZHAIYAO;
                     memo_BZ.Text = model.BEIZHU;
-                    memo_BGNR.Text = model.CHANGE_CONTENT;
                 }
                 else if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                 {
@@ -53,7 +52,6 @@ namespace OrgCertificate.BusinessDataMange
                     txt_PZQTGZJGS.Text = !model.QTGZJGS.HasValue ? "0" : model.QTGZJGS.ToString();
                     memo_BDZY.Text = model.ZHAIYAO;
                     memo_BZ.Text = model.BEIZHU;
-                    memo_BGNR.Text = model.CHANGE_CONTENT;
                 }
                 else
                 {
@@ -66,7 +64,6 @@ namespace OrgCertificate.BusinessDataMange
                     txt_PZQTGZJGS.Text = !model.QTGZJGS.HasValue ? "0" : model.QTGZJGS.ToString();
                     memo_BDZY.Text = model.ZHAIYAO;
                     memo_BZ.Text = model.BEIZHU;
-                    memo_BGNR.Text = model.CHANGE_CONTENT;
                 }
                 txt_SHIJIAN.Text = shijian.HasValue ? shijian.Value.ToShortDateString() : "";
                 DICT_CODE_LIB ztc = string.IsNullOrEmpty(topicWords) ? null : Global.GetDictByTypeAndValue("60", topicWords);
@@ -85,3 +82,4 @@ namespace OrgCertificate.BusinessDataMange
         }
     }
 }
+

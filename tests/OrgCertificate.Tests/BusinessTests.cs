@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Mimeza.OrgCertificate.BLL;
+using Mimeza.OrgCertificate.BLL.BusinessDataMange;
+using Mimeza.OrgCertificate.Model;
+using Mimeza.OrgCertificate.Tools;
+using OrgCertificate.BusinessDataMange;
+using OrgCertificate.DataManage;
+using Xunit;
+
+namespace OrgCertificate.Tests
+{
+    /// <summary>
+    /// Business change, business order card, history and staffing approval screens, on a copy of
+    /// the database holding a department and a logged-in user. Needs DISPLAY (xvfb-run).
+    /// </summary>
+    [Collection("database")]
+    public class BusinessTests
+    {
+        const string DeptCode = "130000-04-90021";
+        static readonly JGSYTree Dept = new JGSYTree { JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", DEP_CODE = "130000" };
+
+        public BusinessTests()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "business-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZYJGBZSMZ.mdb"), Path.Combine(dir, "ZYJGBZSMZ.mdb"));
+            DBHelperOleDb.DBPath = dir + Path.DirectorySeparatorChar;
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = DeptCode, JGSY_PARENT_CODE = "", DEP_CODE = "130000", JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90021" });
+            Global.User = new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = DeptCode, JS_USER_NAME = "tester" };
+            Global.InitDictCodeLib();
+            Global.InitJgsyTree();
+        }
+
+        [Fact]
+        public void Internal_department_added_then_edited_is_one_pending_change_of_the_open_order()
+        {
+            List<string> messages = OnUiThread(() =>
+            {
+                frmYWGLNsjg_Add add = new frmYWGLNsjg_Add(Dept);
+                add.Show();
+                Field(add, "txt_JGSY_NAME").Text = "办公室";
+                Field(add, "txt_BZS").Text = "3";
+                Click(add, "btSave_Click");
+            });
+            Assert.Single(messages);
+            string bnsId = new BUSINESSService().ExistsByJgsyCode(DeptCode, false);
+            Assert.NotEqual("", bnsId);
+            // What the business change screen (BLDataList, tab 内设机构) lists as pending.
+            DataTable pending = new BusinessYwManage().GetDshInfo("tabNSJG", DeptCode, "04", "");
+            DataRow row = Assert.Single(pending.Rows.Cast<DataRow>());
+            Assert.Equal("办公室", row["JGSY_NAME"]);
+            Assert.Equal(DeptCode + "-10001", row["JGSY_CODE"]);
+            Assert.Equal("增加", row["变更类型"]);
+            Assert.Equal(3, Convert.ToInt32(row["N_A_OG2"]));
+
+            OnUiThread(() =>
+            {
+                frmYWGLNsjg edit = new frmYWGLNsjg(Dept, DeptCode + "-10001", true, true, bnsId);
+                edit.Show();
+                Assert.Equal("办公室", Field(edit, "txt_JGSY_NAME").Text);
+                Field(edit, "txt_JGSY_NAME").Text = "综合办公室";
+                Click(edit, "btSave_Click");
+            });
+            row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", DeptCode, "04", bnsId).Rows.Cast<DataRow>());
+            Assert.Equal("综合办公室", row["JGSY_NAME"]);
+            Assert.Equal(bnsId, new BUSINESSService().ExistsByJgsyCode(DeptCode, false));
+        }
+
+        [Fact]
+        public void Business_card_shows_the_order_its_track_and_the_upper_levels_reply()
+        {
+            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B1", BNS_TYPE = "1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "5", USERNAME = "tester", BNS_STARTTIME = new DateTime(2026, 3, 1) });
+            new BUSINESS_TRACKService().Add(new BUSINESS_TRACK { BNST_ID = "T1", BUSINESSID = "B1", BNS_STATE = "1", USERNAME = "tester", BNST_ARRIVETIME = new DateTime(2026, 3, 1) });
+            new BUSINESS_TRACKService().Add(new BUSINESS_TRACK { BNST_ID = "T2", BUSINESSID = "B1", BNS_STATE = "5", USERNAME = "上级", BNST_OPINION = "同意", BNST_ARRIVETIME = new DateTime(2026, 3, 2) });
+            new YWSBService().Add(new YWSB { YWSB_ID = "B1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", YWSB_SB_TIME = new DateTime(2026, 3, 1) });
+            new YWSB_FLOWService().Add(new YWSB_FLOW { YWSB_FLOW_ID = "F1", YWSB_ID = "B1", YWSB_SL_STATE = "1", YWSB_BL_STATE = "1", YWSB_BL_MESSAGE = "已办结" });
+
+            List<string> messages = OnUiThread(() =>
+            {
+                Form host = new Form();
+                BusinessCard card = new BusinessCard();
+                host.Controls.Add(card);
+                host.Show();
+                card.InitData(Parameter("B1"));
+                Assert.Equal("测试主管部门", Field(card, "txtJGSY_NAME").Text);
+                Assert.Equal("机构编制变更", Field(card, "txtBNS_TYPE").Text);
+                Assert.Equal("已办结", Field(card, "txtBNS_STATE").Text);
+                Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Member(card, "gridViewTrack")).RowCount);
+                Control reply = (Control)Member(card, "groupControlYWSB");
+                Assert.True(reply.Visible);
+                Application.DoEvents();
+                Assert.Equal("已办结", ((Control)Member(reply.Controls.OfType<ctrlYWSBDetail>().Single(), "txtBL_Message")).Text);
+
+                card.InitData(Parameter(""));
+                Assert.True(((Control)Member(card, "lblNoData")).Visible);
+                Assert.False(reply.Visible);
+                host.Close();
+            });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void History_lists_submitted_orders_only()
+        {
+            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-OPEN", BNS_TYPE = "1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "1", BNS_STARTTIME = new DateTime(2026, 3, 1) });
+            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-SENT", BNS_TYPE = "1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "2", BNS_STARTTIME = new DateTime(2026, 3, 2) });
+            List<string> messages = OnUiThread(() =>
+            {
+                ctrlBusinessHistory history = new ctrlBusinessHistory();
+                history.InitData(new ModuleArgs(new object[] { "业务历史" }));
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(history, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("B-SENT", view.GetRowCellValue(0, "BNS_ID"));
+                Assert.Equal("待受理", view.GetRowCellValue(0, "BNS_STATE"));
+            });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void New_staffing_approval_form_is_listed_with_its_order()
+        {
+            List<string> messages = OnUiThread(() =>
+            {
+                frmHBD_Container form = new frmHBD_Container(false, "", "", true);
+                form.Show();
+                ((LookUpEdit)Member(form, "lookUpJGSY")).EditValue = DeptCode;
+                Field(form, "txt_BZ_XZ").Text = "10";
+                Field(form, "txt_NSQ_XZ").Text = "2";
+                Click(form, "btSave_Click");
+            });
+            Assert.Single(messages);
+            // What the staffing approval screen (ctrBusinessDataHBDMain) lists.
+            DataRow row = Assert.Single(new BZSYHZ_BZService().GetHZGL().Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("测试主管部门", row["机构名称"]);
+            Assert.Equal(10, Convert.ToInt32(row["行政A"]));
+            Assert.Equal(2, Convert.ToInt32(row["行政C"]));
+            Assert.True(new BUSINESS_BZHZService().Exists(row["BZSYHZ_BZ_ID"].ToString()));
+        }
+
+        [Fact]
+        public void Pending_ledger_detail_shows_the_pending_record()
+        {
+            new LOCAL_BD_DSHService().Add(new LOCAL_BD_DSH { BD_ID = "BD1", DSH_ID = "D1", BNS_ID = "B1", JGSY_CODE = DeptCode, MC = "机构编制调整", PZWH = "冀编〔2026〕1号", L_A_OG2 = 4 });
+            List<string> messages = OnUiThread(() =>
+            {
+                frmDSHTZ_Info info = new frmDSHTZ_Info("BD1", Dept);
+                info.Show();
+                Assert.Equal("机构编制调整", Field(info, "memo_TZMC").Text);
+                Assert.Equal("冀编〔2026〕1号", Field(info, "txt_PZWH").Text);
+                Assert.Equal("4", Field(info, "txtTZ_PZNSJGS").Text);
+                info.Close();
+            });
+            Assert.Empty(messages);
+        }
+
+        /// <summary>Runs the body on its own UI thread; message boxes it raises are closed and their texts kept.</summary>
+        static List<string> OnUiThread(Action body)
+        {
+            List<string> messages = new List<string>();
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null) { messages.Add((string)text.GetValue(f)); f.Close(); }
+                    }
+                };
+                closer.Start();
+                try { body(); }
+                catch (Exception e) { error = e; }
+                closer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(60000), "UI thread timed out");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+            return messages;
+        }
+
+        /// <summary>The DSHParameter the business screens pass to their tab modules (an internal class of the program).</summary>
+        static object Parameter(string bnsId)
+        {
+            Type type = typeof(ModuleControlBase).Assembly.GetType("OrgCertificate.DSHParameter");
+            return Activator.CreateInstance(type, Dept, false, false, "BusinessCard", false, bnsId, false, "");
+        }
+
+        static object Member(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy).GetValue(owner);
+        }
+
+        static BaseEdit Field(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (BaseEdit)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static void Click(object owner, string handler)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m != null) { m.Invoke(owner, new object[] { owner, EventArgs.Empty }); return; }
+            }
+            throw new MissingMethodException(owner.GetType().Name, handler);
+        }
+    }
+}
