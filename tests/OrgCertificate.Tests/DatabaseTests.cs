@@ -13,7 +13,7 @@ namespace OrgCertificate.Tests
     /// database (DBPath is the folder, CurrentDBName the file), DBHelperOleDb2 over an export copy.
     /// </summary>
     [Collection("database")]
-    public class DatabaseTests
+    public class DatabaseTests : IDisposable
     {
         readonly string dir;
 
@@ -26,6 +26,8 @@ namespace OrgCertificate.Tests
             File.Copy(Path.Combine(bin, "Data", "ZYJGBZSMZ_TMP.mdb"), Path.Combine(dir, "export.mdb"));
             DBHelperOleDb.DBPath = dir + Path.DirectorySeparatorChar;
         }
+
+        public void Dispose() { Directory.Delete(dir, true); }
 
         static int AddLog(string id, object time, int order)
         {
