@@ -17,6 +17,7 @@ namespace Mimeza.OrgCertificate.Model
         private string _sconf_type;
         private string _sconf_flag;
         private string _sconf_value;
+        private string _declare_flag;
   
         public string SCONF_PK
         {
@@ -37,6 +38,14 @@ namespace Mimeza.OrgCertificate.Model
         {
             set { _sconf_value = value; }
             get { return _sconf_value; }
+        }
+        /// <summary>
+        /// Read by name through Global.GetFlagByConditions: "1" shows a module's edit buttons.
+        /// </summary>
+        public string DECLARE_FLAG
+        {
+            set { _declare_flag = value; }
+            get { return _declare_flag; }
         }
         #endregion Model
 
