@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Mimeza.OrgCertificate.BLL;
 
@@ -9,9 +10,9 @@ namespace OrgCertificate
 {
     /// <summary>
     /// 导航菜单: fills a menu tree from Navigation.xml in the program folder. Each Navigation
-    /// element at the given path is a node: column 0 its Caption, column 1 its ModuleName; nested
-    /// Navigation elements are its children. An element with Visible="false" is left out, with its
-    /// children.
+    /// element at the given path is a node: column 0 its Caption, column 1 its ModuleName (the two
+    /// columns are added where the tree has fewer); nested Navigation elements are its children.
+    /// An element with Visible="false" is left out, with its children.
     /// </summary>
     public class Navigation
     {
@@ -24,6 +25,12 @@ namespace OrgCertificate
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(Global.AppPath + NAVIGATION_XML_FILE_NAME);
+            // Column 0 shows the caption; column 1 holds the module name the navs read, unseen.
+            while (tree.Columns.Count < 2)
+            {
+                TreeListColumn column = tree.Columns.Add();
+                column.Visible = tree.Columns.Count == 1;
+            }
             tree.BeginUnboundLoad();
             foreach (XmlNode node in doc.SelectNodes(xpath))
             {
