@@ -17,7 +17,7 @@ namespace OrgCertificate.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/MyWebService.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8081/MyWebService.asmx")]
         public string OrgCertificate_MyWebService_MyWebService {
             get {
                 return ((string)(this["OrgCertificate_MyWebService_MyWebService"]));
@@ -26,7 +26,7 @@ namespace OrgCertificate.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/DataTransferWS.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8081/DataTransferWS.asmx")]
         public string OrgCertificate_WebReference_DataTransferWS {
             get {
                 return ((string)(this["OrgCertificate_WebReference_DataTransferWS"]));
