@@ -215,7 +215,7 @@ namespace Mimeza.OrgCertificate.DAL
         public DataSet GetList(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select SCONF_PK,SCONF_TYPE,SCONF_FLAG,SCONF_VALUE ");
+            strSql.Append("select SCONF_PK,SCONF_TYPE,SCONF_FLAG,SCONF_VALUE,DECLARE_FLAG ");
             strSql.Append(" FROM sys_configure ");
             strSql.Append(" where 1=1 ");
             strSql.Append(strWhere);

@@ -56,7 +56,7 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(700, 112);
+            this.layoutControl1.Size = new System.Drawing.Size(700, 152);
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
             // 
@@ -72,7 +72,7 @@ namespace OrgCertificate.DataManage
             // 
             this.txt_JGZN_DESP.Location = new System.Drawing.Point(147, 36);
             this.txt_JGZN_DESP.Name = "txt_JGZN_DESP";
-            this.txt_JGZN_DESP.Size = new System.Drawing.Size(540, 60);
+            this.txt_JGZN_DESP.Size = new System.Drawing.Size(560, 100);
             this.txt_JGZN_DESP.StyleController = this.layoutControl1;
             this.txt_JGZN_DESP.TabIndex = 2;
             // 
@@ -84,7 +84,7 @@ namespace OrgCertificate.DataManage
             this.layoutControlItem2});
             this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup1.Name = "Root";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(700, 112);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(700, 152);
             this.layoutControlGroup1.Text = "Root";
             this.layoutControlGroup1.TextVisible = false;
             // 
@@ -104,7 +104,7 @@ namespace OrgCertificate.DataManage
             this.layoutControlItem2.CustomizationFormText = "主要职责";
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.Size = new System.Drawing.Size(675, 64);
+            this.layoutControlItem2.Size = new System.Drawing.Size(695, 104);
             this.layoutControlItem2.Text = "主要职责";
             this.layoutControlItem2.TextSize = new System.Drawing.Size(130, 14);
             // 
@@ -113,7 +113,7 @@ namespace OrgCertificate.DataManage
             this.panelName.Controls.Add(this.btnCancle);
             this.panelName.Controls.Add(this.btnSave);
             this.panelName.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelName.Location = new System.Drawing.Point(0, 112);
+            this.panelName.Location = new System.Drawing.Point(0, 152);
             this.panelName.Name = "panelName";
             this.panelName.Size = new System.Drawing.Size(700, 36);
             this.panelName.TabIndex = 1;
@@ -175,7 +175,7 @@ namespace OrgCertificate.DataManage
             this.Controls.Add(this.panelName);
             this.Controls.Add(this.panelAdd);
             this.Name = "ctrlJGZN";
-            this.Size = new System.Drawing.Size(700, 148);
+            this.Size = new System.Drawing.Size(700, 188);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGZN_PZWH.Properties)).EndInit();

@@ -140,7 +140,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_MC_2
             // 
-            this.txt_MC_2.Location = new System.Drawing.Point(482, 12);
+            this.txt_MC_2.Location = new System.Drawing.Point(502, 12);
             this.txt_MC_2.Name = "txt_MC_2";
             this.txt_MC_2.Size = new System.Drawing.Size(200, 20);
             this.txt_MC_2.StyleController = this.layoutControl1;
@@ -156,7 +156,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_DOC_NO
             // 
-            this.txt_DOC_NO.Location = new System.Drawing.Point(482, 36);
+            this.txt_DOC_NO.Location = new System.Drawing.Point(502, 36);
             this.txt_DOC_NO.Name = "txt_DOC_NO";
             this.txt_DOC_NO.Size = new System.Drawing.Size(200, 20);
             this.txt_DOC_NO.StyleController = this.layoutControl1;
@@ -172,7 +172,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_A_NSJGS
             // 
-            this.txt_A_NSJGS.Location = new System.Drawing.Point(482, 60);
+            this.txt_A_NSJGS.Location = new System.Drawing.Point(502, 60);
             this.txt_A_NSJGS.Name = "txt_A_NSJGS";
             this.txt_A_NSJGS.Size = new System.Drawing.Size(200, 20);
             this.txt_A_NSJGS.StyleController = this.layoutControl1;
@@ -188,7 +188,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_BZ_ST
             // 
-            this.txt_BZ_ST.Location = new System.Drawing.Point(482, 84);
+            this.txt_BZ_ST.Location = new System.Drawing.Point(502, 84);
             this.txt_BZ_ST.Name = "txt_BZ_ST";
             this.txt_BZ_ST.Size = new System.Drawing.Size(200, 20);
             this.txt_BZ_ST.StyleController = this.layoutControl1;
@@ -204,7 +204,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_XZ_BZ
             // 
-            this.txt_XZ_BZ.Location = new System.Drawing.Point(482, 108);
+            this.txt_XZ_BZ.Location = new System.Drawing.Point(502, 108);
             this.txt_XZ_BZ.Name = "txt_XZ_BZ";
             this.txt_XZ_BZ.Size = new System.Drawing.Size(200, 20);
             this.txt_XZ_BZ.StyleController = this.layoutControl1;
@@ -220,7 +220,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_GQ_BZ
             // 
-            this.txt_GQ_BZ.Location = new System.Drawing.Point(482, 132);
+            this.txt_GQ_BZ.Location = new System.Drawing.Point(502, 132);
             this.txt_GQ_BZ.Name = "txt_GQ_BZ";
             this.txt_GQ_BZ.Size = new System.Drawing.Size(200, 20);
             this.txt_GQ_BZ.StyleController = this.layoutControl1;
@@ -236,7 +236,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_JD_A_L1_NU
             // 
-            this.txt_JD_A_L1_NU.Location = new System.Drawing.Point(482, 156);
+            this.txt_JD_A_L1_NU.Location = new System.Drawing.Point(502, 156);
             this.txt_JD_A_L1_NU.Name = "txt_JD_A_L1_NU";
             this.txt_JD_A_L1_NU.Size = new System.Drawing.Size(200, 20);
             this.txt_JD_A_L1_NU.StyleController = this.layoutControl1;
@@ -252,7 +252,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_JD_A_L2_NU
             // 
-            this.txt_JD_A_L2_NU.Location = new System.Drawing.Point(482, 180);
+            this.txt_JD_A_L2_NU.Location = new System.Drawing.Point(502, 180);
             this.txt_JD_A_L2_NU.Name = "txt_JD_A_L2_NU";
             this.txt_JD_A_L2_NU.Size = new System.Drawing.Size(200, 20);
             this.txt_JD_A_L2_NU.StyleController = this.layoutControl1;
@@ -307,7 +307,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem2.Control = this.txt_MC_2;
             this.layoutControlItem2.CustomizationFormText = "其他全称";
-            this.layoutControlItem2.Location = new System.Drawing.Point(335, 0);
+            this.layoutControlItem2.Location = new System.Drawing.Point(355, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem2.Text = "其他全称";
@@ -327,7 +327,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem4.Control = this.txt_DOC_NO;
             this.layoutControlItem4.CustomizationFormText = "批准文号";
-            this.layoutControlItem4.Location = new System.Drawing.Point(335, 24);
+            this.layoutControlItem4.Location = new System.Drawing.Point(355, 24);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem4.Text = "批准文号";
@@ -347,7 +347,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem6.Control = this.txt_A_NSJGS;
             this.layoutControlItem6.CustomizationFormText = "批准内设机构数";
-            this.layoutControlItem6.Location = new System.Drawing.Point(335, 48);
+            this.layoutControlItem6.Location = new System.Drawing.Point(355, 48);
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem6.Text = "批准内设机构数";
@@ -367,7 +367,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem8.Control = this.txt_BZ_ST;
             this.layoutControlItem8.CustomizationFormText = "编制总数";
-            this.layoutControlItem8.Location = new System.Drawing.Point(335, 72);
+            this.layoutControlItem8.Location = new System.Drawing.Point(355, 72);
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem8.Text = "编制总数";
@@ -387,7 +387,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem10.Control = this.txt_XZ_BZ;
             this.layoutControlItem10.CustomizationFormText = "行政编制数";
-            this.layoutControlItem10.Location = new System.Drawing.Point(335, 96);
+            this.layoutControlItem10.Location = new System.Drawing.Point(355, 96);
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem10.Text = "行政编制数";
@@ -407,7 +407,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem12.Control = this.txt_GQ_BZ;
             this.layoutControlItem12.CustomizationFormText = "工勤编制数";
-            this.layoutControlItem12.Location = new System.Drawing.Point(335, 120);
+            this.layoutControlItem12.Location = new System.Drawing.Point(355, 120);
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem12.Text = "工勤编制数";
@@ -427,7 +427,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem14.Control = this.txt_JD_A_L1_NU;
             this.layoutControlItem14.CustomizationFormText = "领导职数";
-            this.layoutControlItem14.Location = new System.Drawing.Point(335, 144);
+            this.layoutControlItem14.Location = new System.Drawing.Point(355, 144);
             this.layoutControlItem14.Name = "layoutControlItem14";
             this.layoutControlItem14.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem14.Text = "领导职数";
@@ -447,7 +447,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem16.Control = this.txt_JD_A_L2_NU;
             this.layoutControlItem16.CustomizationFormText = "内设机构领导职数";
-            this.layoutControlItem16.Location = new System.Drawing.Point(335, 168);
+            this.layoutControlItem16.Location = new System.Drawing.Point(355, 168);
             this.layoutControlItem16.Name = "layoutControlItem16";
             this.layoutControlItem16.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem16.Text = "内设机构领导职数";

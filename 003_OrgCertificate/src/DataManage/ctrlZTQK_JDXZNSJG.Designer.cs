@@ -106,7 +106,7 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(700, 232);
+            this.layoutControl1.Size = new System.Drawing.Size(700, 272);
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
             // 
@@ -120,7 +120,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_NAME2
             // 
-            this.txt_N_NAME2.Location = new System.Drawing.Point(482, 12);
+            this.txt_N_NAME2.Location = new System.Drawing.Point(502, 12);
             this.txt_N_NAME2.Name = "txt_N_NAME2";
             this.txt_N_NAME2.Size = new System.Drawing.Size(200, 20);
             this.txt_N_NAME2.StyleController = this.layoutControl1;
@@ -136,7 +136,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_DOC_NO
             // 
-            this.txt_N_DOC_NO.Location = new System.Drawing.Point(482, 36);
+            this.txt_N_DOC_NO.Location = new System.Drawing.Point(502, 36);
             this.txt_N_DOC_NO.Name = "txt_N_DOC_NO";
             this.txt_N_DOC_NO.Size = new System.Drawing.Size(200, 20);
             this.txt_N_DOC_NO.StyleController = this.layoutControl1;
@@ -152,7 +152,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_ST
             // 
-            this.txt_N_R_ST.Location = new System.Drawing.Point(482, 60);
+            this.txt_N_R_ST.Location = new System.Drawing.Point(502, 60);
             this.txt_N_R_ST.Name = "txt_N_R_ST";
             this.txt_N_R_ST.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_ST.StyleController = this.layoutControl1;
@@ -168,7 +168,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_XZ_ST
             // 
-            this.txt_N_R_XZ_ST.Location = new System.Drawing.Point(482, 84);
+            this.txt_N_R_XZ_ST.Location = new System.Drawing.Point(502, 84);
             this.txt_N_R_XZ_ST.Name = "txt_N_R_XZ_ST";
             this.txt_N_R_XZ_ST.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_XZ_ST.StyleController = this.layoutControl1;
@@ -184,7 +184,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_GQ
             // 
-            this.txt_N_R_GQ.Location = new System.Drawing.Point(482, 108);
+            this.txt_N_R_GQ.Location = new System.Drawing.Point(502, 108);
             this.txt_N_R_GQ.Name = "txt_N_R_GQ";
             this.txt_N_R_GQ.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_GQ.StyleController = this.layoutControl1;
@@ -200,7 +200,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_L2_NU
             // 
-            this.txt_N_R_L2_NU.Location = new System.Drawing.Point(482, 132);
+            this.txt_N_R_L2_NU.Location = new System.Drawing.Point(502, 132);
             this.txt_N_R_L2_NU.Name = "txt_N_R_L2_NU";
             this.txt_N_R_L2_NU.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_L2_NU.StyleController = this.layoutControl1;
@@ -210,7 +210,7 @@ namespace OrgCertificate.DataManage
             // 
             this.txt_N_BEIZHU.Location = new System.Drawing.Point(147, 156);
             this.txt_N_BEIZHU.Name = "txt_N_BEIZHU";
-            this.txt_N_BEIZHU.Size = new System.Drawing.Size(540, 60);
+            this.txt_N_BEIZHU.Size = new System.Drawing.Size(560, 100);
             this.txt_N_BEIZHU.StyleController = this.layoutControl1;
             this.txt_N_BEIZHU.TabIndex = 13;
             // 
@@ -233,7 +233,7 @@ namespace OrgCertificate.DataManage
             this.layoutControlItem13});
             this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup1.Name = "Root";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(700, 232);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(700, 272);
             this.layoutControlGroup1.Text = "Root";
             this.layoutControlGroup1.TextVisible = false;
             // 
@@ -251,7 +251,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem2.Control = this.txt_N_NAME2;
             this.layoutControlItem2.CustomizationFormText = "其他全称";
-            this.layoutControlItem2.Location = new System.Drawing.Point(335, 0);
+            this.layoutControlItem2.Location = new System.Drawing.Point(355, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem2.Text = "其他全称";
@@ -271,7 +271,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem4.Control = this.txt_N_DOC_NO;
             this.layoutControlItem4.CustomizationFormText = "批准文号";
-            this.layoutControlItem4.Location = new System.Drawing.Point(335, 24);
+            this.layoutControlItem4.Location = new System.Drawing.Point(355, 24);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem4.Text = "批准文号";
@@ -291,7 +291,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem6.Control = this.txt_N_R_ST;
             this.layoutControlItem6.CustomizationFormText = "实有人数";
-            this.layoutControlItem6.Location = new System.Drawing.Point(335, 48);
+            this.layoutControlItem6.Location = new System.Drawing.Point(355, 48);
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem6.Text = "实有人数";
@@ -311,7 +311,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem8.Control = this.txt_N_R_XZ_ST;
             this.layoutControlItem8.CustomizationFormText = "行政在职人数";
-            this.layoutControlItem8.Location = new System.Drawing.Point(335, 72);
+            this.layoutControlItem8.Location = new System.Drawing.Point(355, 72);
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem8.Text = "行政在职人数";
@@ -331,7 +331,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem10.Control = this.txt_N_R_GQ;
             this.layoutControlItem10.CustomizationFormText = "工勤在职人数";
-            this.layoutControlItem10.Location = new System.Drawing.Point(335, 96);
+            this.layoutControlItem10.Location = new System.Drawing.Point(355, 96);
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem10.Text = "工勤在职人数";
@@ -351,7 +351,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem12.Control = this.txt_N_R_L2_NU;
             this.layoutControlItem12.CustomizationFormText = "领导在职人数";
-            this.layoutControlItem12.Location = new System.Drawing.Point(335, 120);
+            this.layoutControlItem12.Location = new System.Drawing.Point(355, 120);
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem12.Text = "领导在职人数";
@@ -363,7 +363,7 @@ namespace OrgCertificate.DataManage
             this.layoutControlItem13.CustomizationFormText = "备注";
             this.layoutControlItem13.Location = new System.Drawing.Point(0, 144);
             this.layoutControlItem13.Name = "layoutControlItem13";
-            this.layoutControlItem13.Size = new System.Drawing.Size(675, 64);
+            this.layoutControlItem13.Size = new System.Drawing.Size(695, 104);
             this.layoutControlItem13.Text = "备注";
             this.layoutControlItem13.TextSize = new System.Drawing.Size(130, 14);
             // 
@@ -372,7 +372,7 @@ namespace OrgCertificate.DataManage
             this.panelName.Controls.Add(this.btnCancle);
             this.panelName.Controls.Add(this.btnSave);
             this.panelName.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelName.Location = new System.Drawing.Point(0, 232);
+            this.panelName.Location = new System.Drawing.Point(0, 272);
             this.panelName.Name = "panelName";
             this.panelName.Size = new System.Drawing.Size(700, 36);
             this.panelName.TabIndex = 1;
@@ -403,7 +403,7 @@ namespace OrgCertificate.DataManage
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.panelName);
             this.Name = "ctrlZTQK_JDXZNSJG";
-            this.Size = new System.Drawing.Size(700, 268);
+            this.Size = new System.Drawing.Size(700, 308);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txt_N_NAME.Properties)).EndInit();

@@ -116,7 +116,7 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(700, 256);
+            this.layoutControl1.Size = new System.Drawing.Size(700, 296);
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
             // 
@@ -130,7 +130,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_NAME2
             // 
-            this.txt_N_NAME2.Location = new System.Drawing.Point(482, 12);
+            this.txt_N_NAME2.Location = new System.Drawing.Point(502, 12);
             this.txt_N_NAME2.Name = "txt_N_NAME2";
             this.txt_N_NAME2.Size = new System.Drawing.Size(200, 20);
             this.txt_N_NAME2.StyleController = this.layoutControl1;
@@ -146,7 +146,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_NAME_XGJC
             // 
-            this.txt_N_NAME_XGJC.Location = new System.Drawing.Point(482, 36);
+            this.txt_N_NAME_XGJC.Location = new System.Drawing.Point(502, 36);
             this.txt_N_NAME_XGJC.Name = "txt_N_NAME_XGJC";
             this.txt_N_NAME_XGJC.Size = new System.Drawing.Size(200, 20);
             this.txt_N_NAME_XGJC.StyleController = this.layoutControl1;
@@ -162,7 +162,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_DOC_NO
             // 
-            this.txt_N_DOC_NO.Location = new System.Drawing.Point(482, 60);
+            this.txt_N_DOC_NO.Location = new System.Drawing.Point(502, 60);
             this.txt_N_DOC_NO.Name = "txt_N_DOC_NO";
             this.txt_N_DOC_NO.Size = new System.Drawing.Size(200, 20);
             this.txt_N_DOC_NO.StyleController = this.layoutControl1;
@@ -178,7 +178,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_OG2
             // 
-            this.txt_N_R_OG2.Location = new System.Drawing.Point(482, 84);
+            this.txt_N_R_OG2.Location = new System.Drawing.Point(502, 84);
             this.txt_N_R_OG2.Name = "txt_N_R_OG2";
             this.txt_N_R_OG2.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_OG2.StyleController = this.layoutControl1;
@@ -194,7 +194,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_XZ_ST
             // 
-            this.txt_N_R_XZ_ST.Location = new System.Drawing.Point(482, 108);
+            this.txt_N_R_XZ_ST.Location = new System.Drawing.Point(502, 108);
             this.txt_N_R_XZ_ST.Name = "txt_N_R_XZ_ST";
             this.txt_N_R_XZ_ST.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_XZ_ST.StyleController = this.layoutControl1;
@@ -210,7 +210,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_L1_NU
             // 
-            this.txt_N_R_L1_NU.Location = new System.Drawing.Point(482, 132);
+            this.txt_N_R_L1_NU.Location = new System.Drawing.Point(502, 132);
             this.txt_N_R_L1_NU.Name = "txt_N_R_L1_NU";
             this.txt_N_R_L1_NU.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_L1_NU.StyleController = this.layoutControl1;
@@ -226,7 +226,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_N_R_L2_NU
             // 
-            this.txt_N_R_L2_NU.Location = new System.Drawing.Point(482, 156);
+            this.txt_N_R_L2_NU.Location = new System.Drawing.Point(502, 156);
             this.txt_N_R_L2_NU.Name = "txt_N_R_L2_NU";
             this.txt_N_R_L2_NU.Size = new System.Drawing.Size(200, 20);
             this.txt_N_R_L2_NU.StyleController = this.layoutControl1;
@@ -236,7 +236,7 @@ namespace OrgCertificate.DataManage
             // 
             this.txt_N_BEIZHU.Location = new System.Drawing.Point(147, 180);
             this.txt_N_BEIZHU.Name = "txt_N_BEIZHU";
-            this.txt_N_BEIZHU.Size = new System.Drawing.Size(540, 60);
+            this.txt_N_BEIZHU.Size = new System.Drawing.Size(560, 100);
             this.txt_N_BEIZHU.StyleController = this.layoutControl1;
             this.txt_N_BEIZHU.TabIndex = 15;
             // 
@@ -261,7 +261,7 @@ namespace OrgCertificate.DataManage
             this.layoutControlItem15});
             this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup1.Name = "Root";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(700, 256);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(700, 296);
             this.layoutControlGroup1.Text = "Root";
             this.layoutControlGroup1.TextVisible = false;
             // 
@@ -279,7 +279,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem2.Control = this.txt_N_NAME2;
             this.layoutControlItem2.CustomizationFormText = "其他全称";
-            this.layoutControlItem2.Location = new System.Drawing.Point(335, 0);
+            this.layoutControlItem2.Location = new System.Drawing.Point(355, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem2.Text = "其他全称";
@@ -299,7 +299,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem4.Control = this.txt_N_NAME_XGJC;
             this.layoutControlItem4.CustomizationFormText = "习惯简称";
-            this.layoutControlItem4.Location = new System.Drawing.Point(335, 24);
+            this.layoutControlItem4.Location = new System.Drawing.Point(355, 24);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem4.Text = "习惯简称";
@@ -319,7 +319,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem6.Control = this.txt_N_DOC_NO;
             this.layoutControlItem6.CustomizationFormText = "批准文号";
-            this.layoutControlItem6.Location = new System.Drawing.Point(335, 48);
+            this.layoutControlItem6.Location = new System.Drawing.Point(355, 48);
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem6.Text = "批准文号";
@@ -339,7 +339,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem8.Control = this.txt_N_R_OG2;
             this.layoutControlItem8.CustomizationFormText = "实有内设机构数";
-            this.layoutControlItem8.Location = new System.Drawing.Point(335, 72);
+            this.layoutControlItem8.Location = new System.Drawing.Point(355, 72);
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem8.Text = "实有内设机构数";
@@ -359,7 +359,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem10.Control = this.txt_N_R_XZ_ST;
             this.layoutControlItem10.CustomizationFormText = "行政在职人数";
-            this.layoutControlItem10.Location = new System.Drawing.Point(335, 96);
+            this.layoutControlItem10.Location = new System.Drawing.Point(355, 96);
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem10.Text = "行政在职人数";
@@ -379,7 +379,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem12.Control = this.txt_N_R_L1_NU;
             this.layoutControlItem12.CustomizationFormText = "领导在职人数";
-            this.layoutControlItem12.Location = new System.Drawing.Point(335, 120);
+            this.layoutControlItem12.Location = new System.Drawing.Point(355, 120);
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem12.Text = "领导在职人数";
@@ -399,7 +399,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem14.Control = this.txt_N_R_L2_NU;
             this.layoutControlItem14.CustomizationFormText = "内设机构领导在职数";
-            this.layoutControlItem14.Location = new System.Drawing.Point(335, 144);
+            this.layoutControlItem14.Location = new System.Drawing.Point(355, 144);
             this.layoutControlItem14.Name = "layoutControlItem14";
             this.layoutControlItem14.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem14.Text = "内设机构领导在职数";
@@ -411,7 +411,7 @@ namespace OrgCertificate.DataManage
             this.layoutControlItem15.CustomizationFormText = "备注";
             this.layoutControlItem15.Location = new System.Drawing.Point(0, 168);
             this.layoutControlItem15.Name = "layoutControlItem15";
-            this.layoutControlItem15.Size = new System.Drawing.Size(675, 64);
+            this.layoutControlItem15.Size = new System.Drawing.Size(695, 104);
             this.layoutControlItem15.Text = "备注";
             this.layoutControlItem15.TextSize = new System.Drawing.Size(130, 14);
             // 
@@ -420,7 +420,7 @@ namespace OrgCertificate.DataManage
             this.panelName.Controls.Add(this.btnCancle);
             this.panelName.Controls.Add(this.btnSave);
             this.panelName.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelName.Location = new System.Drawing.Point(0, 256);
+            this.panelName.Location = new System.Drawing.Point(0, 296);
             this.panelName.Name = "panelName";
             this.panelName.Size = new System.Drawing.Size(700, 36);
             this.panelName.TabIndex = 1;
@@ -451,7 +451,7 @@ namespace OrgCertificate.DataManage
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.panelName);
             this.Name = "ctrlZTQK_NSJG";
-            this.Size = new System.Drawing.Size(700, 292);
+            this.Size = new System.Drawing.Size(700, 332);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txt_N_NAME.Properties)).EndInit();

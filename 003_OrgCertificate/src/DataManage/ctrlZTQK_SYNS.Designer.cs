@@ -120,7 +120,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_SLN_NAME2
             // 
-            this.txt_SLN_NAME2.Location = new System.Drawing.Point(482, 12);
+            this.txt_SLN_NAME2.Location = new System.Drawing.Point(502, 12);
             this.txt_SLN_NAME2.Name = "txt_SLN_NAME2";
             this.txt_SLN_NAME2.Size = new System.Drawing.Size(200, 20);
             this.txt_SLN_NAME2.StyleController = this.layoutControl1;
@@ -136,7 +136,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_SLN_A_NSJGZS
             // 
-            this.txt_SLN_A_NSJGZS.Location = new System.Drawing.Point(482, 36);
+            this.txt_SLN_A_NSJGZS.Location = new System.Drawing.Point(502, 36);
             this.txt_SLN_A_NSJGZS.Name = "txt_SLN_A_NSJGZS";
             this.txt_SLN_A_NSJGZS.Size = new System.Drawing.Size(200, 20);
             this.txt_SLN_A_NSJGZS.StyleController = this.layoutControl1;
@@ -152,7 +152,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_SLN_BZRS
             // 
-            this.txt_SLN_BZRS.Location = new System.Drawing.Point(482, 60);
+            this.txt_SLN_BZRS.Location = new System.Drawing.Point(502, 60);
             this.txt_SLN_BZRS.Name = "txt_SLN_BZRS";
             this.txt_SLN_BZRS.Size = new System.Drawing.Size(200, 20);
             this.txt_SLN_BZRS.StyleController = this.layoutControl1;
@@ -168,7 +168,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_SLN_QEBKBZRS
             // 
-            this.txt_SLN_QEBKBZRS.Location = new System.Drawing.Point(482, 84);
+            this.txt_SLN_QEBKBZRS.Location = new System.Drawing.Point(502, 84);
             this.txt_SLN_QEBKBZRS.Name = "txt_SLN_QEBKBZRS";
             this.txt_SLN_QEBKBZRS.Size = new System.Drawing.Size(200, 20);
             this.txt_SLN_QEBKBZRS.StyleController = this.layoutControl1;
@@ -184,7 +184,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_SLN_CEBTBZRS
             // 
-            this.txt_SLN_CEBTBZRS.Location = new System.Drawing.Point(482, 108);
+            this.txt_SLN_CEBTBZRS.Location = new System.Drawing.Point(502, 108);
             this.txt_SLN_CEBTBZRS.Name = "txt_SLN_CEBTBZRS";
             this.txt_SLN_CEBTBZRS.Size = new System.Drawing.Size(200, 20);
             this.txt_SLN_CEBTBZRS.StyleController = this.layoutControl1;
@@ -200,7 +200,7 @@ namespace OrgCertificate.DataManage
             // 
             // txt_SLN_JFZLBZRS
             // 
-            this.txt_SLN_JFZLBZRS.Location = new System.Drawing.Point(482, 132);
+            this.txt_SLN_JFZLBZRS.Location = new System.Drawing.Point(502, 132);
             this.txt_SLN_JFZLBZRS.Name = "txt_SLN_JFZLBZRS";
             this.txt_SLN_JFZLBZRS.Size = new System.Drawing.Size(200, 20);
             this.txt_SLN_JFZLBZRS.StyleController = this.layoutControl1;
@@ -251,7 +251,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem2.Control = this.txt_SLN_NAME2;
             this.layoutControlItem2.CustomizationFormText = "其他全称";
-            this.layoutControlItem2.Location = new System.Drawing.Point(335, 0);
+            this.layoutControlItem2.Location = new System.Drawing.Point(355, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem2.Text = "其他全称";
@@ -271,7 +271,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem4.Control = this.txt_SLN_A_NSJGZS;
             this.layoutControlItem4.CustomizationFormText = "批准内设机构数";
-            this.layoutControlItem4.Location = new System.Drawing.Point(335, 24);
+            this.layoutControlItem4.Location = new System.Drawing.Point(355, 24);
             this.layoutControlItem4.Name = "layoutControlItem4";
             this.layoutControlItem4.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem4.Text = "批准内设机构数";
@@ -291,7 +291,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem6.Control = this.txt_SLN_BZRS;
             this.layoutControlItem6.CustomizationFormText = "编制人数";
-            this.layoutControlItem6.Location = new System.Drawing.Point(335, 48);
+            this.layoutControlItem6.Location = new System.Drawing.Point(355, 48);
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem6.Text = "编制人数";
@@ -311,7 +311,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem8.Control = this.txt_SLN_QEBKBZRS;
             this.layoutControlItem8.CustomizationFormText = "全额拨款编制数";
-            this.layoutControlItem8.Location = new System.Drawing.Point(335, 72);
+            this.layoutControlItem8.Location = new System.Drawing.Point(355, 72);
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem8.Text = "全额拨款编制数";
@@ -331,7 +331,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem10.Control = this.txt_SLN_CEBTBZRS;
             this.layoutControlItem10.CustomizationFormText = "差额补贴编制数";
-            this.layoutControlItem10.Location = new System.Drawing.Point(335, 96);
+            this.layoutControlItem10.Location = new System.Drawing.Point(355, 96);
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem10.Text = "差额补贴编制数";
@@ -351,7 +351,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem12.Control = this.txt_SLN_JFZLBZRS;
             this.layoutControlItem12.CustomizationFormText = "经费自理编制数";
-            this.layoutControlItem12.Location = new System.Drawing.Point(335, 120);
+            this.layoutControlItem12.Location = new System.Drawing.Point(355, 120);
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Size = new System.Drawing.Size(335, 24);
             this.layoutControlItem12.Text = "经费自理编制数";
