@@ -216,6 +216,7 @@ namespace Mimeza.OrgCertificate.DAL
                     {
                         model.JGSY_SYSTEM_CODE = rows["JGSY_SYSTEM_CODE"].ToString();
                     }
+                    if (model.JGSY_TYPE == "12" || model.JGSY_TYPE == "13") model.IsSYDWOrSYDWNS = true;
                     listData.Add(model);
                 }
             }
