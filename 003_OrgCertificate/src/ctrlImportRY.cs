@@ -102,21 +102,17 @@ namespace OrgCertificate
                 }
                 string importType = ckCompareUpdate.Checked ? "1" : "2";
                 ImportExcelRYService service = new ImportExcelRYService(Global.User == null ? string.Empty : Global.User.JS_USER_NAME);
-                Hashtable hashSql = new Hashtable();
                 for (int i = 0; i < list.Count; i++)
                 {
-                    if (!service.GetHashSql(list[i], importType, ref hashSql))
+                    // 每个人员的语句各成一组(同一语句文本是组内的键)
+                    Hashtable hashSql = new Hashtable();
+                    if (!service.GetHashSql(list[i], importType, ref hashSql) || !service.ImportRY(hashSql))
                     {
-                        msg = string.Format("第{0}个人员“{1}”的信息不正确，导入人员失败", i + 1, list[i].GONGWY_NAME);
+                        msg = string.Format("第{0}个人员“{1}”导入失败", i + 1, list[i].GONGWY_NAME);
                         AddLog(msg);
                         return msg;
                     }
-                    AddLog(string.Format("第{0}个人员“{1}”检查通过", i + 1, list[i].GONGWY_NAME));
-                }
-                if (!service.ImportRY(hashSql))
-                {
-                    AddLog("导入人员失败！");
-                    return "导入人员失败！";
+                    AddLog(string.Format("第{0}个人员“{1}”导入成功", i + 1, list[i].GONGWY_NAME));
                 }
                 AddLog(string.Format("共导入{0}个人员", list.Count));
                 LogOperate.AddOperateLog(LogOperate.PropmptMessage(true, Constant.HandleType.导入, Constant.Sender.人员));
