@@ -89,7 +89,7 @@ namespace OrgCertificate.DataManage
         {
             // 减少人员页签不能再增加或减少
             bool isReduced = (ryCaption == "减少人员");
-            if (Global.GetFlagByConditions(functioModName, "SCONF_FLAG"))
+            if (Global.GetFlagByConditions(functioModName, "DECLARE_FLAG"))
             {
                 btnADD.Visible = !isReduced;
                 btnEdit.Visible = true;
