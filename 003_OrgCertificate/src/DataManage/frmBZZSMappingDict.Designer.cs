@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace OrgCertificate.DataManage
 {
-    public class frmBZZSMappingDict : DevExpress.XtraEditors.XtraForm
+    public partial class frmBZZSMappingDict : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Required designer variable.
