@@ -93,7 +93,7 @@ namespace OrgCertificate.BusinessDataMange
             // 
             // labelControl3
             // 
-            this.labelControl3.Location = new System.Drawing.Point(285, 68);
+            this.labelControl3.Location = new System.Drawing.Point(310, 68);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(120, 14);
             this.labelControl3.TabIndex = 4;
@@ -101,7 +101,7 @@ namespace OrgCertificate.BusinessDataMange
             // 
             // txt_SHIJIAN
             // 
-            this.txt_SHIJIAN.Location = new System.Drawing.Point(415, 65);
+            this.txt_SHIJIAN.Location = new System.Drawing.Point(440, 65);
             this.txt_SHIJIAN.Name = "txt_SHIJIAN";
             this.txt_SHIJIAN.Properties.ReadOnly = true;
             this.txt_SHIJIAN.Size = new System.Drawing.Size(150, 20);
@@ -125,7 +125,7 @@ namespace OrgCertificate.BusinessDataMange
             // 
             // labelControl5
             // 
-            this.labelControl5.Location = new System.Drawing.Point(285, 98);
+            this.labelControl5.Location = new System.Drawing.Point(310, 98);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(120, 14);
             this.labelControl5.TabIndex = 8;
@@ -133,7 +133,7 @@ namespace OrgCertificate.BusinessDataMange
             // 
             // txtTZ_PZNSJGS
             // 
-            this.txtTZ_PZNSJGS.Location = new System.Drawing.Point(415, 95);
+            this.txtTZ_PZNSJGS.Location = new System.Drawing.Point(440, 95);
             this.txtTZ_PZNSJGS.Name = "txtTZ_PZNSJGS";
             this.txtTZ_PZNSJGS.Properties.ReadOnly = true;
             this.txtTZ_PZNSJGS.Size = new System.Drawing.Size(150, 20);
