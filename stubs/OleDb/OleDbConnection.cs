@@ -73,7 +73,8 @@ namespace System.Data.OleDb
             try
             {
                 c.Open();
-                using (SqliteCommand check = new SqliteCommand("select count(*) from sqlite_master", c))
+                // Jet commits implicit transactions without waiting for the disk; so does this.
+                using (SqliteCommand check = new SqliteCommand("pragma synchronous=OFF; select count(*) from sqlite_master", c))
                     check.ExecuteScalar();
             }
             catch (SqliteException e)
@@ -114,8 +115,7 @@ namespace System.Data.OleDb
 
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
 
-        public new OleDbCommand CreateCommand() { return new OleDbCommand("", this); }
-        protected override DbCommand CreateDbCommand() { return CreateCommand(); }
+        protected override DbCommand CreateDbCommand() { return new OleDbCommand("", this); }
 
         /// <summary>OleDbSchemaGuid.Columns: TABLE_NAME, COLUMN_NAME, ORDINAL_POSITION, DATA_TYPE (OLE DB type code).</summary>
         public DataTable GetOleDbSchemaTable(Guid schema, object[] restrictions)
