@@ -114,7 +114,7 @@ namespace OrgCertificate.BusinessDataMange
             this.groupControlInfo.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupControlInfo.Location = new System.Drawing.Point(0, 0);
             this.groupControlInfo.Name = "groupControlInfo";
-            this.groupControlInfo.Size = new System.Drawing.Size(780, 178);
+            this.groupControlInfo.Size = new System.Drawing.Size(780, 196);
             this.groupControlInfo.TabIndex = 0;
             this.groupControlInfo.Text = "业务单";
             // 
@@ -281,7 +281,7 @@ namespace OrgCertificate.BusinessDataMange
             // lblNoData
             // 
             this.lblNoData.Appearance.ForeColor = System.Drawing.Color.Red;
-            this.lblNoData.Location = new System.Drawing.Point(15, 156);
+            this.lblNoData.Location = new System.Drawing.Point(15, 176);
             this.lblNoData.Name = "lblNoData";
             this.lblNoData.Size = new System.Drawing.Size(120, 14);
             this.lblNoData.TabIndex = 20;
@@ -292,7 +292,7 @@ namespace OrgCertificate.BusinessDataMange
             // 
             this.groupControlTrack.Controls.Add(this.gridControlTrack);
             this.groupControlTrack.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupControlTrack.Location = new System.Drawing.Point(0, 178);
+            this.groupControlTrack.Location = new System.Drawing.Point(0, 196);
             this.groupControlTrack.Name = "groupControlTrack";
             this.groupControlTrack.Size = new System.Drawing.Size(780, 152);
             this.groupControlTrack.TabIndex = 1;

@@ -27,6 +27,9 @@ namespace OrgCertificate.BusinessDataMange
             {
                 DSHParameter p = (DSHParameter)obj;
                 bns_id = p.ID ?? "";
+                // 与业务数据列表相同：未指定业务单时取机构正在采集的业务单
+                if (bns_id == "" && p.JGSYTREE != null)
+                    bns_id = new BUSINESSService().QueryBnsId(p.JGSYTREE.JGSY_CODE);
                 BindData();
             }
             catch (Exception ex)

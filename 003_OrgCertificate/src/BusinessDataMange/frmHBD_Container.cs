@@ -142,10 +142,10 @@ namespace OrgCertificate.BusinessDataMange
                 {
                     flg = bzsyhz_bz_service.Add(model) && new SystemConfigChange(tree).SaveHBDBuessiness(model.BNS_ID);
                 }
-                Constant.HandleType handle = isEdit ? Constant.HandleType.Modify : Constant.HandleType.Add;
-                sLog = LogOperate.PropmptMessage(flg, handle, Constant.Sender.核编汇总表统计);
+                Constant.HandleType handle = isEdit ? Constant.HandleType.修改 : Constant.HandleType.新增;
+                sLog = LogOperate.PropmptMessage(flg, handle, Constant.Sender.核编单);
                 LogOperate.AddOperateLog(sLog);
-                MessageBoxShow.InActualInfo(flg, handle, Constant.Sender.核编汇总表统计);
+                MessageBoxShow.InActualInfo(flg, handle, Constant.Sender.核编单);
                 if (flg)
                 {
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -128,8 +128,8 @@ namespace OrgCertificate.BusinessDataMange
             try
             {
                 flg = Save();
-                LogOperate.AddOperateLog(LogOperate.PropmptMessage(flg, Constant.HandleType.Modify, Constant.Sender.OrgMain));
-                MessageBoxShow.InActualInfoDsh(flg, Constant.HandleType.Modify, Constant.Sender.OrgMain);
+                LogOperate.AddOperateLog(LogOperate.PropmptMessage(flg, SaveHandle, Constant.Sender.总体情况));
+                MessageBoxShow.InActualInfoDsh(flg, SaveHandle, Constant.Sender.总体情况);
                 if (flg)
                 {
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -139,8 +139,13 @@ namespace OrgCertificate.BusinessDataMange
             catch (Exception ex)
             {
                 LogAccess.LogAppException("保存内设机构信息失败!原因是:" + ex.Message);
-                MessageBoxShow.InActualInfoDsh(false, Constant.HandleType.Modify, Constant.Sender.OrgMain);
+                MessageBoxShow.InActualInfoDsh(false, SaveHandle, Constant.Sender.总体情况);
             }
+        }
+
+        protected virtual Constant.HandleType SaveHandle
+        {
+            get { return Constant.HandleType.修改; }
         }
 
         /// <summary>

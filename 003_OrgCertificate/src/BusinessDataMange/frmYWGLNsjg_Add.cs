@@ -20,6 +20,11 @@ namespace OrgCertificate.BusinessDataMange
             txt_BZS.Text = "0";
         }
 
+        protected override Constant.HandleType SaveHandle
+        {
+            get { return Constant.HandleType.新增; }
+        }
+
         protected override bool Save()
         {
             if (new JGSY_COMMON_DSHService().ExistJgsyName(JgsyTree.JGSY_CODE, txt_JGSY_NAME.Text.Trim(), NsjgType, "") > 0)
