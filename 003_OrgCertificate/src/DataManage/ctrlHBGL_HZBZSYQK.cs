@@ -24,6 +24,8 @@ namespace OrgCertificate.DataManage
             // The banded header layout is read from the XML file under the "HbglHZBZSYQK" entry.
             // The column names used in BindData must exist in that layout.
             SetBandedGridView sgv = new SetBandedGridView(gridView1, "DataConfig\\HbglGridView.xml", "HbglHZBZSYQK");
+            // The unit name links to its approval-form details.
+            gridView1.Columns["机构名称"].ColumnEdit.Click += new EventHandler(ColumnEdit_Click);
             #endregion
            
         }
