@@ -37,6 +37,22 @@ namespace DevExpress.XtraReports.UI
         public PaddingInfo Padding { get; set; }
         public StylePriority StylePriority { get { return stylePriority; } }
 
+        private XRBindingCollection dataBindings;
+        public XRBindingCollection DataBindings { get { return dataBindings ?? (dataBindings = new XRBindingCollection()); } }
+
+        /// <summary>The text to show: the bound "Text" field of the report's current row, else the Text set on the control.</summary>
+        internal string DisplayText
+        {
+            get
+            {
+                XRBinding b = dataBindings != null ? dataBindings["Text"] : null;
+                if (b == null) return Text;
+                XRControl c = this;
+                while (c != null && !(c is XtraReport)) c = c.Parent;
+                return b.GetText(c != null ? ((XtraReport)c).CurrentRow : null);
+            }
+        }
+
         /// <summary>The control's own font, else its parent's, else the report default.</summary>
         public Font Font
         {
@@ -88,7 +104,7 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLabel : XRControl
     {
-        internal override PageBrick CreateBrick(int pageNumber, int pageCount) { return CreateTextBrick(Text); }
+        internal override PageBrick CreateBrick(int pageNumber, int pageCount) { return CreateTextBrick(DisplayText); }
     }
 
     public class XRLine : XRControl
@@ -117,6 +133,15 @@ namespace DevExpress.XtraReports.UI
     }
 
     public class DetailBand : Band { }
+
+    /// <summary>Printed once, before the first detail row.</summary>
+    public class ReportHeaderBand : Band { }
+
+    /// <summary>Printed at the top of every page's content.</summary>
+    public class PageHeaderBand : Band { }
+
+    /// <summary>Printed once, after the last detail row.</summary>
+    public class ReportFooterBand : Band { }
 
     public class TopMarginBand : Band { }
 
@@ -164,40 +189,62 @@ namespace DevExpress.XtraReports.UI
         public string Version { get; set; }
         public string DisplayName { get; set; }
         public PrintingSystem PrintingSystem { get { return printingSystem; } }
+        public object DataSource { get; set; }
+        public string DataMember { get; set; }
+
+        /// <summary>The data row whose band is being laid out; bound controls read their fields from it.</summary>
+        internal object CurrentRow;
 
         public void BeginInit() { }
         public void EndInit() { }
 
         /// <summary>
         /// Lays the bands out on pages: the top margin band at the top of each page, the bottom margin band at its
-        /// foot, the other visible bands one below the other, moving to a new page when a band does not fit.
+        /// foot, the page header band first on each page, the other visible bands one below the other (the detail
+        /// band once per row of the data source, or once when there is none), moving to a new page when a band
+        /// does not fit.
         /// </summary>
         public void CreateDocument()
         {
-            Band top = null, bottom = null;
-            List<Band> content = new List<Band>();
+            Band top = null, bottom = null, pageHeader = null;
+            List<KeyValuePair<Band, object>> content = new List<KeyValuePair<Band, object>>();
+            System.Collections.IList rows = ReportData.GetRows(DataSource, DataMember);
             foreach (Band b in bands)
             {
                 if (b is TopMarginBand) top = b;
                 else if (b is BottomMarginBand) bottom = b;
-                else if (b.Visible) content.Add(b);
+                else if (!b.Visible) continue;
+                else if (b is PageHeaderBand) pageHeader = b;
+                else if (b is DetailBand && rows != null) foreach (object row in rows) content.Add(new KeyValuePair<Band, object>(b, row));
+                else content.Add(new KeyValuePair<Band, object>(b, null));
             }
+            content = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(content, p => BandOrder(p.Key)));
             float contentBottom = pageHeight - margins.Bottom;
             List<List<KeyValuePair<Band, float>>> layout = new List<List<KeyValuePair<Band, float>>>();
-            List<KeyValuePair<Band, float>> current = new List<KeyValuePair<Band, float>>();
-            layout.Add(current);
-            float y = margins.Top;
-            foreach (Band b in content)
+            List<List<object>> layoutRows = new List<List<object>>();
+            List<KeyValuePair<Band, float>> current = null;
+            float y = 0;
+            foreach (KeyValuePair<Band, object> item in content)
             {
-                if (y + b.HeightF > contentBottom && current.Count > 0)
+                Band b = item.Key;
+                if (current == null || (y + b.HeightF > contentBottom && current.Count > (pageHeader != null ? 1 : 0)))
                 {
                     current = new List<KeyValuePair<Band, float>>();
                     layout.Add(current);
+                    layoutRows.Add(new List<object>());
                     y = margins.Top;
+                    if (pageHeader != null)
+                    {
+                        current.Add(new KeyValuePair<Band, float>(pageHeader, y));
+                        layoutRows[layoutRows.Count - 1].Add(null);
+                        y += pageHeader.HeightF;
+                    }
                 }
                 current.Add(new KeyValuePair<Band, float>(b, y));
+                layoutRows[layoutRows.Count - 1].Add(item.Value);
                 y += b.HeightF;
             }
+            if (layout.Count == 0) { layout.Add(new List<KeyValuePair<Band, float>>()); layoutRows.Add(new List<object>()); }
             printingSystem.Pages.Clear();
             printingSystem.Landscape = Landscape;
             printingSystem.Margins = margins;
@@ -206,11 +253,23 @@ namespace DevExpress.XtraReports.UI
                 DocumentPage page = new DocumentPage();
                 page.Size = new SizeF(pageWidth, pageHeight);
                 if (top != null) top.Render(page, margins.Left, 0, i + 1, layout.Count);
-                foreach (KeyValuePair<Band, float> p in layout[i]) p.Key.Render(page, margins.Left, p.Value, i + 1, layout.Count);
+                for (int j = 0; j < layout[i].Count; j++)
+                {
+                    CurrentRow = layoutRows[i][j];
+                    layout[i][j].Key.Render(page, margins.Left, layout[i][j].Value, i + 1, layout.Count);
+                }
+                CurrentRow = null;
                 if (bottom != null) bottom.Render(page, margins.Left, contentBottom, i + 1, layout.Count);
                 printingSystem.Pages.Add(page);
             }
             printingSystem.OnChanged();
+        }
+
+        private static int BandOrder(Band b)
+        {
+            if (b is ReportHeaderBand) return 0;
+            if (b is ReportFooterBand) return 2;
+            return 1;
         }
     }
 }
