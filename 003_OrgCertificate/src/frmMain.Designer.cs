@@ -32,6 +32,7 @@ namespace OrgCertificate
             this.lblUser = new DevExpress.XtraEditors.LabelControl();
             this.btnExit = new DevExpress.XtraEditors.SimpleButton();
             this.btnImportExport = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSystemManage = new DevExpress.XtraEditors.SimpleButton();
             this.btnAnalysis = new DevExpress.XtraEditors.SimpleButton();
             this.btnQuery = new DevExpress.XtraEditors.SimpleButton();
             this.btnBusiness = new DevExpress.XtraEditors.SimpleButton();
@@ -48,6 +49,7 @@ namespace OrgCertificate
             // 
             this.panelMenu.Controls.Add(this.lblUser);
             this.panelMenu.Controls.Add(this.btnExit);
+            this.panelMenu.Controls.Add(this.btnSystemManage);
             this.panelMenu.Controls.Add(this.btnImportExport);
             this.panelMenu.Controls.Add(this.btnAnalysis);
             this.panelMenu.Controls.Add(this.btnQuery);
@@ -124,9 +126,18 @@ namespace OrgCertificate
             this.btnImportExport.Text = "数据交换";
             this.btnImportExport.Click += new System.EventHandler(this.btnImportExport_Click);
             // 
+            // btnSystemManage
+            // 
+            this.btnSystemManage.Location = new System.Drawing.Point(700, 8);
+            this.btnSystemManage.Name = "btnSystemManage";
+            this.btnSystemManage.Size = new System.Drawing.Size(90, 24);
+            this.btnSystemManage.TabIndex = 9;
+            this.btnSystemManage.Text = "系统管理";
+            this.btnSystemManage.Click += new System.EventHandler(this.btnSystemManage_Click);
+            // 
             // btnExit
             // 
-            this.btnExit.Location = new System.Drawing.Point(700, 8);
+            this.btnExit.Location = new System.Drawing.Point(796, 8);
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new System.Drawing.Size(90, 24);
             this.btnExit.TabIndex = 7;
@@ -135,7 +146,7 @@ namespace OrgCertificate
             // 
             // lblUser
             // 
-            this.lblUser.Location = new System.Drawing.Point(810, 13);
+            this.lblUser.Location = new System.Drawing.Point(906, 13);
             this.lblUser.Name = "lblUser";
             this.lblUser.Size = new System.Drawing.Size(180, 14);
             this.lblUser.TabIndex = 8;
@@ -185,6 +196,7 @@ namespace OrgCertificate
         private DevExpress.XtraEditors.SimpleButton btnQuery;
         private DevExpress.XtraEditors.SimpleButton btnAnalysis;
         private DevExpress.XtraEditors.SimpleButton btnImportExport;
+        private DevExpress.XtraEditors.SimpleButton btnSystemManage;
         private DevExpress.XtraEditors.SimpleButton btnExit;
         public DevExpress.XtraEditors.SplitContainerControl splitContainerControl;
     }

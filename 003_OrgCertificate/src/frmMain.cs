@@ -5,6 +5,7 @@ using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Tools;
 using OrgCertificate.Analysis;
 using OrgCertificate.BusinessDataMange;
+using OrgCertificate.SystemManage;
 
 namespace OrgCertificate
 {
@@ -109,6 +110,17 @@ namespace OrgCertificate
         {
             currModule = null;
             ShowNavigation(new ctrlImportExportNav(splitContainerControl, this));
+        }
+
+        /// <summary>
+        /// 系统管理:系统设置、数据更新、用户信息
+        /// </summary>
+        private void btnSystemManage_Click(object sender, EventArgs e)
+        {
+            ctrlSystemManageNav nav = new ctrlSystemManageNav();
+            nav.NavigationChanged += new EventHandler(MenuNavigation_NavigationChanged);
+            ShowNavigation(nav);
+            nav.InitData();
         }
 
         private void btnExit_Click(object sender, EventArgs e)
