@@ -76,6 +76,30 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Editing_a_current_internal_department_makes_a_pending_change_and_refuses_a_second()
+        {
+            string code = DeptCode + "-10001";
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = code, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "办公室", JGSY_TYPE = "05", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "1" });
+            new LO_NEXTService().Add(new LO_NEXT { JGSY_CODE = code, N_NAME = "办公室", N_A_OG2 = 3 });
+            Action edit = () =>
+            {
+                frmYWGLNsjg form = new frmYWGLNsjg(Dept, code, false, true, "");
+                form.Show();
+                Assert.Equal("3", Field(form, "txt_BZS").Text);
+                Field(form, "txt_BZS").Text = "5";
+                Click(form, "btSave_Click");
+            };
+            Assert.Single(OnUiThread(edit));
+            DataRow row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", DeptCode, "04", "").Rows.Cast<DataRow>());
+            Assert.Equal("变更", row["变更类型"]);
+            Assert.Equal("编制数由【3】变更为【5】", row["变更内容"]);
+            // The current record stays as it is until the change is approved.
+            Assert.Equal(3, new LO_NEXTService().GetModel(code).N_A_OG2);
+
+            Assert.Equal(new[] { "该记录已存在，请在待审核信息中继续修改！" }, OnUiThread(edit));
+        }
+
+        [Fact]
         public void Business_card_shows_the_order_its_track_and_the_upper_levels_reply()
         {
             new BUSINESSService().Add(new BUSINESS { BNS_ID = "B1", BNS_TYPE = "1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "5", USERNAME = "tester", BNS_STARTTIME = new DateTime(2026, 3, 1) });

@@ -127,6 +127,8 @@ namespace OrgCertificate.BusinessDataMange
             bool flg = false;
             try
             {
+                if (!CheckBeforeSave())
+                    return;
                 flg = Save();
                 LogOperate.AddOperateLog(LogOperate.PropmptMessage(flg, SaveHandle, Constant.Sender.总体情况));
                 MessageBoxShow.InActualInfoDsh(flg, SaveHandle, Constant.Sender.总体情况);
@@ -149,6 +151,19 @@ namespace OrgCertificate.BusinessDataMange
         }
 
         /// <summary>
+        /// 修改现有内设机构时，已有其待审核信息则不再生成
+        /// </summary>
+        protected virtual bool CheckBeforeSave()
+        {
+            if (!isDSHEdit && NsjgDshExists(nsjgCode))
+            {
+                MessageBoxShow.Info("该记录已存在，请在待审核信息中继续修改！");
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// 修改待审核信息时更新待审核记录，修改现有信息时生成一组待审核记录（同一DSH_ID、BNS_ID）
         /// </summary>
         protected virtual bool Save()
@@ -167,11 +182,6 @@ namespace OrgCertificate.BusinessDataMange
                 return flg;
             }
 
-            if (NsjgDshExists(nsjgCode))
-            {
-                MessageBoxShow.Info("该记录已存在，请在待审核信息中继续修改！");
-                return false;
-            }
             BNS_ID = GetBusinessId();
             string dshId = System.Guid.NewGuid().ToString().Replace("-", "");
 
@@ -196,9 +206,23 @@ namespace OrgCertificate.BusinessDataMange
             jgznDshModel.BNS_ID = BNS_ID;
             jgznDshModel.CHANGE_TYPE = "2";
 
+            // 联系方式、部门领导职数随同一待审核记录一并带上（与撤销内设机构相同）
+            LXFS_DSH lxfsDshModel = new LXFS_DSH();
+            TransmitModelToModel.Transmit(new LXFSService().GetModel(nsjgCode), lxfsDshModel);
+            lxfsDshModel.JGSY_CODE = nsjgCode;
+            lxfsDshModel.DSH_ID = dshId;
+            lxfsDshModel.BNS_ID = BNS_ID;
+            BMLDZS_DSH bmldzsDshModel = new BMLDZS_DSH();
+            TransmitModelToModel.Transmit(new BMLDZSService().GetModel(nsjgCode), bmldzsDshModel);
+            bmldzsDshModel.JGSY_CODE = nsjgCode;
+            bmldzsDshModel.DSH_ID = dshId;
+            bmldzsDshModel.BNS_ID = BNS_ID;
+
             return new JGSY_COMMON_DSHService().Add(jgsycommDshModel)
                 && AddNsjgDsh(nsjgDshModel)
-                && new JGZN_DSHService().Add(jgznDshModel);
+                && new JGZN_DSHService().Add(jgznDshModel)
+                && new LXFS_DSHService().Add(lxfsDshModel)
+                && new BMLDZS_DSHService().Add(bmldzsDshModel);
         }
 
         /// <summary>

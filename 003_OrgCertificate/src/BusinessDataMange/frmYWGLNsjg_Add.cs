@@ -25,13 +25,18 @@ namespace OrgCertificate.BusinessDataMange
             get { return Constant.HandleType.新增; }
         }
 
-        protected override bool Save()
+        protected override bool CheckBeforeSave()
         {
             if (new JGSY_COMMON_DSHService().ExistJgsyName(JgsyTree.JGSY_CODE, txt_JGSY_NAME.Text.Trim(), NsjgType, "") > 0)
             {
                 MessageBoxShow.Info("该机构名称已存在！");
                 return false;
             }
+            return true;
+        }
+
+        protected override bool Save()
+        {
             BNS_ID = GetBusinessId();
             nsjgCode = new CreatNewJgsyInfo().SetCodeValue(JgsyTree.JGSY_CODE, JgsyTree.JGSY_TYPE);
             string dshId = System.Guid.NewGuid().ToString().Replace("-", "");
