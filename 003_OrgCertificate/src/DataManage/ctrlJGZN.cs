@@ -41,9 +41,10 @@ namespace OrgCertificate.DataManage
                 IsCalEdit = type.IsEdit;
                 // The add button belongs to the data-management page; in the business dialog the
                 // record is edited here as pending data when its caller allows editing.
+                bool editable = IsDshInfo && IsCalEdit;
                 panelAdd.Visible = !IsDshInfo;
-                panelName.Visible = IsDshInfo && IsCalEdit;
-                SetCtrlReadOnly(!panelName.Visible);
+                panelName.Visible = editable;
+                SetCtrlReadOnly(!editable);
                 BindData();
             }
             catch (Exception ex)

@@ -43,8 +43,9 @@ namespace OrgCertificate.DataManage
                 bnsId = type.ID;
                 // Current data is read-only; pending data is editable, with save and cancel, when
                 // its caller allows editing.
-                panelName.Visible = IsDshInfo && IsCalEdit;
-                SetCtrlReadOnly(!panelName.Visible);
+                bool editable = IsDshInfo && IsCalEdit;
+                panelName.Visible = editable;
+                SetCtrlReadOnly(!editable);
                 BindData();
             }
             catch (Exception ex)
