@@ -127,9 +127,11 @@ namespace OrgCertificate.BusinessDataMange
             bool flg = false;
             try
             {
+                if (!CheckBeforeSave())
+                    return;
                 flg = Save();
-                LogOperate.AddOperateLog(LogOperate.PropmptMessage(flg, Constant.HandleType.Modify, Constant.Sender.OrgMain));
-                MessageBoxShow.InActualInfoDsh(flg, Constant.HandleType.Modify, Constant.Sender.OrgMain);
+                LogOperate.AddOperateLog(LogOperate.PropmptMessage(flg, SaveHandle, Constant.Sender.总体情况));
+                MessageBoxShow.InActualInfoDsh(flg, SaveHandle, Constant.Sender.总体情况);
                 if (flg)
                 {
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -139,8 +141,26 @@ namespace OrgCertificate.BusinessDataMange
             catch (Exception ex)
             {
                 LogAccess.LogAppException("保存内设机构信息失败!原因是:" + ex.Message);
-                MessageBoxShow.InActualInfoDsh(false, Constant.HandleType.Modify, Constant.Sender.OrgMain);
+                MessageBoxShow.InActualInfoDsh(false, SaveHandle, Constant.Sender.总体情况);
             }
+        }
+
+        protected virtual Constant.HandleType SaveHandle
+        {
+            get { return Constant.HandleType.修改; }
+        }
+
+        /// <summary>
+        /// 修改现有内设机构时，已有其待审核信息则不再生成
+        /// </summary>
+        protected virtual bool CheckBeforeSave()
+        {
+            if (!isDSHEdit && NsjgDshExists(nsjgCode))
+            {
+                MessageBoxShow.Info("该记录已存在，请在待审核信息中继续修改！");
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
@@ -162,11 +182,6 @@ namespace OrgCertificate.BusinessDataMange
                 return flg;
             }
 
-            if (NsjgDshExists(nsjgCode))
-            {
-                MessageBoxShow.Info("该记录已存在，请在待审核信息中继续修改！");
-                return false;
-            }
             BNS_ID = GetBusinessId();
             string dshId = System.Guid.NewGuid().ToString().Replace("-", "");
 
@@ -191,9 +206,23 @@ namespace OrgCertificate.BusinessDataMange
             jgznDshModel.BNS_ID = BNS_ID;
             jgznDshModel.CHANGE_TYPE = "2";
 
+            // 联系方式、部门领导职数随同一待审核记录一并带上（与撤销内设机构相同）
+            LXFS_DSH lxfsDshModel = new LXFS_DSH();
+            TransmitModelToModel.Transmit(new LXFSService().GetModel(nsjgCode), lxfsDshModel);
+            lxfsDshModel.JGSY_CODE = nsjgCode;
+            lxfsDshModel.DSH_ID = dshId;
+            lxfsDshModel.BNS_ID = BNS_ID;
+            BMLDZS_DSH bmldzsDshModel = new BMLDZS_DSH();
+            TransmitModelToModel.Transmit(new BMLDZSService().GetModel(nsjgCode), bmldzsDshModel);
+            bmldzsDshModel.JGSY_CODE = nsjgCode;
+            bmldzsDshModel.DSH_ID = dshId;
+            bmldzsDshModel.BNS_ID = BNS_ID;
+
             return new JGSY_COMMON_DSHService().Add(jgsycommDshModel)
                 && AddNsjgDsh(nsjgDshModel)
-                && new JGZN_DSHService().Add(jgznDshModel);
+                && new JGZN_DSHService().Add(jgznDshModel)
+                && new LXFS_DSHService().Add(lxfsDshModel)
+                && new BMLDZS_DSHService().Add(bmldzsDshModel);
         }
 
         /// <summary>
