@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Mimeza.OrgCertificate.BLL;
+using Mimeza.OrgCertificate.Model;
+using Mimeza.OrgCertificate.Tools;
+using OrgCertificate.BusinessDataMange;
+using OrgCertificate.DataManage;
+using OrgCertificate.Query;
+using Xunit;
+
+namespace OrgCertificate.Tests
+{
+    /// <summary>
+    /// Staff dialogs and pickers (reduce, off-establishment staff, query tree, pending 核职单), on a
+    /// copy of the database holding a public institution and one of its staff, after the loading
+    /// window's caches. Needs DISPLAY (xvfb-run).
+    /// </summary>
+    [Collection("database")]
+    public class StaffTests
+    {
+        internal const string UnitCode = "130000-12-90021";
+
+        /// <summary>A fresh database with the unit and 张三 (在编在岗), the caches the screens read loaded as frmInitLoading loads them.</summary>
+        internal static JGSYTree NewDatabase()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "staff-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZYJGBZSMZ.mdb"), Path.Combine(dir, "ZYJGBZSMZ.mdb"));
+            DBHelperOleDb.DBPath = dir + Path.DirectorySeparatorChar;
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = UnitCode, JGSY_PARENT_CODE = "", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_CODE_ORDER = "90021" });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p1", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "张三", XB = "1", SFZH = "110101199003071234", ZBZT = "1", STATES = "1", XH = 1 });
+            Global.User = new JG_SYDW_USER { JS_USER_NAME = "tester", JGSY_CODE = UnitCode };
+            Global.InitDictCodeLib();
+            Global.InitBZZSMAPPING();
+            Global.InitDictLibByCodeType();
+            Global.InitDictTreeLIB();
+            Global.InitSysConfigure();
+            Global.InitJgsyTree();
+            Global.JgsyTree = Global.JgsyTreeList.Find(t => t.JGSY_CODE == UnitCode);
+            return Global.JgsyTree;
+        }
+
+        /// <summary>Runs the body on its own UI thread; message boxes it raises are closed and their texts kept.</summary>
+        internal static List<string> OnUiThread(Action<List<string>> body)
+        {
+            List<string> messages = new List<string>();
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null) { messages.Add((string)text.GetValue(f)); f.Close(); }
+                    }
+                };
+                closer.Start();
+                try { body(messages); } catch (Exception e) { error = e; }
+                closer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(120000), "UI thread timed out");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+            return messages;
+        }
+
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void Reduce_records_a_pending_reduction_and_refuses_a_missing_destination()
+        {
+            JGSYTree unit = NewDatabase();
+            List<string> messages = OnUiThread(m =>
+            {
+                frmJSRY_Reduce form = new frmJSRY_Reduce("p1", false, unit.JGSY_TYPE, unit);
+                form.Show();
+                Assert.Equal("张三", Field<TextEdit>(form, "txtName").Text);
+                Field<DateEdit>(form, "txtJSSJ").EditValue = new DateTime(2026, 6, 30);
+                Field<SimpleButton>(form, "btnConfirm").PerformClick();
+                Assert.False(new T_RY_JBXX_DSHService().ExistsByID("p1"));
+
+                Field<LookUpEdit>(form, "txtJSQX").EditValue = "1";
+                Field<SimpleButton>(form, "btnConfirm").PerformClick();
+            });
+            Assert.Contains("【减少人员去向】", messages[0]);
+            System.Data.DataTable pending = DBHelperOleDb.Query("select CHANGE_TYPE,STATES,JSQX,JSSJ,BNS_ID from T_RY_JBXX_DSH where ID='p1'").Tables[0];
+            Assert.Equal(1, pending.Rows.Count);
+            Assert.Equal("4", pending.Rows[0]["CHANGE_TYPE"]);
+            Assert.Equal("2", pending.Rows[0]["STATES"]);
+            Assert.Equal("1", pending.Rows[0]["JSQX"]);
+            Assert.Equal(new DateTime(2026, 6, 30), Convert.ToDateTime(pending.Rows[0]["JSSJ"]).Date);
+            Assert.NotEqual("", pending.Rows[0]["BNS_ID"].ToString());
+        }
+
+        [Fact]
+        public void Off_establishment_staff_dialog_adds_a_pending_person()
+        {
+            JGSYTree unit = NewDatabase();
+            OnUiThread(m =>
+            {
+                BWRYINFO form = new BWRYINFO("", false, "", "", unit, true, false);
+                form.Show();
+                Field<TextEdit>(form, "txtXM").Text = "王五";
+                Field<TextEdit>(form, "txtSFZH").Text = "110101199203071234";
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+            });
+            T_BWRY_JBXX_DSH pending = new T_BWRY_JBXX_DSHService().GetModelList("XM='王五'").Single();
+            Assert.Equal("1", pending.CHANGE_TYPE);
+            Assert.Equal(UnitCode, pending.JGSY_CODE);
+        }
+
+        [Fact]
+        public void Query_tree_writes_the_ticked_entries_back_to_the_query_screen()
+        {
+            NewDatabase();
+            OnUiThread(m =>
+            {
+                ctrlQueryZGBMRY query = new ctrlQueryZGBMRY();
+                frmQueryTree tree = new frmQueryTree("主管部门人员查询", "人员分类", query, "专业技术人员");
+                tree.Show();
+                DevExpress.XtraTreeList.TreeList list = Field<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
+                Assert.True(list.Nodes[1].Checked);
+                list.Nodes[0].Checked = true;
+                Field<SimpleButton>(tree, "btnConfirm").PerformClick();
+                ButtonEdit box = Field<ButtonEdit>(query, "bEGONGWY_RYFL");
+                Assert.Equal("管理人员,专业技术人员", box.Text);
+                Assert.Equal("'1','2'", box.Tag);
+            });
+        }
+
+        [Fact]
+        public void Pending_zhihe_list_shows_the_units_unreported_sheets()
+        {
+            JGSYTree unit = NewDatabase();
+            new HZD_DSHService().Add(new HZD_DSH { DSH_ID = "h1", JGSY_CODE = UnitCode, HZ_CODE = "HZ001", HZ_TIME = DateTime.Now, YWSB_ID = "" });
+            new HZD_DSHService().Add(new HZD_DSH { DSH_ID = "h2", JGSY_CODE = UnitCode, HZ_CODE = "HZ002", HZ_TIME = DateTime.Now, YWSB_ID = "reported" });
+            OnUiThread(m =>
+            {
+                ctrlHZD_DSH list = new ctrlHZD_DSH();
+                list.InitData();
+                System.Data.DataTable rows = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl_HZD").DataSource;
+                Assert.Equal(new[] { "HZ001" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["HZ_CODE"].ToString()).ToArray());
+            });
+        }
+    }
+}
