@@ -252,13 +252,8 @@ namespace OrgCertificate.DataManage
             string id = GetCheckedId();
             if (id == null || !VerifyRyAllowModify(id))
                 return;
-            GONGWY gongwy = new GONGWYService().GetModel(id);
-            if (gongwy == null)
-            {
-                MessageBoxShow.Warning("该人员不存在");
-                return;
-            }
-            frmRY_JSRY_CheckReduce frm = new frmRY_JSRY_CheckReduce(gongwy.GONGWY_NAME, gongwy);
+            // 列表为T_RY_JBXX人员,减少记为该人员的待审核信息
+            BusinessDataMange.frmJSRY_Reduce frm = new BusinessDataMange.frmJSRY_Reduce(id, false, jgsyTree.JGSY_TYPE, jgsyTree);
             frm.ShowDialog(this);
             Bind();
         }
