@@ -224,25 +224,37 @@ namespace DevExpress.XtraReports.UI
             List<List<object>> layoutRows = new List<List<object>>();
             List<KeyValuePair<Band, float>> current = null;
             float y = 0;
+            int onPage = 0;
+            bool pageHeaderDue = false;
             foreach (KeyValuePair<Band, object> item in content)
             {
                 Band b = item.Key;
-                if (current == null || (y + b.HeightF > contentBottom && current.Count > (pageHeader != null ? 1 : 0)))
+                if (current == null || (y + b.HeightF > contentBottom && onPage > 0))
                 {
                     current = new List<KeyValuePair<Band, float>>();
                     layout.Add(current);
                     layoutRows.Add(new List<object>());
                     y = margins.Top;
-                    if (pageHeader != null)
-                    {
-                        current.Add(new KeyValuePair<Band, float>(pageHeader, y));
-                        layoutRows[layoutRows.Count - 1].Add(null);
-                        y += pageHeader.HeightF;
-                    }
+                    onPage = 0;
+                    pageHeaderDue = pageHeader != null;
+                }
+                // The page header follows the report header on the first page and opens the others.
+                if (pageHeaderDue && !(b is ReportHeaderBand))
+                {
+                    current.Add(new KeyValuePair<Band, float>(pageHeader, y));
+                    layoutRows[layoutRows.Count - 1].Add(null);
+                    y += pageHeader.HeightF;
+                    pageHeaderDue = false;
                 }
                 current.Add(new KeyValuePair<Band, float>(b, y));
                 layoutRows[layoutRows.Count - 1].Add(item.Value);
                 y += b.HeightF;
+                onPage++;
+            }
+            if (pageHeaderDue)
+            {
+                current.Add(new KeyValuePair<Band, float>(pageHeader, y));
+                layoutRows[layoutRows.Count - 1].Add(null);
             }
             if (layout.Count == 0) { layout.Add(new List<KeyValuePair<Band, float>>()); layoutRows.Add(new List<object>()); }
             printingSystem.Pages.Clear();
