@@ -345,9 +345,8 @@ namespace OrgCertificate
                     string tt = "";
                     foreach (string p in pictures)
                     {
-                        // Keeps only the text after the last backslash, for example
-                        // "…\PIC\a01.jpg" gives "a01.jpg".
-                        tt = p.Substring(p.LastIndexOf("\\") + 1, p.Length - p.LastIndexOf("\\") - 1);
+                        // Keeps only the file name, for example "…\PIC\a01.jpg" gives "a01.jpg".
+                        tt = Path.GetFileName(p);
                         File.Copy(p, picPathNew + "\\" + tt, true);
                     } 
                 }
