@@ -190,7 +190,7 @@ namespace OrgCertificate.ImportExport
             string appPath = AppDomain.CurrentDomain.BaseDirectory.ToString();
             // Earlier export files are removed first, so at most one temporary export sits in the
             // Data folder. The pattern "*上报_离线版*" must keep matching the name built below.
-            string[] tempDB = Directory.GetFiles(string.Format("{0}DATA\\", appPath), "*上报_离线版*");
+            string[] tempDB = Directory.GetFiles(string.Format("{0}Data\\", appPath), "*上报_离线版*");
             foreach (string item in tempDB)
                 File.Delete(item);
 

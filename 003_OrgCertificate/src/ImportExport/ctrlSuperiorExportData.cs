@@ -167,7 +167,7 @@ namespace OrgCertificate.ImportExport
             // Any leftover export from an earlier run whose name contains the marker text is
             // removed before a new copy is made, so only one temporary export exists in the data
             // folder at a time.
-            string[] filePaths = Directory.GetFiles(path + "DATA\\", "*下发_离线版*");
+            string[] filePaths = Directory.GetFiles(path + "Data\\", "*下发_离线版*");
             foreach (var filePath in filePaths)
                 File.Delete(filePath);
             // Example: unit name "A" exported at 14:05:09 on a given day yields

@@ -50,9 +50,9 @@ namespace OrgCertificate.ImportExport
         if (jgsyModel != null)
         {
           // The file is accepted only when it is addressed to the logged-in unit and its PType is
-          // not 1; a null jgsyModel above skips all checks and leaves the log and the import
+          // 1 (a report); a null jgsyModel above skips all checks and leaves the log and the import
           // button as they were.
-          if (sysDataFlow != null && sysDataFlow.Accept_JGSY.Equals(Global.User.JGSY_CODE)&&!sysDataFlow.PType.Equals(1))
+          if (sysDataFlow != null && sysDataFlow.Accept_JGSY.Equals(Global.User.JGSY_CODE)&&sysDataFlow.PType.Equals(1))
           {
             Sys_DataVersionService sdv = new Sys_DataVersionService();
             sysDataVersion = sdv.GetModel(sysDataFlow.SendOut_JGSY);
