@@ -57,7 +57,9 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A push button (a WinForms Button inside) that forms can use as accept/cancel button.</summary>
+    /// <summary>A push button (a WinForms Button inside) that forms can use as accept/cancel button.
+    /// The caption is painted over the inner button: Mono's button drops a line of text whose font
+    /// (the CJK fallback) is taller than its text area, which a 22-pixel button is.</summary>
     public class BaseButton : BaseStyleControl, IButtonControl
     {
         private readonly Button button = new Button();
@@ -68,17 +70,27 @@ namespace DevExpress.XtraEditors
             button.UseVisualStyleBackColor = true;
             button.Click += delegate(object s, EventArgs e) { OnClick(e); };
             button.KeyPress += delegate(object s, KeyPressEventArgs e) { OnKeyPress(e); };
+            button.Paint += PaintCaption;
             Controls.Add(button);
             Size = new Size(75, 23);
         }
 
         public DialogResult DialogResult { get; set; }
 
-        public Image Image { get { return button.Image; } set { button.Image = value; } }
+        public Image Image { get { return button.Image; } set { button.Image = value; button.ImageAlign = ContentAlignment.MiddleLeft; } }
 
         public ImageLocation ImageLocation { get; set; }
 
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); button.Text = Text; }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); button.Invalidate(); }
+
+        private void PaintCaption(object sender, PaintEventArgs e)
+        {
+            if (string.IsNullOrEmpty(Text)) return;
+            Rectangle r = button.ClientRectangle;
+            if (button.Image != null) { r.X += button.Image.Width; r.Width -= button.Image.Width; }
+            TextFormatFlags flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping;
+            TextRenderer.DrawText(e.Graphics, Text, button.Font, r, Enabled ? button.ForeColor : SystemColors.GrayText, flags);
+        }
 
         protected override void OnClick(EventArgs e)
         {

@@ -324,9 +324,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             DataGridView g = GridControl.Grid;
             g.CellPainting += Grid_CellPainting;
+            g.CellFormatting += Grid_CellFormatting;
             g.CurrentCellChanged += Grid_CurrentCellChanged;
             g.CellMouseClick += Grid_CellMouseClick;
             g.CellContentClick += Grid_CellContentClick;
+            g.CellClick += Grid_CellClick;
             g.CurrentCellDirtyStateChanged += Grid_CurrentCellDirtyStateChanged;
             g.DataError += Grid_DataError;
         }
@@ -335,11 +337,26 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             DataGridView g = GridControl.Grid;
             g.CellPainting -= Grid_CellPainting;
+            g.CellFormatting -= Grid_CellFormatting;
             g.CurrentCellChanged -= Grid_CurrentCellChanged;
             g.CellMouseClick -= Grid_CellMouseClick;
             g.CellContentClick -= Grid_CellContentClick;
+            g.CellClick -= Grid_CellClick;
             g.CurrentCellDirtyStateChanged -= Grid_CurrentCellDirtyStateChanged;
             g.DataError -= Grid_DataError;
+        }
+
+        /// <summary>A cell with an editor shows the editor's text for its value (a link with no value its
+        /// NullText); cells the user types into keep the plain value.</summary>
+        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridView g = (DataGridView)sender;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridColumn c = g.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (c == null || c.ColumnEdit == null || c.ColumnEdit is RepositoryItemCheckEdit || c.ColumnEdit is RepositoryItemPictureEdit) return;
+            if (!(c.ColumnEdit is RepositoryItemHyperLinkEdit) && !g.Columns[e.ColumnIndex].ReadOnly) return;
+            e.Value = c.ColumnEdit.GetDisplayText(e.Value);
+            e.FormattingApplied = true;
         }
 
         private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
@@ -379,7 +396,20 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             focusedRowHandle = e.RowIndex;
             GridColumn c = g.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c != null && c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit)) c.ColumnEdit.RaiseClick(c.ColumnEdit, EventArgs.Empty);
+            if (c != null && c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit) && !IsWholeCellClick(c)) c.ColumnEdit.RaiseClick(c.ColumnEdit, EventArgs.Empty);
+        }
+
+        /// <summary>A link or picture cell takes the click anywhere in it (the cell is the editor), not only on its text or image.</summary>
+        private static bool IsWholeCellClick(GridColumn c) { return c.ColumnEdit is RepositoryItemHyperLinkEdit || c.ColumnEdit is RepositoryItemPictureEdit; }
+
+        private void Grid_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView g = (DataGridView)sender;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridColumn c = g.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (c == null || !IsWholeCellClick(c)) return;
+            focusedRowHandle = e.RowIndex;
+            c.ColumnEdit.RaiseClick(c.ColumnEdit, EventArgs.Empty);
         }
 
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
