@@ -27,6 +27,7 @@ namespace OrgCertificate.Tests
     {
         const string DeptCode = "130000-04-90021";
         const string SydwCode = "130000-04-90021-30001";
+        const string NsCode = "130000-04-90021-10001";
 
         public ReportTests()
         {
@@ -38,6 +39,8 @@ namespace OrgCertificate.Tests
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = SydwCode, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "测试所属事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_CODE_ORDER = "90022" });
             new SYService().Add(new SY { JGSY_CODE = SydwCode, MC = "测试所属事业单位", BZRS = 7 });
             new LXFSService().Add(new LXFS { JGSY_CODE = SydwCode, LXFS_TXDZ = "测试路1号" });
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = NsCode, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "测试内设处", JGSY_TYPE = "05", JGSY_STATES = "1", JGSY_CODE_ORDER = "90023" });
+            new LO_NEXTService().Add(new LO_NEXT { JGSY_CODE = NsCode, N_NAME = "测试内设处", N_A_OG2 = 4 });
             Global.InitDictCodeLib();
             Global.InitSYSTEMCODE();
             Global.InitJgsyTree();
@@ -69,7 +72,7 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
-        public void Report_tab_lists_the_institutions_under_the_department_with_their_staffing()
+        public void Report_tabs_list_the_institutions_and_the_internal_departments_with_their_staffing()
         {
             OnUiThread(new List<string>(), () =>
             {
@@ -80,7 +83,9 @@ namespace OrgCertificate.Tests
                 Assert.Contains("测试所属事业单位", texts);
                 Assert.Contains("7", texts);
                 screen.InitData(false);
-                Assert.Contains("内下设情况", ShownTexts(screen));
+                texts = ShownTexts(screen);
+                Assert.Contains("测试内设处", texts);
+                Assert.Contains("4", texts);
                 screen.Dispose();
             });
         }
