@@ -172,7 +172,7 @@ namespace OrgCertificate.ImportExport
             JGSY_COMMON exportDeptModel = jgsyCommonService.GetModel(listJgsyTree[0].JGSY_CODE);
             string projectPath = AppDomain.CurrentDomain.BaseDirectory.ToString();
             //删除旧的临时文件
-            string[] oldTempDBPath = Directory.GetFiles(projectPath + @"DATA\", "*导出编制使用核准*");
+            string[] oldTempDBPath = Directory.GetFiles(projectPath + @"Data\", "*导出编制使用核准*");
             foreach (string oldPath in oldTempDBPath)
                 File.Delete(oldPath);
             // The name joins the first ticked unit's name and a timestamp down to the second, for
