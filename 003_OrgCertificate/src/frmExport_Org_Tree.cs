@@ -36,7 +36,7 @@ namespace OrgCertificate
             {
                 List<JGSY_COMMON> list = new List<JGSY_COMMON>();
                 JGSY_COMMONService jgs = new JGSY_COMMONService();
-                list = jgs.GetAllList("");
+                list = jgs.GetModelList("");
                 if
                    (list == null || list.Count < 1)
                 {
