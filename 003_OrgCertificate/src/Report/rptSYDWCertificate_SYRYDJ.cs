@@ -17,7 +17,7 @@ namespace OrgCertificate.Report
         private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
         private XRPageInfo xrPageInfo1;
-        private XRLabel labCaption;
+        protected XRLabel labCaption;
         private XRLabel labJgsy_Name;
         private XRLabel xrLabel1;
         private XRLabel labGONGWY_NAME;

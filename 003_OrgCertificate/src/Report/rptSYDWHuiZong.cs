@@ -18,7 +18,7 @@ namespace OrgCertificate.Report
         private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
         private XRPageInfo xrPageInfo1;
-        private XRLabel labCaption;
+        protected XRLabel labCaption;
         private XRLabel labJgsy_Name;
         private XRLabel xrLabel1;
         private XRLabel labJGSY_NAME;
@@ -53,7 +53,13 @@ namespace OrgCertificate.Report
             // Like the caller, this reads the unit chosen in the navigation tree.
             JgsyTree = Global.JgsyTree;
             this.labJgsy_Name.Text = "单位名称：" + JgsyTree.JGSY_NAME;
-            this.DataSource = reportHelper.GetSYDWQKHZ(JgsyTree.JGSY_CODE, JgsyTree.JGSY_TYPE);
+            this.DataSource = GetRows();
+        }
+
+        // rptSYDWQK puts its own rows on this sheet.
+        protected virtual DataTable GetRows()
+        {
+            return reportHelper.GetSYDWQKHZ(JgsyTree.JGSY_CODE, JgsyTree.JGSY_TYPE);
         }
 
         /// <summary> 
