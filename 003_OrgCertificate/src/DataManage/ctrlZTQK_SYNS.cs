@@ -11,55 +11,31 @@ namespace OrgCertificate.DataManage
     /// <summary>
     /// 事业单位内设机构总体情况
     /// </summary>
-    public partial class ctrlZTQK_SYNS : ModuleControlBase
+    public partial class ctrlZTQK_SYNS : ctrlZTQKBase
     {
         private SY_NSJG current;
         private SY_NSJG_DSH pending;
-        BUSINESSService businessService = new BUSINESSService();
-        public bool IsDshInfo, IsDSHEdit;
-        /// <summary>
-        /// 待审核数据是否可编辑
-        /// </summary>
-        public bool IsCalEdit;
-        public JGSYTree JgsyTree;
-        string bnsId = "";
 
         public ctrlZTQK_SYNS()
         {
             InitializeComponent();
         }
 
-        // 数据初始化
-        public override void InitData(object obj)
+        protected override string LoadingText
         {
-            try
-            {
-                WaitingScreen.SetWaitDialogDescription("正在加载事业单位内设机构信息...");
-                DSHParameter type = (DSHParameter)obj;
-                JgsyTree = type.JGSYTREE;
-                IsDshInfo = type.IsDSH;
-                IsDSHEdit = type.IsDSHEdit;
-                IsCalEdit = type.IsEdit;
-                bnsId = type.ID;
-                // Current data is read-only; pending data is editable, with save and cancel, when
-                // its caller allows editing.
-                bool editable = IsDshInfo && IsCalEdit;
-                panelName.Visible = editable;
-                SetCtrlReadOnly(!editable);
-                BindData();
-            }
-            catch (Exception ex)
-            {
-                MessageBoxShow.Error("初始化信息过程中出现异常");
-                LogAccess.LogAppException(string.Format("初始化【{0}】总体情况失败!原因是:{1}", JgsyTree.JGSY_NAME, ex.Message));
-            }
-            WaitingScreen.CloseWaitDialog();
+            get { return "正在加载事业单位内设机构信息..."; }
+        }
+
+        protected override void ShowEditable(bool editable)
+        {
+            panelName.Visible = editable;
+            SetCtrlReadOnly(!editable);
         }
 
         /// <summary>
         /// Shows the pending record of the business when IsDSHEdit, else the current record.
         /// </summary>
-        private void BindData()
+        protected override void BindData()
         {
             current = new SY_NSJGService().GetModel(JgsyTree.JGSY_CODE);
             SY_NSJG shown = current;
@@ -103,23 +79,26 @@ namespace OrgCertificate.DataManage
             txt_SLN_JFZLSYRY.Properties.ReadOnly = isReadOnly;
         }
 
-        #region 确认保存
-        /// <summary>
-        /// Writes the edited values as a pending row with the change summary against the current
-        /// record, under the unit's open business (a new one when there is none).
-        /// </summary>
-        private void btnSave_Click(object sender, EventArgs e)
+        protected override string TableKey
         {
-            try
-            {
-                SY_NSJG_DSH model = new SY_NSJG_DSH();
-                // Correcting a pending entry starts from the pending row, a new change from the
-                // current record; the fields below overwrite the copied values.
-                if (IsDSHEdit)
-                    TransmitModelToModel.Transmit(pending, model);
-                else
-                    TransmitModelToModel.Transmit(current, model);
-                model.JGSY_CODE = JgsyTree.JGSY_CODE;
+            get { return "122"; }
+        }
+
+        protected override object CurrentRow
+        {
+            get { return current; }
+        }
+
+        protected override object BuildPendingRow()
+        {
+            SY_NSJG_DSH model = new SY_NSJG_DSH();
+            // Correcting a pending entry starts from the pending row, a new change from the
+            // current record; the fields below overwrite the copied values.
+            if (IsDSHEdit)
+                TransmitModelToModel.Transmit(pending, model);
+            else
+                TransmitModelToModel.Transmit(current, model);
+            model.JGSY_CODE = JgsyTree.JGSY_CODE;
             model.SLN_NAME = txt_SLN_NAME.Text;
             model.SLN_NAME2 = txt_SLN_NAME2.Text;
             model.SLN_JGBZWH = txt_SLN_JGBZWH.Text;
@@ -133,59 +112,23 @@ namespace OrgCertificate.DataManage
             model.SLN_CEBTSYRY = txt_SLN_CEBTSYRY.Text.Trim() == "" ? 0 : int.Parse(txt_SLN_CEBTSYRY.Text.Trim());
             model.SLN_JFZLBZRS = txt_SLN_JFZLBZRS.Text.Trim() == "" ? 0 : int.Parse(txt_SLN_JFZLBZRS.Text.Trim());
             model.SLN_JFZLSYRY = txt_SLN_JFZLSYRY.Text.Trim() == "" ? 0 : int.Parse(txt_SLN_JFZLSYRY.Text.Trim());
-
-                Hashtable oldTable = new Hashtable();
-                Hashtable newTable = new Hashtable();
-                oldTable.Add("122", current);
-                newTable.Add("122", model);
-                SystemConfigChange sysChange = new SystemConfigChange(JgsyTree);
-                string changeInfo = sysChange.GetChangeInfo(oldTable, newTable, JgsyTree.JGSY_TYPE, "122");
-                if (changeInfo == "")
-                {
-                    MessageBoxShow.Info("没有修改数据信息！");
-                    return;
-                }
-                model.CHANGE_CONTENT = changeInfo;
-                model.CHANGE_TYPE = "2";
-                model.DSH_ID = Guid.NewGuid().ToString().Replace("-", "");
-                //事务ID
-                string existingBnsId = businessService.ExistsByJgsyCode(JgsyTree.JGSY_CODE, false);
-                if (existingBnsId != "")
-                {
-                    bnsId = existingBnsId;
-                }
-                else
-                {
-                    sysChange.SaveBuessiness(out bnsId, "0");
-                }
-                model.BNS_ID = bnsId;
-
-                SY_NSJG_DSHService service = new SY_NSJG_DSHService();
-                if (IsDSHEdit)
-                {
-                    service.DeleteNsjg(JgsyTree.JGSY_CODE, bnsId);
-                }
-                bool flag = service.Add(model);
-                if (flag)
-                {
-                    LogOperate.AddOperateLog(LogOperate.PropmptMessage(true, HandleType.Modify, Sender.组织机构));
-                }
-                MessageBoxShow.InDSHInfo(flag, HandleType.Modify, Sender.组织机构);
-                this.ParentForm.Close();
-            }
-            catch (Exception ex)
-            {
-                MessageBoxShow.InActualInfo(false, HandleType.Modify, Sender.组织机构);
-                LogAccess.LogAppException(string.Format("保存【{0}】总体情况信息失败!原因是:{1}", JgsyTree.JGSY_NAME, ex.Message));
-            }
+            return model;
         }
-        #endregion
 
-        #region 取消保存
-        private void btnCancle_Click(object sender, EventArgs e)
+        protected override bool AddPendingRow(object row, string changeInfo, string dshId)
         {
-            this.ParentForm.Close();
+            SY_NSJG_DSH model = (SY_NSJG_DSH)row;
+            model.CHANGE_CONTENT = changeInfo;
+            model.CHANGE_TYPE = "2";
+            model.DSH_ID = dshId;
+            model.BNS_ID = bnsId;
+
+            SY_NSJG_DSHService service = new SY_NSJG_DSHService();
+            if (IsDSHEdit)
+            {
+                service.DeleteNsjg(JgsyTree.JGSY_CODE, bnsId);
+            }
+            return service.Add(model);
         }
-        #endregion
     }
 }
