@@ -130,7 +130,7 @@ namespace OrgCertificate
         #endregion
 
         /// <summary>
-        /// 菜单导航选择改变:sender是模块名,e是ModuleArgs(为null时不带参数)
+        /// 菜单导航选择改变:sender是模块名,e是ModuleArgs(为null时不带参数,模块只有无参InitData时也不带)
         /// </summary>
         private void MenuNavigation_NavigationChanged(object sender, EventArgs e)
         {
@@ -139,7 +139,7 @@ namespace OrgCertificate
             if (module == null)
                 return;
             currModule = module;
-            if (e == null)
+            if (e == null || module.GetType().GetMethod("InitData", new Type[] { typeof(object) }).DeclaringType == typeof(ModuleControlBase))
                 currModule.InitData();
             else
                 currModule.InitData(e);
