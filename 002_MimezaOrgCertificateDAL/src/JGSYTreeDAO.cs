@@ -35,7 +35,7 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(@"select JGSY_CODE,JGSY_PARENT_CODE,DEP_CODE,JGSY_NAME,JGSY_TYPE,JGSY_PARENT_TYPE,JGSY_SYSTEM_CODE from JGSY_COMMON");
-            strSql.AppendFormat(" where 1=1 and (JGSY_TYPE='1' OR JGSY_TYPE='5') {0} ", strWhere);
+            strSql.AppendFormat(" where 1=1 and (JGSY_TYPE='04' OR JGSY_TYPE='12') {0} ", strWhere);
             DataSet ds = DBHelperOleDb.Query(strSql.ToString());
 
             if (ds.Tables[0].Rows.Count > 0)
