@@ -107,7 +107,7 @@ INSERT INTO DICTTREE_LIB (DICTT_CODE, DICTT_PCODE, DICTT_TYPE, DICTT_VALUE, DICT
  ('dt83-1', '', 'dt83', '1', '正职', 1), ('dt83-2', '', 'dt83', '2', '副职', 2),
  ('50810-1', '', '50810', '1', '公务员', 1), ('50810-2', '', '50810', '2', '工勤人员', 2);
 -- 编制职数对照: 机构类型 01 部门、02 部门内设、05 事业单位、06 事业单位内设(人员、编外人员);
--- 编制职数情况与台账按 04 主管部门、10 街乡镇、12 事业单位读取
+-- 编制职数情况与台账按 04 主管部门、10 街乡镇、12 事业单位、13 事业单位内设读取
 INSERT INTO DICT_BZZSMAPPING (DBZ_CODE, DBZ_PARENTCODE, DBZ_BZCAPTION, DBZ_SYCAPTION, DBZ_FIELDNAME, DBZ_SEQNO, DBZ_ISLEAF,
   DBZ_TYPE, DBZ_DICTNAME, DBZ_DICTTYPE, DBZ_DICTVALUE, DBZ_JGTYPE, DBZ_FIELDNAME_HZ, DBZ_FIELDNAME_SY) VALUES
  ('0101', '', '行政编制', '行政实有', 'N1', 1, '1', 1, '行政编制', 1, '1', '01', 'N1_BZ', 'N1_SY'),
@@ -131,7 +131,8 @@ INSERT INTO DICT_BZZSMAPPING (DBZ_CODE, DBZ_PARENTCODE, DBZ_BZCAPTION, DBZ_SYCAP
  ('1201', '', '事业编制', '事业实有', 'BZRS', 1, '1', 1, '事业编制', 1, '2', '12', 'BZRS', ''),
  ('1202', '', '全额拨款', '全额实有', 'QEBKBZRS', 2, '1', 1, '全额拨款', NULL, NULL, '12', 'QEBKBZRS', ''),
  ('1203', '', '差额补贴', '差额实有', 'CEBTBZRS', 3, '1', 1, '差额补贴', NULL, NULL, '12', 'CEBTBZRS', ''),
- ('1204', '', '领导职数', '领导实有', 'LDZS', 4, '1', 3, '领导职数', NULL, NULL, '12', 'LDZS', '');
+ ('1204', '', '领导职数', '领导实有', 'LDZS', 4, '1', 3, '领导职数', NULL, NULL, '12', 'LDZS', ''),
+ ('1301', '', '领导职数', '领导实有', 'LDZS', 1, '1', 3, '领导职数', NULL, NULL, '13', 'LDZS', '');
 INSERT INTO SYSTEMCODE (SYSTEM_CODE, SYSTEM_CODE_NAME, SYSTEM_CODE_TYPE) VALUES ('01', '党委系统', '1'), ('02', '政府系统', '1');
 INSERT INTO HYFL (HYFL_CODE, HYFL_NAME, HYFL_PARENT_CODE, HYFL_ORDER) VALUES ('01', '教育', '', 1), ('02', '卫生', '', 2);
 INSERT INTO DEP (DEP_CODE, DEP_NAME, DEP_TYPE, DEP_ORDER) VALUES ('130200', '市本级', '003', 1);
