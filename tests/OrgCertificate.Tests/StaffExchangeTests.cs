@@ -25,25 +25,29 @@ namespace OrgCertificate.Tests
             return rows.Rows.Cast<DataRow>().Select(r => r["姓名"].ToString()).ToArray();
         }
 
+        /// <summary>
+        /// The tab reads its layout file from Application.StartupPath: it runs in the program's
+        /// process (this assembly, started by StartProgram.Main) from the build folder.
+        /// </summary>
         [Fact]
         public void Staff_tab_lists_the_people_of_its_category()
+        {
+            Assert.Equal(new[] { "在编人员 张三", "其他人员 李四", "减少人员 赵六", "全部人员 张三,李四,赵六" }, ExchangeTests.Run("stafftab"));
+        }
+
+        internal static int StaffTab()
         {
             StaffTests.NewDatabase();
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p2", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "李四", XB = "2", SFZH = "110101199103071234", ZBZT = "3", STATES = "1", XH = 2 });
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p3", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "赵六", XB = "1", SFZH = "110101198003071234", ZBZT = "1", STATES = "2", XH = 3 });
-            List<string> messages = StaffTests.OnUiThread(m =>
+            ExchangeTests.Answerer().Start();
+            ctrlSYRY list = new ctrlSYRY();
+            foreach (string category in new[] { "在编人员", "其他人员", "减少人员", "全部人员" })
             {
-                ctrlSYRY list = new ctrlSYRY();
-                list.InitData("在编人员");
-                Assert.Equal(new[] { "张三" }, Names(list));
-                list.InitData("其他人员");
-                Assert.Equal(new[] { "李四" }, Names(list));
-                list.InitData("减少人员");
-                Assert.Equal(new[] { "赵六" }, Names(list));
-                list.InitData("全部人员");
-                Assert.Equal(new[] { "张三", "李四", "赵六" }, Names(list));
-            });
-            Assert.Empty(messages);
+                list.InitData(category);
+                Console.WriteLine(category + " " + string.Join(",", Names(list)));
+            }
+            return 0;
         }
 
         [Fact]
