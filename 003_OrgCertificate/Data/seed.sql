@@ -47,6 +47,11 @@ INSERT INTO FIELDS_INFO (FIELDS_INFO_ID, FIELD_NAME, FIELD_DISPLAYLABLE, FIELD_T
   SCONF_FLAG)
  SELECT t.TABLE_ID * 1000 + p.cid, p.name, p.name, lower(p.type), '1', '1', t.TABLE_ID, '1'
  FROM TABLES_INFO t, pragma_table_info(t.TABLE_NAME) p;
+-- 实有人员(8)的变更比较也用于人员基本信息(T_RY_JBXX)的修改(frmGONGWY_ZGBM): 其字段只参与比较,不上报不下发
+INSERT INTO FIELDS_INFO (FIELDS_INFO_ID, FIELD_NAME, FIELD_DISPLAYLABLE, FIELD_TYPE, FIELD_COMPARETYPE, DECLARE_FLAG, TABLE_ID,
+  SCONF_FLAG)
+ SELECT 8500 + p.cid, p.name, p.name, lower(p.type), '1', '0', 8, '0' FROM pragma_table_info('T_RY_JBXX') p
+ WHERE p.name NOT IN (SELECT FIELD_NAME FROM FIELDS_INFO WHERE TABLE_ID = 8);
 -- 数据标签: 1 = 上级下发/导入下级数据的表, 4 = 上报的表(按业务配置), 6 = 编制使用核准
 WITH u(id, pk) AS (VALUES (11, '21'), (28, '21'), (123, '21'), (124, '27'), (86, '28'), (2, '22'), (94, '22'),
   (4, '22'), (122, '22'), (120, '22'), (121, '22'), (128, '22'), (110, '23'), (111, '23'), (112, '23'), (113, '23'),

@@ -106,6 +106,31 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Edit_shows_the_stored_person_refuses_an_emptied_category_and_saves_the_changed_fields_as_pending()
+        {
+            JGSYTree unit = NewDatabase();
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p2", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "王强", XB = "1", SFZH = "110101198506151230", CSRQ = new DateTime(1985, 6, 15),
+                BZJFXS = "1", RYFL = "1", ZBZT = "1", ZWJB = "1", JRDXHQD = "1", JRSJ = new DateTime(2010, 3, 1), RUBIANDJSJ = new DateTime(2010, 4, 1), GZLY = "1", JIGUAN = "河北", BZ = "备注一", STATES = "1", XH = 2, YSBH_PKS = "" });
+            List<string> messages = OnUiThread(m =>
+            {
+                frmGONGWY_ZGBM form = new frmGONGWY_ZGBM("p2", true, "", unit, false, "");
+                form.Show();
+                Assert.Equal(new[] { "全额拨款", "管理人员", "在编在岗", "正职", "是" }, new[] { "txt_BZLB", "txt_RYFL", "txt_RYZT", "txt_zsjb", "txt_JRBDWXS" }.Select(n => Field<TextEdit>(form, n).Text));
+                Field<TextEdit>(form, "txt_RYFL").Text = "";
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+                Field<TextEdit>(form, "txt_RYFL").Text = "管理人员";
+                Field<TextEdit>(form, "txt_JIGUAN").Text = "北京";
+                Field<MemoEdit>(form, "txt_BZ").Text = "备注二";
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+            });
+            Assert.Equal(new[] { "【人员分类】\r不能为空\r", "人员修改成功,请在待审核信息中查看！" }, messages);
+            System.Data.DataRow pending = DBHelperOleDb.Query("select CHANGE_TYPE,JIGUAN,BZ,BZJFXS,RYFL,CHANGE_CONTENT from T_RY_JBXX_DSH where ID='p2'").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { "2", "北京", "备注二", "1", "1" }, pending.ItemArray.Take(5));
+            Assert.Contains("\"河北\"", (string)pending["CHANGE_CONTENT"]);
+            Assert.Contains("\"备注二\"", (string)pending["CHANGE_CONTENT"]);
+        }
+
+        [Fact]
         public void Off_establishment_staff_dialog_adds_a_pending_person()
         {
             JGSYTree unit = NewDatabase();

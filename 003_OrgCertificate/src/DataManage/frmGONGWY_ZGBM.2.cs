@@ -63,6 +63,9 @@ namespace OrgCertificate.DataManage
                 IniatialList();
                 SetEditCtrlEnable(this.IsEdit);
                 BindData(RYID);
+                // Joined after the load: BindData sets txt_BZLB and txt_TZDH before txt_BZLB.Tag, which these read.
+                txt_BZLB.TextChanged += new EventHandler(txt_BZLB_TextChanged);
+                txt_TZDH.TextChanged += new EventHandler(txt_TZDH_TextChanged);
                 // This runs after SetEditCtrlEnable, so this line decides the save button's final
                 // visibility.
                 btnSave.Visible = IsEdit;

@@ -889,8 +889,6 @@ namespace OrgCertificate.DataManage
             this.panelControl1.Size = new System.Drawing.Size(890, 40);
             this.txt_Name.Validated += new System.EventHandler(this.txt_Name_Validated);
             this.txt_SFZH.Validated += new System.EventHandler(this.txt_SFZH_Validated);
-            this.txt_BZLB.TextChanged += new System.EventHandler(this.txt_BZLB_TextChanged);
-            this.txt_TZDH.TextChanged += new System.EventHandler(this.txt_TZDH_TextChanged);
             this.txt_RYFL.TextChanged += new System.EventHandler(this.txt_RYFL_TextChanged);
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
