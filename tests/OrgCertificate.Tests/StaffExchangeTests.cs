@@ -32,14 +32,14 @@ namespace OrgCertificate.Tests
         [Fact]
         public void Staff_tab_lists_the_people_of_its_category()
         {
-            Assert.Equal(new[] { "在编人员 张三", "其他人员 李四", "减少人员 赵六", "全部人员 张三,李四,赵六" }, ExchangeTests.Run("stafftab"));
+            Assert.Equal(new[] { "在编人员 张三", "其他人员 李四", "减少人员 赵六", "全部人员 张三,李四,赵六", "查询 赵六" }, ExchangeTests.Run("stafftab"));
         }
 
         internal static int StaffTab()
         {
             StaffTests.NewDatabase();
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p2", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "李四", XB = "2", SFZH = "110101199103071234", ZBZT = "3", STATES = "1", XH = 2 });
-            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p3", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "赵六", XB = "1", SFZH = "110101198003071234", ZBZT = "1", STATES = "2", XH = 3 });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p3", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "赵六", XB = "1", SFZH = "110101198003071234", ZBZT = "1", STATES = "2", XH = 3, JSYY = "2" });
             ExchangeTests.Answerer().Start();
             ctrlSYRY list = new ctrlSYRY();
             foreach (string category in new[] { "在编人员", "其他人员", "减少人员", "全部人员" })
@@ -47,6 +47,19 @@ namespace OrgCertificate.Tests
                 list.InitData(category);
                 Console.WriteLine(category + " " + string.Join(",", Names(list)));
             }
+            // 全部人员: 查询 opens frmAllRYSearch; its conditions (here 减少原因) narrow the list.
+            System.Windows.Forms.Timer search = new System.Windows.Forms.Timer { Interval = 200 };
+            search.Tick += delegate
+            {
+                BusinessDataMange.frmAllRYSearch form = System.Windows.Forms.Application.OpenForms.OfType<BusinessDataMange.frmAllRYSearch>().FirstOrDefault();
+                if (form == null) return;
+                search.Stop();
+                StaffTests.Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_jsyy").EditValue = "2";
+                StaffTests.Field<DevExpress.XtraEditors.SimpleButton>(form, "btnConfirm").PerformClick();
+            };
+            search.Start();
+            StaffTests.Field<DevExpress.XtraEditors.SimpleButton>(list, "btnQuery").PerformClick();
+            Console.WriteLine("查询 " + string.Join(",", Names(list)));
             return 0;
         }
 

@@ -39,6 +39,10 @@ namespace OrgCertificate.DataManage
         /// 匹配机构对象
         /// </summary>
         public JGSYTree jgsyTree;
+        /// <summary>
+        /// 全部人员页签的查询条件(frmAllRYSearch)
+        /// </summary>
+        private string searchWhere = string.Empty;
         #endregion
 
         /// <summary>
@@ -61,6 +65,7 @@ namespace OrgCertificate.DataManage
                 WaitingScreen.SetWaitDialogDescription("正在加载人员信息列表...");
                 jgsyTree = Global.JgsyTree;
                 ryCaption = parameter == null ? "在编人员" : parameter.ToString();
+                searchWhere = string.Empty;
                 //列表样式:事业单位与其他机构
                 gridView_SYRY.Columns.Clear();
                 if (jgsyTree.IsSYDWOrSYDWNS)
@@ -138,6 +143,7 @@ namespace OrgCertificate.DataManage
             {
                 strWhere.Append(" and t.XM like '%" + EscapeSql(this.txtName.Text) + "%'");
             }
+            strWhere.Append(searchWhere);
             strWhere.Append(" order by t.XH");
             return strWhere.ToString();
         }
@@ -210,6 +216,13 @@ namespace OrgCertificate.DataManage
         #region 按钮事件
         private void btnQuery_Click(object sender, EventArgs e)
         {
+            // 全部人员(含减少人员)按减少原因、减少时间等条件查询
+            if (ryCaption == "全部人员")
+            {
+                BusinessDataMange.frmAllRYSearch frm = new BusinessDataMange.frmAllRYSearch();
+                frm.ShowDialog(this);
+                searchWhere = frm.Contion;
+            }
             Bind();
         }
 
