@@ -7,6 +7,14 @@ namespace Mimeza.OrgCertificate.BLL
     /// </summary>
     public static class Constant
     {
+        /// <summary>
+        /// 枚举成员的[Description]：提示信息按它显示操作和对象
+        /// </summary>
+        public static string GetDescription(System.Enum value)
+        {
+            return ((DescriptionAttribute)value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false)[0]).Description;
+        }
+
         #region 常量定义
 
         /// <summary>
@@ -471,22 +479,39 @@ namespace Mimeza.OrgCertificate.BLL
             内设 = 17,
             [Description("特殊情况说明")]
             特殊情况说明 = 18,
+            [Description("待审核台账")]
             dsh = 19,
+            [Description("")]
             Save = 20,
+            [Description("台账")]
             CHANGEBUDGET = 21,
+            [Description("组织机构")]
             组织机构 = 22,
+            [Description("核编汇总表统计")]
             核编汇总表统计 = 23,
+            [Description("查询窗口")]
             查询窗口 = 24,
+            [Description("总体情况")]
             ZTQK = 25,
+            [Description("特殊情况说明")]
             TSQKSM = 26,
+            [Description("主要职责")]
             OrgMain = 27,
+            [Description("")]
             NULL = 28,
+            [Description("总体情况")]
             LOCAL = 29,
+            [Description("业务申报")]
             HBGL_YWSBXXCX = 30,
+            [Description("总体情况")]
             BUSINESS = 31,
+            [Description("")]
             SERVER = 32,
+            [Description("待审核核职单")]
             DSH_HZD = 33,
+            [Description("人员")]
             ADDNEWRY = 34,
+            [Description("人员")]
             Person = 35,
         }
         /// <summary>
@@ -581,17 +606,29 @@ namespace Mimeza.OrgCertificate.BLL
             核减=9,
             [Description("审核")]
             审核=10,
+            [Description("修改")]
             upd=11,
+            [Description("新增")]
             Add=12,
+            [Description("修改")]
             UPDATE=13,
+            [Description("新增")]
             INSERT=14,
+            [Description("修改")]
             EDIT=15,
+            [Description("保存")]
             SHTG=16,
+            [Description("修改")]
             Modify=17,
+            [Description("导出")]
             EXP=18,
+            [Description("导出")]
             Export=19,
+            [Description("删除")]
             Delete=20,
+            [Description("新增人员资料")]
             RYZL_XZ=21,
+            [Description("新增")]
             INSERTRYXX=22
         }
         /// <summary>

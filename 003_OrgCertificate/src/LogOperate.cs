@@ -76,13 +76,13 @@ namespace OrgCertificate
 
             if (IsSuccess)
             {
-                // Both enums are formatted by their member names, placed directly before the
+                // Both enums are shown by their [Description], placed directly before the
                 // message text with no separator between them.
-                strMessage = string.Format("{0}{1}信息成功。", handleType, sender);
+                strMessage = string.Format("{0}{1}信息成功。", Constant.GetDescription(handleType), Constant.GetDescription(sender));
             }
             else
             {
-                strMessage = string.Format("{0}{1}信息失败。", handleType, sender);
+                strMessage = string.Format("{0}{1}信息失败。", Constant.GetDescription(handleType), Constant.GetDescription(sender));
             }
 
             return strMessage;

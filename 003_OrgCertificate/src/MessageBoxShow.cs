@@ -70,17 +70,16 @@ namespace OrgCertificate
         /// <param name="sender">接收部门[主要是上访时候调用可以为空，计算不用给值，一般下访不用]</param>
         public static DialogResult InActualInfo(bool result, HandleType handleType, Sender sender)
         {
-            // The message is built from the enum names of handleType and sender, so an added enum
-            // value shows its name as written in the text.
+            // The message is built from the [Description] of handleType and sender.
             if (result)
             {
                 // When sender is null, string.Format inserts an empty string, so the text reads as
                 // the handle type followed directly by "成功！".
-                return XtraMessageBox.Show(string.Format("{0}{1}成功！", handleType, sender), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return XtraMessageBox.Show(string.Format("{0}{1}成功！", GetDescription(handleType), GetDescription(sender)), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                return XtraMessageBox.Show(string.Format("{0}{1}失败！", handleType, sender), "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return XtraMessageBox.Show(string.Format("{0}{1}失败！", GetDescription(handleType), GetDescription(sender)), "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -96,11 +95,11 @@ namespace OrgCertificate
             // sits under pending-review information.
             if (result)
             {
-                return XtraMessageBox.Show(string.Format("{0}{1}成功，请在待审核信息下查看！", handleType, sender), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return XtraMessageBox.Show(string.Format("{0}{1}成功，请在待审核信息下查看！", GetDescription(handleType), GetDescription(sender)), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                return XtraMessageBox.Show(string.Format("{0}{1}失败！", handleType, sender), "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return XtraMessageBox.Show(string.Format("{0}{1}失败！", GetDescription(handleType), GetDescription(sender)), "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -116,11 +115,11 @@ namespace OrgCertificate
             // two may be merged if the wording is unified.
             if (result)
             {
-                return XtraMessageBox.Show(string.Format("{0}{1}成功,请在待审核信息中查看！", handletype, sender), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return XtraMessageBox.Show(string.Format("{0}{1}成功,请在待审核信息中查看！", GetDescription(handletype), GetDescription(sender)), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                return XtraMessageBox.Show(string.Format("{0}{1}失败！", handletype, sender), "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return XtraMessageBox.Show(string.Format("{0}{1}失败！", GetDescription(handletype), GetDescription(sender)), "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
