@@ -186,6 +186,55 @@ namespace OrgCertificate.Tests
             Assert.Empty(messages);
         }
 
+        [Fact]
+        public void Withdrawing_a_revocation_removes_the_pending_rows_it_saved()
+        {
+            Assert.Equal(new[] { "message 新增台账成功,请在待审核信息中查看！", "saved 1,1,1,1,1,1", "message 确定要删除吗？", "message 成功删除待审核信息", "left 0,0,0,0,0,0" },
+                ExchangeTests.Run("withdraw"));
+        }
+
+        /// <summary>
+        /// 机构撤销 of a public institution with one person (its ledger page reads its layout from the
+        /// program's folder, so this runs in the program's process): 新增 saves the revocation, 删除
+        /// in its 待审核信息 withdraws it.
+        /// </summary>
+        internal static int Withdraw()
+        {
+            new BusinessTests();
+            const string unit = DeptCode + "-90022";
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = unit, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1" });
+            new SYService().Add(new SY { JGSY_CODE = unit, MC = "测试事业单位" });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "ry1", JGSY_CODE = unit, XM = "张三", STATES = "1" });
+            ExchangeTests.Answerer().Start();
+            Form host = new Form();
+            TZCX_BLDataList list = new TZCX_BLDataList();
+            host.Controls.Add(list);
+            host.Show();
+            Type parameter = typeof(ModuleControlBase).Assembly.GetType("OrgCertificate.DSHParameter");
+            list.InitData(Activator.CreateInstance(parameter, new JGSYTree { JGSY_CODE = unit, JGSY_NAME = "测试事业单位", JGSY_TYPE = "12" }, false, false, "tabTZCX", false, "", true, ""));
+            System.Windows.Forms.Timer filler = new System.Windows.Forms.Timer { Interval = 300 };
+            filler.Tick += delegate
+            {
+                frmTZ_EditAdd form = Application.OpenForms.OfType<frmTZ_EditAdd>().FirstOrDefault();
+                if (form == null || !form.Visible) return;
+                filler.Stop();
+                Field(form, "memo_TZMC").Text = "撤销测试事业单位";
+                Field(form, "txt_PZWH").Text = "冀机编办[2026]9号";
+                Field(form, "modelTZ").EditValue = new DateTime(2026, 3, 1);
+                Field(form, "cob_ZTC").EditValue = "2";
+                Click(form, "butSave_Click");
+            };
+            filler.Start();
+            Click(list, "btnEdit_Click");
+            string[] tables = { "BUSINESS", "SY_BD_DSH", "BMLDZS_BD_DSH", "SY_DSH", "JGSY_COMMON_DSH", "T_RY_JBXX_DSH" };
+            Func<string> counts = () => string.Join(",", tables.Select(t => DBHelperOleDb.GetSingle("select count(*) from " + t)));
+            Console.WriteLine("saved " + counts());
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Member(list, "gridView_DSHTZ")).FocusedRowHandle = 1;
+            Click(list, "OperateDelete_Click");
+            Console.WriteLine("left " + counts());
+            return 0;
+        }
+
         /// <summary>Runs the body on its own UI thread; message boxes it raises are closed and their texts kept.</summary>
         static List<string> OnUiThread(Action body)
         {

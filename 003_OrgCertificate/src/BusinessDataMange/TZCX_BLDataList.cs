@@ -144,6 +144,7 @@ namespace OrgCertificate.BusinessDataMange
             string bns_id = string.Empty;
 
             bd_id = this.gridView_DSHTZ.GetFocusedRowCellValue("BD_ID").ToString();
+            bns_id = this.gridView_DSHTZ.GetFocusedRowCellValue("BNS_ID").ToString();
             pzwh = this.gridView_DSHTZ.GetFocusedRowCellValue("PZWH").ToString().Trim();
             // Rows with an empty PZWH are statistics rows and may not be deleted.
             if (pzwh == "")
@@ -158,20 +159,18 @@ namespace OrgCertificate.BusinessDataMange
             if (type.Equals(Constant.JGLX_ZGBM) || type.Equals(Constant.JGLX_XSJG))
             {
                 Mimeza.OrgCertificate.BLL.LOCAL_BD_DSHService localService = new Mimeza.OrgCertificate.BLL.LOCAL_BD_DSHService();
-                // this.bns_id is the field set in InitData from the parameter, not the local
-                // bns_id declared above, which stays empty.
-                flag = localService.DeleteTZ(bd_id, this.bns_id);
+                flag = localService.DeleteTZ(bd_id, bns_id);
             }
             else if (type.Equals(Constant.JGLX_JXZH))
             {
                 Mimeza.OrgCertificate.BLL.JDXZ_BD_DSHService jdxzService = new Mimeza.OrgCertificate.BLL.JDXZ_BD_DSHService();
-                flag = jdxzService.DeleteTZ(bd_id, this.bns_id);
+                flag = jdxzService.DeleteTZ(bd_id, bns_id);
 
             }
             else if (type.Equals(Constant.JGLX_SYDW))
             {
                 Mimeza.OrgCertificate.BLL.SY_BD_DSHService sydwService = new Mimeza.OrgCertificate.BLL.SY_BD_DSHService();
-                flag = sydwService.DeleteTZ(bd_id, this.bns_id);
+                flag = sydwService.DeleteTZ(bd_id, bns_id);
 
             }
 
@@ -187,9 +186,9 @@ namespace OrgCertificate.BusinessDataMange
                 string id = bussService.GetBNSidByJgsyCode(this.jgsyTree.JGSY_CODE);
                 Mimeza.OrgCertificate.Model.BUSINESS model = bussService.GetModel(id);
 
-                // Because || short-circuits, the track records are deleted only when deleting the
-                // business record succeeded; either failure sets isdel to false.
-                if (!bussService.Delete(id) || !new Mimeza.OrgCertificate.BLL.BUSINESS_TRACKService().DeleteByBusId(id))
+                // The business goes with its track and every pending row the revocation saved
+                // under it; a failure sets isdel to false.
+                if (!bussService.DeleteBusinessRecord(id))
                 {
                     isdel = false;
                 }
