@@ -136,6 +136,8 @@ namespace OrgCertificate
             this.colBNS_ID.Caption = "业务单号";
             this.colBNS_ID.FieldName = "BNS_ID";
             this.colBNS_ID.Name = "colBNS_ID";
+            this.colBNS_ID.Visible = true;
+            this.colBNS_ID.VisibleIndex = 0;
             // 
             // colJGSY_CODE
             // 

@@ -144,6 +144,7 @@ namespace OrgCertificate.Tests
                 DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(history, "gridView1");
                 Assert.Equal(1, view.RowCount);
                 Assert.Equal("B-SENT", view.GetRowCellValue(0, "BNS_ID"));
+                Assert.True(view.Columns["BNS_ID"].Visible);
                 Assert.Equal("待受理", view.GetRowCellValue(0, "BNS_STATE"));
             });
             Assert.Empty(messages);
