@@ -97,6 +97,14 @@ namespace Mimeza.OrgCertificate.BLL
 		}
 
 		/// <summary>
+		/// 一个单位的数据列表
+		/// </summary>
+		public List<Mimeza.OrgCertificate.Model.GONGWY_BZZ> GetModelListByJgsyCode(string JGSY_CODE)
+		{
+			return DataTableToList(dal.GetListByJgsyCode(JGSY_CODE).Tables[0]);
+		}
+
+		/// <summary>
 		/// ´ÓDataTable×ªÎªList
 		/// </summary>
 		public List<Mimeza.OrgCertificate.Model.GONGWY_BZZ> DataTableToList(DataTable dt)

@@ -1235,5 +1235,15 @@ namespace Mimeza.OrgCertificate.DAL
 			return DBHelperOleDb.Query(strSql.ToString());
 		}
 
+		/// <summary>
+		/// 获得一个单位的数据列表(GONGWY_BZZ 的全部字段,与 GetModel 相同)
+		/// </summary>
+		public DataSet GetListByJgsyCode(string JGSY_CODE)
+		{
+			OleDbParameter[] parameters = { new OleDbParameter("@JGSY_CODE", OleDbType.VarChar,50) };
+			parameters[0].Value = JGSY_CODE;
+			return DBHelperOleDb.Query("select * from GONGWY_BZZ where JGSY_CODE=@JGSY_CODE", parameters);
+		}
+
 	}
 }

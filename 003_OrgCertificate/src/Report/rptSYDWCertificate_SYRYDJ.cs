@@ -52,7 +52,7 @@ namespace OrgCertificate.Report
         {
             JgsyTree = jgsyTreeService.GetModel(jgsy_code);
             this.labJgsy_Name.Text = "单位名称：" + JgsyTree.JGSY_NAME;
-            this.DataSource = bzzService.GetModelList("").FindAll(m => m.JGSY_CODE == jgsy_code);
+            this.DataSource = bzzService.GetModelListByJgsyCode(jgsy_code);
         }
 
         /// <summary> 
