@@ -45,7 +45,7 @@ namespace OrgCertificate.Report
             labJgsy_Code.Text = jgsy_code;
             labJgsy_Name.Text = JgsyTree.JGSY_NAME;
 
-            labSystem_Type.Text = type.SYSTEM_CODE_NAME;
+            labSystem_Type.Text = type == null ? "" : type.SYSTEM_CODE_NAME;
             // JGSY_TYPE can match only one of the three checks, so at most one block runs. For any
             // other type, nature, grade, second name and department stay empty.
             if (JgsyTree.JGSY_TYPE == "04")
