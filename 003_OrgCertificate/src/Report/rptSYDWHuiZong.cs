@@ -8,7 +8,7 @@ namespace OrgCertificate.Report
 {
     /// <summary>
     /// 事业单位汇总 of the unit chosen in the tree: the public institutions under it (or itself), from
-    /// ReportHelper.GetSYDWQKHZ.
+    /// ReportHelper.GetSYDWQKHZ, and their 合计 from ReportHelper.GetSYDWQKHJ.
     /// </summary>
     public class rptSYDWHuiZong : DevExpress.XtraReports.UI.XtraReport
     {
@@ -59,7 +59,14 @@ namespace OrgCertificate.Report
         // rptSYDWQK puts its own rows on this sheet.
         protected virtual DataTable GetRows()
         {
-            return reportHelper.GetSYDWQKHZ(JgsyTree.JGSY_CODE, JgsyTree.JGSY_TYPE);
+            DataTable rows = reportHelper.GetSYDWQKHZ(JgsyTree.JGSY_CODE, JgsyTree.JGSY_TYPE);
+            // The last line is 合计: the sums of the institutions under the unit.
+            DataTable sums = reportHelper.GetSYDWQKHJ(JgsyTree.JGSY_CODE);
+            DataRow total = rows.Rows.Add();
+            total["JGSY_NAME"] = "合计";
+            foreach (DataColumn column in sums.Columns)
+                if (rows.Columns.Contains(column.ColumnName)) total[column.ColumnName] = sums.Rows[0][column];
+            return rows;
         }
 
         /// <summary> 
