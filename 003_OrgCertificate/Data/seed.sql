@@ -32,7 +32,7 @@ INSERT INTO SYS_CONFIGURE (SCONF_PK, SCONF_TYPE, SCONF_FLAG, SCONF_VALUE, FUNCTI
  ('31', 'BUSINESS_BZHZ', '3', 'select * from business_bzhz where bns_id=''{0}''', '核编业务'),
  ('32', 'BZSYHZ_BZ', '3', 'select * from bzsyhz_bz where bns_id=''{0}''', '核编明细');
 
--- 表信息: 代码中写定的编号(2 4 8 11 28 86 94 110-113 403)及导入导出的表
+-- 表信息: 代码中写定的编号(2 4 8 11 28 86 94 110-113 403)及导入导出的表; 132-136 是上级的编制证、编制卡和核准单
 INSERT INTO TABLES_INFO (TABLE_ID, TABLE_NAME, TABLE_DISPLAYLABLE, TABLE_IFEXPINITDATA) VALUES
  (2, 'local', '主管部门', '1'), (4, 'sy', '事业单位', '1'), (8, 'gongwy', '实有人员', '1'),
  (11, 'jgsy_common', '机构', '1'), (28, 'lxfs', '联系方式', '1'), (86, 'memo', '特殊情况说明', '1'),
@@ -41,7 +41,9 @@ INSERT INTO TABLES_INFO (TABLE_ID, TABLE_NAME, TABLE_DISPLAYLABLE, TABLE_IFEXPIN
  (120, 'jdxz', '乡镇街道', '1'), (121, 'jdxz_next', '乡镇街道内设机构', '1'), (122, 'sy_nsjg', '事业单位内设机构', '1'),
  (123, 'bmldzs', '领导职数', '1'), (124, 'jgzn', '主要职责', '1'), (125, 't_ry_jbxx', '人员基本信息', '1'),
  (126, 't_bwry_jbxx', '编外人员', '1'), (127, 'tz_jgsy', '台账', '1'), (128, 'zgbmnsjg', '主管部门内设机构', '1'),
- (130, 'bzsyhz', '编制使用核准', '0'), (131, 'bzsyhz_bz', '编制使用核准明细', '0');
+ (130, 'bzsyhz', '编制使用核准', '0'), (131, 'bzsyhz_bz', '编制使用核准明细', '0'),
+ (132, 'jgbzzsshb_bzz', '人员编制和领导职数审核表', '1'), (133, 'rybdqkb_bzz', '实有人员变更情况', '1'),
+ (134, 'gongwy_bzz', '实有人员登记', '1'), (135, 'rybzsyk', '编制使用卡', '1'), (136, 'zbd', '核准单', '1');
 -- 字段信息: 每张表的全部字段,均参与上报(DECLARE_FLAG 1)、下发(SCONF_FLAG 1)和变更比较(FIELD_COMPARETYPE 1)
 INSERT INTO FIELDS_INFO (FIELDS_INFO_ID, FIELD_NAME, FIELD_DISPLAYLABLE, FIELD_TYPE, FIELD_COMPARETYPE, DECLARE_FLAG, TABLE_ID,
   SCONF_FLAG)
@@ -59,6 +61,11 @@ INSERT INTO DATA_TAG_DEFINE (TAG_CODE, TAG_NAME, ISLEAF, TABLE_ID, TYPE, SELECT_
 INSERT INTO DATA_TAG_DEFINE (TAG_CODE, TAG_NAME, ISLEAF, TABLE_ID, TYPE, SELECT_WHERE, SCONF_PK) VALUES
  ('6-130', '编制使用核准', '1', '130', '6', 'where jgsy_code=''%S'' and 1=1', NULL),
  ('6-131', '编制使用核准明细', '1', '131', '6', 'where jgsy_code=%S and 1=1', NULL);
+-- 上级的编制证、编制卡和核准单只随下发数据下到单位(1)
+INSERT INTO DATA_TAG_DEFINE (TAG_CODE, TAG_NAME, ISLEAF, TABLE_ID, TYPE, SELECT_WHERE, TABLE_ID_OP, SELECT_WHERE_OP,
+  SELECT_WHERE_ALL)
+ SELECT '1-' || TABLE_ID, TABLE_DISPLAYLABLE, '1', TABLE_ID, '1', 'where jgsy_code=''%S''', TABLE_ID,
+  'where jgsy_code=''%S''', 'where jgsy_code=''%S''' FROM TABLES_INFO WHERE TABLE_ID BETWEEN 132 AND 136;
 
 -- 代码库: 各界面读取的代码类别(CODE_TYPE_NO)
 INSERT INTO DICT_CODE_LIB (CODE_NO, CODE_TYPE_NO, CODE_VALUE, CODE_CHIN_NAME, CODE_SEQNO) VALUES

@@ -91,7 +91,7 @@ namespace OrgCertificate.Tests
         }
 
         /// <summary>The texts on the pages of the report preview inside the control.</summary>
-        static List<string> ShownTexts(Control host)
+        internal static List<string> ShownTexts(Control host)
         {
             PrintControl preview = Descendants(host).OfType<PrintControl>().Single();
             object ps = preview.PrintingSystem;
