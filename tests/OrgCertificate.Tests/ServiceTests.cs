@@ -88,7 +88,7 @@ namespace OrgCertificate.Tests
 
             // DataManage.SYDWGetSYRYViewList, as the staff query screen asks for it
             DataTable ry = new T_RY_JBXXService().GetSYRYListByType(" and j.JGSY_TYPE in('12','13') and t.xm like '%王%'", "12").Tables[0];
-            Assert.Equal("王五", ry.Rows.Cast<DataRow>().Single()["XM"]);
+            Assert.Equal("王五", ry.Rows.Cast<DataRow>().Single()["姓名"]);
             // DataQuery.GetSydwQuery
             DataTable q = new QueryService().GetQuerySYDWRy("赵", "", "", " and t.JGSY_CODE='" + Code + "'").Tables[0];
             Assert.Equal("赵六", q.Rows.Cast<DataRow>().Single()["GONGWY_NAME"]);

@@ -123,22 +123,41 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
-        public void Query_tree_writes_the_ticked_entries_back_to_the_query_screen()
+        public void Query_tree_writes_the_ticked_entries_back_and_the_search_shows_the_people_found()
+        {
+            Assert.Equal(new[] { "ticked 全额拨款,差额拨款 '1','2'", "found 张三 男 全额拨款" }, ExchangeTests.Run("query"));
+        }
+
+        /// <summary>
+        /// 事业单位人员查询 with a 经费形式 ticked in its tree (差额拨款 ticked before), the first
+        /// row found reported. The result window reads its layout from Application.StartupPath: this
+        /// runs in the program's process.
+        /// </summary>
+        internal static int Query()
         {
             NewDatabase();
-            OnUiThread(m =>
+            DBHelperOleDb.ExecuteSql("update T_RY_JBXX set BZJFXS='1'");
+            ExchangeTests.Answerer().Start();
+            ctrlQueryZGBMRY query = new ctrlQueryZGBMRY();
+            query.InitData(new ModuleArgs("事业单位人员查询"));
+            frmQueryTree tree = new frmQueryTree("事业单位人员查询", "经费形式", query, "差额拨款");
+            tree.Show();
+            Field<DevExpress.XtraTreeList.TreeList>(tree, "treeList1").Nodes[0].Checked = true;
+            Field<SimpleButton>(tree, "btnConfirm").PerformClick();
+            ButtonEdit box = Field<ButtonEdit>(query, "bEGONGWY_BZLB");
+            Console.WriteLine("ticked " + box.Text + " " + box.Tag);
+            System.Windows.Forms.Timer reader = new System.Windows.Forms.Timer { Interval = 200 };
+            reader.Tick += delegate
             {
-                ctrlQueryZGBMRY query = new ctrlQueryZGBMRY();
-                frmQueryTree tree = new frmQueryTree("主管部门人员查询", "人员分类", query, "专业技术人员");
-                tree.Show();
-                DevExpress.XtraTreeList.TreeList list = Field<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
-                Assert.True(list.Nodes[1].Checked);
-                list.Nodes[0].Checked = true;
-                Field<SimpleButton>(tree, "btnConfirm").PerformClick();
-                ButtonEdit box = Field<ButtonEdit>(query, "bEGONGWY_RYFL");
-                Assert.Equal("管理人员,专业技术人员", box.Text);
-                Assert.Equal("'1','2'", box.Tag);
-            });
+                frmQueryZGBMRY found = Application.OpenForms.OfType<frmQueryZGBMRY>().FirstOrDefault();
+                if (found == null) return;
+                DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(found, "gridView_SYRY");
+                Console.WriteLine("found " + rows.GetRowCellValue(0, "姓名") + " " + rows.GetRowCellValue(0, "性别") + " " + rows.GetRowCellValue(0, "经费形式"));
+                found.Close();
+            };
+            reader.Start();
+            Field<SimpleButton>(query, "butFind").PerformClick();
+            return 0;
         }
 
         [Fact]

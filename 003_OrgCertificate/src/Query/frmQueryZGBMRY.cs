@@ -63,6 +63,7 @@ namespace OrgCertificate.Query
                 strWhere.Append(where);
                 dtSource = serviceRY.GetSYRYListByType(strWhere.ToString(), "12").Tables[0];
             }
+            dtSource = serviceRY.TransitionDictValToText(dtSource, this.Text.Contains("事业") ? "12" : "04", true);
 
             gridControl_SYRY.DataSource = dtSource;
 
