@@ -38,8 +38,8 @@ namespace OrgCertificate.Tests
         internal static int StaffTab()
         {
             StaffTests.NewDatabase();
-            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p2", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "李四", XB = "2", SFZH = "110101199103071234", ZBZT = "3", STATES = "1", XH = 2 });
-            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p3", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "赵六", XB = "1", SFZH = "110101198003071234", ZBZT = "1", STATES = "2", XH = 3 });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p2", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "李四", XB = "2", SFZH = "110101199103071234", ZBZT = "03", STATES = "1", XH = 2 });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p3", JGSY_CODE = StaffTests.UnitCode, SZJG = StaffTests.UnitCode, XM = "赵六", XB = "1", SFZH = "110101198003071234", ZBZT = "01", STATES = "2", XH = 3 });
             ExchangeTests.Answerer().Start();
             ctrlSYRY list = new ctrlSYRY();
             foreach (string category in new[] { "在编人员", "其他人员", "减少人员", "全部人员" })

@@ -35,7 +35,7 @@ namespace OrgCertificate.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZYJGBZSMZ.mdb"), Path.Combine(dir, "ZYJGBZSMZ.mdb"));
             DBHelperOleDb.DBPath = dir + Path.DirectorySeparatorChar;
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = UnitCode, JGSY_PARENT_CODE = "", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_CODE_ORDER = "90021" });
-            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p1", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "张三", XB = "1", SFZH = "110101199003071234", ZBZT = "1", STATES = "1", XH = 1 });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p1", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "张三", XB = "1", SFZH = "110101199003071234", ZBZT = "01", STATES = "1", XH = 1 });
             Global.User = new JG_SYDW_USER { JS_USER_NAME = "tester", JGSY_CODE = UnitCode };
             Global.InitDictCodeLib();
             Global.InitBZZSMAPPING();
@@ -129,15 +129,15 @@ namespace OrgCertificate.Tests
             OnUiThread(m =>
             {
                 ctrlQueryZGBMRY query = new ctrlQueryZGBMRY();
-                frmQueryTree tree = new frmQueryTree("主管部门人员查询", "人员分类", query, "专业技术人员");
+                frmQueryTree tree = new frmQueryTree("主管部门人员查询", "人员分类", query, "非领导人员");
                 tree.Show();
                 DevExpress.XtraTreeList.TreeList list = Field<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
                 Assert.True(list.Nodes[1].Checked);
                 list.Nodes[0].Checked = true;
                 Field<SimpleButton>(tree, "btnConfirm").PerformClick();
                 ButtonEdit box = Field<ButtonEdit>(query, "bEGONGWY_RYFL");
-                Assert.Equal("管理人员,专业技术人员", box.Text);
-                Assert.Equal("'1','2'", box.Tag);
+                Assert.Equal("领导人员,非领导人员", box.Text);
+                Assert.Equal("'10','11'", box.Tag);
             });
         }
 

@@ -124,11 +124,11 @@ namespace OrgCertificate.DataManage
             switch (ryCaption)
             {
                 case "在编人员":
-                    //人员状态:1在编在岗,2在编不在岗
-                    strWhere.Append(" and t.STATES='1' and t.ZBZT in ('1','2')");
+                    //人员状态:01在编在岗,02在编不在岗
+                    strWhere.Append(" and t.STATES='1' and t.ZBZT in ('01','02')");
                     break;
                 case "其他人员":
-                    strWhere.Append(" and t.STATES='1' and (t.ZBZT is null or t.ZBZT not in ('1','2'))");
+                    strWhere.Append(" and t.STATES='1' and (t.ZBZT is null or t.ZBZT not in ('01','02'))");
                     break;
                 case "减少人员":
                     strWhere.Append(" and t.STATES='2'");
