@@ -37,7 +37,7 @@ namespace OrgCertificate.Tests
             DBHelperOleDb.DBPath = dir + Path.DirectorySeparatorChar;
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = DeptCode, JGSY_PARENT_CODE = "", JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90021" });
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = SydwCode, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "测试所属事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_CODE_ORDER = "90022" });
-            new SYService().Add(new SY { JGSY_CODE = SydwCode, MC = "测试所属事业单位", BZRS = 7 });
+            new SYService().Add(new SY { JGSY_CODE = SydwCode, MC = "测试所属事业单位", BZRS = 7, JGGG = "31", JFXS = "1" });
             new LXFSService().Add(new LXFS { JGSY_CODE = SydwCode, LXFS_TXDZ = "测试路1号" });
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = NsCode, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "测试内设处", JGSY_TYPE = "05", JGSY_STATES = "1", JGSY_CODE_ORDER = "90023" });
             new LO_NEXTService().Add(new LO_NEXT { JGSY_CODE = NsCode, N_NAME = "测试内设处", N_A_OG2 = 4 });
@@ -61,6 +61,9 @@ namespace OrgCertificate.Tests
                 tabs.SelectedTabPageIndex = 1;
                 Assert.Contains("测试所属事业单位", ShownTexts(tabs.TabPages[1]));
                 Assert.Contains("测试路1号", ShownTexts(tabs.TabPages[1]));
+                // 机构规格 and 经费形式 as the seed's dictionaries (z4, z6) name the codes.
+                Assert.Contains("正处级", ShownTexts(tabs.TabPages[1]));
+                Assert.Contains("全额拨款", ShownTexts(tabs.TabPages[1]));
                 for (int i = 2; i < tabs.TabPages.Count; i++)
                 {
                     tabs.SelectedTabPageIndex = i;
