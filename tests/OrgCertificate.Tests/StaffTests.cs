@@ -35,7 +35,7 @@ namespace OrgCertificate.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZYJGBZSMZ.mdb"), Path.Combine(dir, "ZYJGBZSMZ.mdb"));
             DBHelperOleDb.DBPath = dir + Path.DirectorySeparatorChar;
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = UnitCode, JGSY_PARENT_CODE = "", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_CODE_ORDER = "90021" });
-            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p1", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "张三", XB = "1", SFZH = "110101199003071234", ZBZT = "1", STATES = "1", XH = 1 });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p1", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "张三", XB = "1", SFZH = "110101199003071234", ZBZT = "01", STATES = "1", XH = 1 });
             Global.User = new JG_SYDW_USER { JS_USER_NAME = "tester", JGSY_CODE = UnitCode };
             Global.InitDictCodeLib();
             Global.InitBZZSMAPPING();
@@ -110,22 +110,22 @@ namespace OrgCertificate.Tests
         {
             JGSYTree unit = NewDatabase();
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p2", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "王强", XB = "1", SFZH = "110101198506151230", CSRQ = new DateTime(1985, 6, 15),
-                BZJFXS = "1", RYFL = "1", ZBZT = "1", ZWJB = "1", JRDXHQD = "1", JRSJ = new DateTime(2010, 3, 1), RUBIANDJSJ = new DateTime(2010, 4, 1), GZLY = "1", JIGUAN = "河北", BZ = "备注一", STATES = "1", XH = 2, YSBH_PKS = "" });
+                BZJFXS = "1", RYFL = "10", ZBZT = "01", ZWJB = "1", JRDXHQD = "1", JRSJ = new DateTime(2010, 3, 1), RUBIANDJSJ = new DateTime(2010, 4, 1), GZLY = "1", JIGUAN = "河北", BZ = "备注一", STATES = "1", XH = 2, YSBH_PKS = "" });
             List<string> messages = OnUiThread(m =>
             {
                 frmGONGWY_ZGBM form = new frmGONGWY_ZGBM("p2", true, "", unit, false, "");
                 form.Show();
-                Assert.Equal(new[] { "全额拨款", "管理人员", "在编在岗", "正职", "是" }, new[] { "txt_BZLB", "txt_RYFL", "txt_RYZT", "txt_zsjb", "txt_JRBDWXS" }.Select(n => Field<TextEdit>(form, n).Text));
+                Assert.Equal(new[] { "全额拨款", "领导人员", "在编在岗", "正职", "考试录用" }, new[] { "txt_BZLB", "txt_RYFL", "txt_RYZT", "txt_zsjb", "txt_JRBDWXS" }.Select(n => Field<TextEdit>(form, n).Text));
                 Field<TextEdit>(form, "txt_RYFL").Text = "";
                 Field<SimpleButton>(form, "btnSave").PerformClick();
-                Field<TextEdit>(form, "txt_RYFL").Text = "管理人员";
+                Field<TextEdit>(form, "txt_RYFL").Text = "领导人员";
                 Field<TextEdit>(form, "txt_JIGUAN").Text = "北京";
                 Field<MemoEdit>(form, "txt_BZ").Text = "备注二";
                 Field<SimpleButton>(form, "btnSave").PerformClick();
             });
             Assert.Equal(new[] { "【人员分类】\r不能为空\r", "人员修改成功,请在待审核信息中查看！" }, messages);
             System.Data.DataRow pending = DBHelperOleDb.Query("select CHANGE_TYPE,JIGUAN,BZ,BZJFXS,RYFL,CHANGE_CONTENT from T_RY_JBXX_DSH where ID='p2'").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
-            Assert.Equal(new object[] { "2", "北京", "备注二", "1", "1" }, pending.ItemArray.Take(5));
+            Assert.Equal(new object[] { "2", "北京", "备注二", "1", "10" }, pending.ItemArray.Take(5));
             Assert.Contains("\"河北\"", (string)pending["CHANGE_CONTENT"]);
             Assert.Contains("\"备注二\"", (string)pending["CHANGE_CONTENT"]);
         }
@@ -148,22 +148,41 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
-        public void Query_tree_writes_the_ticked_entries_back_to_the_query_screen()
+        public void Query_tree_writes_the_ticked_entries_back_and_the_search_shows_the_people_found()
+        {
+            Assert.Equal(new[] { "ticked 全额拨款,差额拨款 '1','2'", "found 张三 男 全额拨款" }, ExchangeTests.Run("query"));
+        }
+
+        /// <summary>
+        /// 事业单位人员查询 with a 经费形式 ticked in its tree (差额拨款 ticked before), the first
+        /// row found reported. The result window reads its layout from Application.StartupPath: this
+        /// runs in the program's process.
+        /// </summary>
+        internal static int Query()
         {
             NewDatabase();
-            OnUiThread(m =>
+            DBHelperOleDb.ExecuteSql("update T_RY_JBXX set BZJFXS='1'");
+            ExchangeTests.Answerer().Start();
+            ctrlQueryZGBMRY query = new ctrlQueryZGBMRY();
+            query.InitData(new ModuleArgs("事业单位人员查询"));
+            frmQueryTree tree = new frmQueryTree("事业单位人员查询", "经费形式", query, "差额拨款");
+            tree.Show();
+            Field<DevExpress.XtraTreeList.TreeList>(tree, "treeList1").Nodes[0].Checked = true;
+            Field<SimpleButton>(tree, "btnConfirm").PerformClick();
+            ButtonEdit box = Field<ButtonEdit>(query, "bEGONGWY_BZLB");
+            Console.WriteLine("ticked " + box.Text + " " + box.Tag);
+            System.Windows.Forms.Timer reader = new System.Windows.Forms.Timer { Interval = 200 };
+            reader.Tick += delegate
             {
-                ctrlQueryZGBMRY query = new ctrlQueryZGBMRY();
-                frmQueryTree tree = new frmQueryTree("主管部门人员查询", "人员分类", query, "专业技术人员");
-                tree.Show();
-                DevExpress.XtraTreeList.TreeList list = Field<DevExpress.XtraTreeList.TreeList>(tree, "treeList1");
-                Assert.True(list.Nodes[1].Checked);
-                list.Nodes[0].Checked = true;
-                Field<SimpleButton>(tree, "btnConfirm").PerformClick();
-                ButtonEdit box = Field<ButtonEdit>(query, "bEGONGWY_RYFL");
-                Assert.Equal("管理人员,专业技术人员", box.Text);
-                Assert.Equal("'1','2'", box.Tag);
-            });
+                frmQueryZGBMRY found = Application.OpenForms.OfType<frmQueryZGBMRY>().FirstOrDefault();
+                if (found == null) return;
+                DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(found, "gridView_SYRY");
+                Console.WriteLine("found " + rows.GetRowCellValue(0, "姓名") + " " + rows.GetRowCellValue(0, "性别") + " " + rows.GetRowCellValue(0, "经费形式"));
+                found.Close();
+            };
+            reader.Start();
+            Field<SimpleButton>(query, "butFind").PerformClick();
+            return 0;
         }
 
         [Fact]
