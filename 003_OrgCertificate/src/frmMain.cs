@@ -130,12 +130,15 @@ namespace OrgCertificate
         #endregion
 
         /// <summary>
-        /// 菜单导航选择改变:sender是模块名,e是ModuleArgs(为null时不带参数,模块只有无参InitData时也不带)
+        /// 菜单导航选择改变:sender是模块名(MenuModules中的,否则待审核信息的TabPageDSHModules中的),
+        /// e是ModuleArgs(为null时不带参数,模块只有无参InitData时也不带)
         /// </summary>
         private void MenuNavigation_NavigationChanged(object sender, EventArgs e)
         {
             ModuleControlBase module = null;
             Manager.MenuManager.ShowModule(splitContainerControl.Panel2, sender.ToString(), ref module);
+            if (module == null)
+                Manager.TabPageDSHManager.ShowModule(splitContainerControl.Panel2, sender.ToString(), ref module);
             if (module == null)
                 return;
             currModule = module;
