@@ -420,10 +420,10 @@ namespace Mimeza.OrgCertificate.BLL
             DataSet ds = new DataSet();
             switch (JGSY_TYPE)
             {
-                // Types 05 and 06 use the SYDW query. Every other value, including unknown ones,
-                // falls through to the ZGBM query.
-                case "05": ds = dal.GetSYDW_BWUSEList(strWhere); break;
-                case "06": ds = dal.GetSYDW_BWUSEList(strWhere); break;
+                // 事业单位 (12) and its inner units (13) use the SYDW query. Every other value,
+                // including unknown ones, falls through to the ZGBM query.
+                case "12": ds = dal.GetSYDW_BWUSEList(strWhere); break;
+                case "13": ds = dal.GetSYDW_BWUSEList(strWhere); break;
                 case "01": ds = dal.GetZGBM_BWUSEList(strWhere); break;
                 case "02": ds = dal.GetZGBM_BWUSEList(strWhere); break;
                 case "03": ds = dal.GetZGBM_BWUSEList(strWhere); break;

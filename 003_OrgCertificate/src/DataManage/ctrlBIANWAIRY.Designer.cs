@@ -45,6 +45,9 @@ namespace OrgCertificate.DataManage
             this.colbianwry_csny = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colbianwry_szjg = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.tabControlBWRY = new DevExpress.XtraTab.XtraTabControl();
+            this.tabPageBWPY = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageFZB = new DevExpress.XtraTab.XtraTabPage();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtName.Properties)).BeginInit();
@@ -56,6 +59,7 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.txtInfo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_BWRY)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_BWRY)).BeginInit();
+            this.tabPageFZB.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupControl1
@@ -260,14 +264,25 @@ namespace OrgCertificate.DataManage
             this.colbianwry_szjg.Visible = true;
             this.colbianwry_szjg.VisibleIndex = 5;
             // 
+            // tabControlBWRY: 编外聘用人员 (ctrlBIANWAIUSE, added by the constructor) and 非在编人员
+            // 
+            this.tabControlBWRY.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlBWRY.Name = "tabControlBWRY";
+            this.tabControlBWRY.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.tabPageBWPY, this.tabPageFZB });
+            this.tabPageBWPY.Name = "tabPageBWPY";
+            this.tabPageBWPY.Text = "编外聘用人员";
+            this.tabPageFZB.Controls.Add(this.panelProgress);
+            this.tabPageFZB.Controls.Add(this.gridControl_BWRY);
+            this.tabPageFZB.Controls.Add(this.panelControl1);
+            this.tabPageFZB.Controls.Add(this.groupControl1);
+            this.tabPageFZB.Name = "tabPageFZB";
+            this.tabPageFZB.Text = "非在编人员";
+            // 
             // ctrlBIANWAIRY
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.panelProgress);
-            this.Controls.Add(this.gridControl_BWRY);
-            this.Controls.Add(this.panelControl1);
-            this.Controls.Add(this.groupControl1);
+            this.Controls.Add(this.tabControlBWRY);
             this.Name = "ctrlBIANWAIRY";
             this.Size = new System.Drawing.Size(879, 616);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
@@ -283,6 +298,7 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.txtInfo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_BWRY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_BWRY)).EndInit();
+            this.tabPageFZB.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion
@@ -309,5 +325,8 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraGrid.Columns.GridColumn colbianwry_csny;
         private DevExpress.XtraGrid.Columns.GridColumn colbianwry_szjg;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraTab.XtraTabControl tabControlBWRY;
+        private DevExpress.XtraTab.XtraTabPage tabPageBWPY;
+        private DevExpress.XtraTab.XtraTabPage tabPageFZB;
     }
 }

@@ -15,12 +15,17 @@ using Mimeza.OrgCertificate.Tools;
 namespace OrgCertificate.DataManage
 {
     /// <summary>
-    /// 编外人员UI（非在编人员，BIANWRY），ctrlBIANWAIUSE 的孪生界面
+    /// 编外人员情况(模块 ctrlBWRY):编外聘用人员页是 ctrlBIANWAIUSE(BIANWAIUSE);非在编人员页列出 BIANWRY,
+    /// 可删除、导出(ExportBianWRY,非在编人员模板,即其导入 ctrlImportBianWRY 所读的模板)
     /// </summary>
     public partial class ctrlBIANWAIRY : ModuleControlBase
     {
         #region 定义变量
         private BIANWRYService bianwrySev = new BIANWRYService();//编外人员Service
+        /// <summary>
+        /// 编外聘用人员页
+        /// </summary>
+        private ctrlBIANWAIUSE bianwaiuse = new ctrlBIANWAIUSE();
         /// <summary>
         /// 导出模板路径
         /// </summary>
@@ -45,10 +50,13 @@ namespace OrgCertificate.DataManage
         public ctrlBIANWAIRY()
         {
             InitializeComponent();
+            bianwaiuse.Dock = DockStyle.Fill;
+            tabPageBWPY.Controls.Add(bianwaiuse);
         }
 
         public override void InitData()
         {
+            bianwaiuse.InitData();
             try
             {
                 WaitingScreen.SetWaitDialogDescription("正在加载编外人员信息列表...");
