@@ -320,13 +320,13 @@ namespace OrgCertificate
                     }
                 }
                 // The department lookup is limited by unit type: the department screen accepts
-                // types 1, 3 and 10, the institution screen only type 5.
+                // the JGSY_TYPE codes 04, 10 and 06 (主管部门, 街乡镇, 下设机构), the institution screen only 12.
                 JGSY_COMMONService jgsy_commonService = new JGSY_COMMONService();
                 string jgsy_type = string.Empty;
                 if(nodePath=="ZGBMBIANWRY")
-                  jgsy_type = " and JGSY_TYPE in ('1','3','10') ";//主管部门
+                  jgsy_type = " and JGSY_TYPE in ('04','10','06') ";//主管部门
                 else
-                  jgsy_type = " and JGSY_TYPE in ('5') ";//事业单位
+                  jgsy_type = " and JGSY_TYPE in ('12') ";//事业单位
 
                 Mimeza.OrgCertificate.Model.JGSY_COMMON modelJGSY_COMMON = jgsy_commonService.GetModelByJGSY_NAME(jgsyName, jgsy_type);
                 if (modelJGSY_COMMON != null && !string.IsNullOrEmpty(modelJGSY_COMMON.JGSY_CODE) && !string.IsNullOrEmpty(modelJGSY_COMMON.JGSY_TYPE))

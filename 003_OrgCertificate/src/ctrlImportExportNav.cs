@@ -69,6 +69,8 @@ namespace OrgCertificate
             }
             tlDataExchange.AppendNode(new object[] { "主管/下设部门人员模板" }, 2);
             tlDataExchange.AppendNode(new object[] { "事业单位人员模板" }, 2);
+            tlDataExchange.AppendNode(new object[] { "导入主管/下设部门非在编人员" }, 0);
+            tlDataExchange.AppendNode(new object[] { "导入事业单位非在编人员" }, 0);
             tlDataExchange.ExpandAll();
             tlDataExchange.EndUnboundLoad();
             tlDataExchange.Appearance.FocusedCell.BackColor = System.Drawing.Color.LightSteelBlue;

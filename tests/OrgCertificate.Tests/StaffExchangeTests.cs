@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
@@ -47,6 +52,79 @@ namespace OrgCertificate.Tests
                 list.InitData(category);
                 Console.WriteLine(category + " " + string.Join(",", Names(list)));
             }
+            return 0;
+        }
+
+        [Fact]
+        public void Off_establishment_staff_exported_from_their_tab_are_imported_through_the_exchange_nodes()
+        {
+            Assert.Equal(new[] { "message 导入人员信息成功", "message 导入人员信息成功", "listed 王五 男", "listed 赵六 女" },
+                ExchangeTests.Run("bwryimport").Where(l => l.StartsWith("listed ") || l.StartsWith("message 导入")).ToArray());
+        }
+
+        /// <summary>
+        /// A department and a public institution under it export their 非在编人员 on 编外人员情况; on a
+        /// database of their own the files are imported on 数据交换's two nodes and the tab lists the people.
+        /// </summary>
+        internal static int OffStaffImport()
+        {
+            string[] codes = { "130000-04-90061", "130000-12-90062" }, nodes = { "导入主管/下设部门非在编人员", "导入事业单位非在编人员" };
+            string[] files = codes.Select(c => Path.Combine(Path.GetTempPath(), "bwry-" + Guid.NewGuid().ToString("N") + ".xls")).ToArray();
+            Action units = () =>
+            {
+                DBHelperOleDb.ExecuteSql("insert into LOCAL (JGSY_CODE, L_NAME) values ('" + codes[0] + "', '测试主管部门')");
+                new SYService().Add(new SY { JGSY_CODE = codes[1], MC = "测试事业单位" });
+                new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = codes[0], JGSY_PARENT_CODE = "", JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90061" });
+                new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = codes[1], JGSY_PARENT_CODE = codes[0], JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90062" });
+            };
+            ExchangeTests.NewDatabase("bwry");
+            units();
+            new BIANWRYService().Add(new BIANWRY { bianwry_id = "b1", jgsy_code = codes[0], jgsy_type = "04", bianwry_szjg = codes[0], bianwry_name = "王五", bianwry_xb = "1", bianwry_sfzh = "110101199003071234" });
+            new BIANWRYService().Add(new BIANWRY { bianwry_id = "b2", jgsy_code = codes[1], jgsy_type = "12", bianwry_szjg = codes[1], bianwry_name = "赵六", bianwry_xb = "2", bianwry_sfzh = "110101198503071234" });
+            new JG_SYDW_USERService().Add(new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = codes[0], JG_SYDW_TYPE = "04", JS_USER_NAME = "tester", JS_USER_PASSWORD = "pw", JS_USER_ISVALID = "1" });
+            Global.User = new JG_SYDW_USERService().GetModel("tester");
+            if (new frmInitLoading().ShowDialog() != DialogResult.OK) return 1;
+            ExchangeTests.Answerer().Start();
+            frmMain main = new frmMain();
+            main.Show();
+            Control panel1 = main.splitContainerControl.Panel1, panel2 = main.splitContainerControl.Panel2;
+            ExchangeTests.PumpUntil(() => panel2.Controls.Cast<Control>().Any(c => c.Visible), "data management");
+            ctrlDataManage dataManage = (ctrlDataManage)panel2.Controls.Cast<Control>().First(c => c.Visible);
+            Func<string, ctrlBIANWAIRY> tab = code =>
+            {
+                TreeList tree = StaffTests.Field<TreeList>(panel1.Controls[0], "treeListMenu");
+                tree.FocusedNode = tree.FindNodeByKeyID(code);
+                DataManageTests.SelectTab(dataManage.tabControlMain, "编外人员情况");
+                ctrlBIANWAIRY staff = DataManageTests.Find<ctrlBIANWAIRY>(dataManage);
+                DataManageTests.SelectTab(StaffTests.Field<XtraTabControl>(staff, "tabControlBWRY"), "非在编人员");
+                return staff;
+            };
+            for (int i = 0; i < 2; i++)
+            {
+                ctrlBIANWAIRY staff = tab(codes[i]);
+                ExchangeTests.dialogFile = files[i];
+                StaffTests.Field<SimpleButton>(staff, "btnExport").PerformClick();
+                ExchangeTests.PumpUntil(() => !StaffTests.Field<PanelControl>(staff, "panelProgress").Visible, "the export");
+            }
+
+            ExchangeTests.NewDatabase("bwry-import");
+            units();
+            typeof(frmMain).GetMethod("btnImportExport_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+            TreeList menu = StaffTests.Field<TreeList>(panel1.Controls[0], "tlDataExchange");
+            for (int i = 0; i < 2; i++)
+            {
+                menu.FocusedNode = ExchangeTests.MenuNode(menu, nodes[i]);
+                StaffTests.Field<TextEdit>(panel2.Controls[0], "textPath").Text = files[i];
+                StaffTests.Field<SimpleButton>(panel2.Controls[0], "butImport").PerformClick();
+            }
+            StaffTests.Field<SimpleButton>(main, "btnDataManage").PerformClick();
+            foreach (string code in codes)
+            {
+                DataTable rows = (DataTable)StaffTests.Field<GridControl>(tab(code), "gridControl_BWRY").DataSource;
+                foreach (DataRow row in rows.Rows)
+                    Console.WriteLine("listed " + row["bianwry_name"] + " " + row["bianwry_xb"]);
+            }
+            main.Close();
             return 0;
         }
 

@@ -339,18 +339,10 @@ namespace OrgCertificate.DataManage
                 else
                     exportBianWRY.ExportZGBMBWRYExcel(lstExcelGongwy, ExcelApp, this);
 
-                //头信息
-                if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_ZGBM) || jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_JXZH))
+                // The template's title stays: the import of 非在编人员 (ctrlImportBianWRY) checks it. A
+                // 下设机构 heads its first column so, which the import also takes.
+                if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_XSJG))
                 {
-                    ExcelApp.SetCellValue(1, 1, 1, "行政机构【" + jgsyTree.JGSY_NAME + "】编外人员花名册");
-                }
-                else if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_SYDW))
-                {
-                    ExcelApp.SetCellValue(1, 1, 1, "事业单位【" + jgsyTree.JGSY_NAME + "】编外人员花名册");
-                }
-                else if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_XSJG))
-                {
-                    ExcelApp.SetCellValue(1, 1, 1, "下设机构【" + jgsyTree.JGSY_NAME + "】编外人员花名册");
                     ExcelApp.SetCellValue(1, 2, 1, "下设机构");
                 }
                 ExcelApp.Save(savePath);
