@@ -40,7 +40,7 @@ namespace OrgCertificate.Tests
             double.Parse(Global.GetSysConfigByTYPE("ExeVersion").SCONF_VALUE);
             Assert.Equal("127.0.0.1", Global.GetSysConfigByTYPE("FTP_Ip").SCONF_VALUE);
             UInt32.Parse(new sys_configureService().GetConfigByType("FTP_Port").SCONF_VALUE);
-            Assert.Equal(new[] { "男", "女" }, Global.listXB.ConvertAll(o => o.CODE_CHIN_NAME));
+            Assert.Equal(new[] { "请选择", "男", "女" }, Global.listXB.ConvertAll(o => o.CODE_CHIN_NAME));
             Assert.NotEmpty(Global.listZGBM_BZQK);
             Assert.NotEmpty(Global.listBzzs_SYDW_RYFL);
         }

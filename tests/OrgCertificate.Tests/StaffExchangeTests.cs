@@ -37,7 +37,7 @@ namespace OrgCertificate.Tests
         [Fact]
         public void Staff_tab_lists_the_people_of_its_category()
         {
-            Assert.Equal(new[] { "在编人员 张三", "其他人员 李四", "减少人员 赵六", "全部人员 张三,李四,赵六", "查询 赵六" }, ExchangeTests.Run("stafftab"));
+            Assert.Equal(new[] { "在编人员 张三", "其他人员 李四", "减少人员 赵六", "全部人员 张三,李四,赵六", "查询 张三,李四,赵六", "查询 赵六" }, ExchangeTests.Run("stafftab"));
         }
 
         internal static int StaffTab()
@@ -52,19 +52,25 @@ namespace OrgCertificate.Tests
                 list.InitData(category);
                 Console.WriteLine(category + " " + string.Join(",", Names(list)));
             }
-            // 全部人员: 查询 opens frmAllRYSearch; its conditions (here 减少原因) narrow the list.
+            // 全部人员: 查询 opens frmAllRYSearch; with nothing chosen (性别, 减少原因 on 请选择) it finds
+            // everyone, its conditions (here 减少原因) narrow the list.
             System.Windows.Forms.Timer search = new System.Windows.Forms.Timer { Interval = 200 };
+            string reason = null;
             search.Tick += delegate
             {
                 BusinessDataMange.frmAllRYSearch form = System.Windows.Forms.Application.OpenForms.OfType<BusinessDataMange.frmAllRYSearch>().FirstOrDefault();
                 if (form == null) return;
                 search.Stop();
-                StaffTests.Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_jsyy").EditValue = "2";
+                if (reason != null) StaffTests.Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_jsyy").EditValue = reason;
                 StaffTests.Field<DevExpress.XtraEditors.SimpleButton>(form, "btnConfirm").PerformClick();
             };
-            search.Start();
-            StaffTests.Field<DevExpress.XtraEditors.SimpleButton>(list, "btnQuery").PerformClick();
-            Console.WriteLine("查询 " + string.Join(",", Names(list)));
+            foreach (string chosen in new[] { null, "2" })
+            {
+                reason = chosen;
+                search.Start();
+                StaffTests.Field<DevExpress.XtraEditors.SimpleButton>(list, "btnQuery").PerformClick();
+                Console.WriteLine("查询 " + string.Join(",", Names(list)));
+            }
             return 0;
         }
 
