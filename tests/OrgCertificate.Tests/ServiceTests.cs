@@ -89,6 +89,9 @@ namespace OrgCertificate.Tests
             // DataManage.SYDWGetSYRYViewList, as the staff query screen asks for it
             DataTable ry = new T_RY_JBXXService().GetSYRYListByType(" and j.JGSY_TYPE in('12','13') and t.xm like '%王%'", "12").Tables[0];
             Assert.Equal("王五", ry.Rows.Cast<DataRow>().Single()["姓名"]);
+            // DataManage.SYDWGetSYRY_GRIDViewList with frmRYSearch's conditions (机构变更, 在职人员, 查询)
+            DataTable found = new Mimeza.OrgCertificate.BLL.BusinessDataMange.BusinessYwManage().GetXYInfoOfGonwry(Code, "12", " and t.XB = '1' and t.states='1'");
+            Assert.Equal("王五", found.Rows.Cast<DataRow>().Single()["姓名"]);
             // DataQuery.GetSydwQuery
             DataTable q = new QueryService().GetQuerySYDWRy("赵", "", "", " and t.JGSY_CODE='" + Code + "'").Tables[0];
             Assert.Equal("赵六", q.Rows.Cast<DataRow>().Single()["GONGWY_NAME"]);
