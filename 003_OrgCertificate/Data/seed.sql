@@ -19,9 +19,10 @@ INSERT INTO SYS_CONFIGURE (SCONF_PK, SCONF_TYPE, SCONF_FLAG, SCONF_VALUE, FUNCTI
  ('15', 'DSHXXTZ', '1', '', '台账', '1'),
  ('16', 'DSHXXJGZN', '1', '', '主要职责', '1'),
  ('17', 'DSHXXBWRY', '1', '', '编外人员', '1');
--- 业务上报的表(SCONF_FLAG 2): SCONF_VALUE 取该单位({0})的数据; 3 = 核编单上报包({0} 业务单号)
+-- 业务上报的表(SCONF_FLAG 2): SCONF_VALUE 取该单位({0})的数据(business_track 的 {0} 是业务单号); 3 = 核编单上报包({0} 业务单号)
 INSERT INTO SYS_CONFIGURE (SCONF_PK, SCONF_TYPE, SCONF_FLAG, SCONF_VALUE, FUNCTION_DEC) VALUES
- ('21', 'business', '2', 'select * from business where jgsy_code=''{0}'' and bns_state=''1''', '业务'),
+ ('21', 'business', '2', 'select * from business where jgsy_code=''{0}'' and bns_state in (''1'',''2'')', '业务'),
+ ('29', 'business_track', '2', 'select * from business_track where businessid=''{0}''', '业务轨迹'),
  ('22', 'jgsy_jbqk_dsh', '2', 'select * from jgsy_common_dsh where jgsy_code=''{0}''', '基本情况'),
  ('23', 'jgsy_tz_dsh', '2', 'select * from bmldzs_bd_dsh where jgsy_code=''{0}''', '台账'),
  ('24', 'GONGWY_DSH', '2', 'select * from gongwy_dsh where jgsy_code=''{0}''', '实有人员'),

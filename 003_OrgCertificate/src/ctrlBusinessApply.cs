@@ -488,7 +488,8 @@ namespace OrgCertificate
                     bool isZIP = helper.Compress(folderPath, folderPath + ".zip", true);// 压缩
 
                     InvokeUpdateOperateLog("正在上传业务申报数据包...");
-                    bool isToFTP = true;
+                    string ftpFile = string.Format("{0}/{1}/{2}/{3}/{4}/{5}.zip", "cs_data", "smz", jgsyCode.Substring(0, 6), jgsyCode, ywsb_id, dataFileName);
+                    bool isToFTP = FTPService.GetFtpInstance().UploadFile(folderPath + ".zip", ftpFile);
 
                     // 上传数据包
                     if (!isToFTP)
@@ -522,8 +523,8 @@ namespace OrgCertificate
                           }                    
                     
                     }
-                    string result = "succese";
-                    if (result.Equals("succese"))
+                    string result = DataTransfer.AcceptData(jgsyCode, ywsb_id, ftpFile);
+                    if (result.Equals("success"))
                     {
                         InvokeUpdateOperateLog("WebService解析数据包成功...");
                         // Moves the unit's pending business record from state '1' to '2', so the
@@ -640,7 +641,7 @@ namespace OrgCertificate
                     }
                     else {
                         // Every other configuration runs its own SQL text, with {0} replaced by
-                        // the quote-escaped unit code.
+                        // the quote-escaped unit code (the business id for business_track).
                         string xmlDataFileName = config.SCONF_TYPE.ToLower() + ".xml";
                         string objectName = config.SCONF_TYPE.ToLower();
                         InitXMLYWSB(objectName);
@@ -650,7 +651,7 @@ namespace OrgCertificate
                         string tagName = config.SCONF_TYPE.ToLower() + "_object";
                         string tagPath = "/" + objectName + "/" + tagName;
 
-                        sql = string.Format(config.SCONF_VALUE, EscapeSql(jgsy_code));
+                        sql = string.Format(config.SCONF_VALUE, EscapeSql(config.SCONF_TYPE.ToLower() == "business_track" ? ywsb_id : jgsy_code));
                         DataSet ds = DBHelperOleDb.Query(sql);
                         // A file is written only when the query returns rows, so types with no
                         // data leave no file.

@@ -161,7 +161,7 @@ namespace OrgCertificate {
                         MessageBoxShow.Info(string.Format("{0}个单位业务更新失败!", errorList.Count));
                     }
                     else {
-                        MessageBoxShow.Info(string.Format("{0}个单位业务更新成功!\r\n{1}个单位业务更新失败!", dataString.Count, errorList.Count));
+                        MessageBoxShow.Info(string.Format("{0}个单位业务更新成功!\r\n{1}个单位业务更新失败!", dataString.Count - errorList.Count, errorList.Count));
                     }
                 }
                 else {
@@ -209,8 +209,8 @@ namespace OrgCertificate {
                     #endregion
 
                     // dataString collects organization codes that had pending data, with no
-                    // duplicates across both passes. The completion summary uses its count as the
-                    // number of updated units, whether or not every package then succeeded.
+                    // duplicates across both passes. The completion summary counts those not
+                    // flagged "error" as updated.
                     if (!dataString.Contains(jgsyTree.JGSY_CODE)) {
                         dataString.Add(jgsyTree.JGSY_CODE);
                     }

@@ -2,12 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
 using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.DAL;
+using Mimeza.OrgCertificate.Model;
 using Mimeza.OrgCertificate.Tools;
 using Xunit;
+using static OrgCertificate.Tests.ExchangeTests;
 
 namespace OrgCertificate.Tests
 {
@@ -123,6 +129,105 @@ namespace OrgCertificate.Tests
             myWeb.GetDownLoadUrl("1", ref url, ref newVison);
             Assert.Equal("up12.zip", url);
             Assert.Equal("1.2", newVison);
+        }
+
+        [Fact]
+        public void Reported_changes_go_up_and_the_authoritys_answer_becomes_current_data()
+        {
+            Assert.Equal(new[] { "report 1个单位业务申报成功! business.xml,business_track.xml,jgsy_jbqk_dsh.xml unfinish1",
+                    "report 1个单位业务申报成功! business.xml,business_track.xml,jgsy_jbqk_dsh.xml,jgsy_tz_dsh.xml unfinish1",
+                    "update 1个单位业务更新成功! 1个单位业务更新失败!", "first 新名称 5 answered True", "second 旧名称 2 answered False" },
+                Run("business").Where(l => new[] { "report ", "update ", "first ", "second " }.Any(l.StartsWith)).ToArray());
+        }
+
+        /// <summary>
+        /// Two public institutions under the user's department, each with a name change pending
+        /// under its open business: 数据上报 reports the first, 业务申报 the second, from frmMain's
+        /// 业务管理 menu. The authority answers both, the second without its package on the FTP
+        /// server; 业务数据更新 then applies the first.
+        /// </summary>
+        internal static int Business()
+        {
+            string dept = "T" + DateTime.Now.Ticks.ToString().Substring(8), first = dept + "-12-1", second = dept + "-12-2";
+            NewDatabase("business");
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = dept, JGSY_PARENT_CODE = "", JGSY_NAME = "上报部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "1" });
+            new JG_SYDW_USERService().Add(new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = dept, JG_SYDW_TYPE = "04", JS_USER_NAME = "reporter", JS_USER_PASSWORD = "pw", JS_USER_ISVALID = "1" });
+            Global.User = new JG_SYDW_USERService().GetModel("reporter");
+            foreach (string code in new[] { first, second })
+            {
+                new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = code, JGSY_PARENT_CODE = dept, JGSY_NAME = "旧名称", JGSY_TYPE = "12", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = code });
+                string bns;
+                new CommonCtrl.SystemConfigChange(new JGSYTreeService().GetModel(code)).SaveBuessiness(out bns, "0");
+                new JGSY_COMMON_DSHService().Add(new JGSY_COMMON_DSH { JGSY_CODE = code, JGSY_PARENT_CODE = dept, JGSY_NAME = "新名称", JGSY_TYPE = "12", DSH_ID = bns, BNS_ID = bns });
+            }
+            if (new frmInitLoading().ShowDialog() != DialogResult.OK) return 1;
+            Answerer().Start();
+            frmMain main = new frmMain();
+            main.Show();
+            Field<SimpleButton>(main, "btnBusiness").PerformClick();
+            Control panel2 = main.splitContainerControl.Panel2;
+            TreeList menu = Field<TreeList>(main.splitContainerControl.Panel1.Controls[0], "treeMenuList");
+
+            menu.FocusedNode = MenuNode(menu, "数据上报");
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(panel2.Controls.OfType<ctrlBusinessApplyNew>().Single(), "gridView1");
+            rows.SetRowCellValue(Enumerable.Range(0, rows.RowCount).Single(i => first.Equals(rows.GetRowCellValue(i, "JGSY_CODE"))), "IsChecked", true);
+            Package(first, Field<SimpleButton>(panel2.Controls.OfType<ctrlBusinessApplyNew>().Single(), "btnYWSB"));
+
+            menu.FocusedNode = MenuNode(menu, "业务申报");
+            ctrlBusinessApply apply = panel2.Controls.OfType<ctrlBusinessApply>().Single();
+            TreeList units = Field<TreeList>(apply, "treeListJgsyCommon");
+            PumpUntil(() => Field<SimpleButton>(apply, "btnApply").Enabled && units.FindNodeByKeyID(second).StateImageIndex != 8, "the unit tree");
+            ClickStateImage(units, units.FindNodeByKeyID(second));
+            Package(second, Field<SimpleButton>(apply, "btnApply"));
+
+            // The authority's answer: the business done, its track, and the unit's current row.
+            string answer = Path.Combine(Path.GetTempPath(), "answer-" + Guid.NewGuid().ToString("N")), bnsFirst = BnsId(first);
+            Directory.CreateDirectory(answer);
+            Xml(answer, "business", "bns_id=" + bnsFirst, "jgsy_code=" + first, "bns_type=1", "bns_state=5");
+            Xml(answer, "business_track", "bnst_id=" + Guid.NewGuid().ToString("N"), "businessid=" + bnsFirst, "bns_state=5", "bnst_opinion=同意");
+            Xml(answer, "jgsy_common", "jgsy_code=" + first, "jgsy_parent_code=" + dept, "jgsy_name=新名称", "jgsy_type=12", "jgsy_parent_type=04", "jgsy_states=1");
+            new ICSharpCode.SharpZipLib.Zip.FastZip().CreateZip(answer + ".zip", answer, false, null);
+            Assert.True(FTPService.GetFtpInstance().UploadFile(answer + ".zip", string.Format("bs_data/smz/{0}/{1}/{2}/{2}.zip", first.Substring(0, 6), first, bnsFirst)));
+            Directory.CreateDirectory(Path.Combine(SrvDir, "ws", "feedback", "smz"));
+            foreach (string code in new[] { first, second })
+                File.WriteAllText(Path.Combine(SrvDir, "ws", "feedback", "smz", code + ".txt"), "P1," + BnsId(code) + ",0\n");
+
+            menu.FocusedNode = MenuNode(menu, "业务数据更新");
+            Console.WriteLine("update " + Press(panel2.Controls.OfType<ctrlBusinessUpdate>().Single().btnUpdateBusinessData).Replace("\r\n", " "));
+            foreach (string code in new[] { first, second })
+                Console.WriteLine((code == first ? "first " : "second ") + new JGSY_COMMONService().GetModel(code).JGSY_NAME + " "
+                    + DBHelperOleDb.GetSingle("select BNS_STATE from BUSINESS where JGSY_CODE='" + code + "'") + " answered " + (DataTransfer.SendData(code) == ""));
+            main.Close();
+            return 0;
+        }
+
+        static string BnsId(string code)
+        {
+            return DBHelperOleDb.GetSingle("select BNS_ID from BUSINESS where JGSY_CODE='" + code + "'").ToString();
+        }
+
+        /// <summary>Presses the button and returns the message that ends its work.</summary>
+        static string Press(SimpleButton button)
+        {
+            int seen = Messages.Count;
+            button.PerformClick();
+            PumpUntil(() => Messages.Count > seen, button.Text);
+            return Messages[seen];
+        }
+
+        /// <summary>The unit reported by the button: its message, the files of its package on the FTP server, and what the service says of the unit.</summary>
+        static void Package(string code, SimpleButton button)
+        {
+            string message = Press(button), zip = Path.Combine(SrvDir, "ftp", "cs_data", "smz", code.Substring(0, 6), code, BnsId(code), code + "-sbsjb-" + BnsId(code) + ".zip");
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile file = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+                Console.WriteLine("report " + message + " " + string.Join(",", file.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>().Select(e => e.Name).OrderBy(n => n)) + " " + DataTransfer.checkBeforeAccept(code));
+        }
+
+        /// <summary>An answer file as the authority writes it: one row of the table, its fields typed.</summary>
+        static void Xml(string dir, string table, params string[] fields)
+        {
+            File.WriteAllText(Path.Combine(dir, table + ".xml"), "<" + table + "s><" + table + ">" + string.Concat(fields.Select(f => "<property field_name=\"" + f.Split('=')[0]
+                + "\" field_type=\"varchar\">" + f.Split('=')[1] + "</property>")) + "</" + table + "></" + table + "s>");
         }
     }
 }

@@ -49,7 +49,7 @@ namespace OrgCertificate.CommonCtrl
                     {
                         continue;
                     }
-                    string tableName = _filePath.Substring(_filePath.LastIndexOf('\\') + 1, _filePath.LastIndexOf('.') - _filePath.LastIndexOf('\\') - 1);
+                    string tableName = Path.GetFileNameWithoutExtension(_filePath);
                     string bakTableName = tableName;
                     if (tableName.Contains("xsjg"))
                         tableName = tableName.Replace("xsjg", "lo_next");
@@ -333,7 +333,7 @@ namespace OrgCertificate.CommonCtrl
                         continue;
                     }
 
-                    string tableName = _filePath.Substring(_filePath.LastIndexOf('\\') + 1, _filePath.LastIndexOf('.') - _filePath.LastIndexOf('\\') - 1);
+                    string tableName = Path.GetFileNameWithoutExtension(_filePath);
                     xmlDoc.Load(_filePath);
                     XmlNodeList dataNodes = null;
                     dataNodes = xmlDoc.SelectNodes(tableName + "s//" + tableName);
@@ -446,7 +446,7 @@ namespace OrgCertificate.CommonCtrl
 
             foreach (string filePath in fileList)
             {
-                string tableName = filePath.Substring(filePath.LastIndexOf('\\') + 1, filePath.LastIndexOf('.') - filePath.LastIndexOf('\\') - 1);
+                string tableName = Path.GetFileNameWithoutExtension(filePath);
 
                 if (tableName == "business" || tableName == "business_track")
                 {
@@ -536,7 +536,7 @@ namespace OrgCertificate.CommonCtrl
             {
                 string _filePath = filePath;
               
-                string tableName = _filePath.Substring(_filePath.LastIndexOf('\\') + 1, _filePath.LastIndexOf('.') - _filePath.LastIndexOf('\\') - 1);
+                string tableName = Path.GetFileNameWithoutExtension(_filePath);
            
                 if (tableName == "business"||tableName =="business_track")
                 {
@@ -868,7 +868,7 @@ namespace OrgCertificate.CommonCtrl
                 {
                     string _filePath = filePath;
 
-                    string tableName = _filePath.Substring(_filePath.LastIndexOf('\\') + 1, _filePath.LastIndexOf('.') - _filePath.LastIndexOf('\\') - 1);
+                    string tableName = Path.GetFileNameWithoutExtension(_filePath);
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.Load(_filePath);
                     XmlNodeList dataNodes = null;
