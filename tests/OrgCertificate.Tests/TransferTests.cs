@@ -132,6 +132,14 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Data_update_starts_the_published_upgrader_and_the_program_ends()
+        {
+            // Run fails unless the program's process ends by itself; its upgrader notes its argument.
+            string marker = Run("upgrade").Single(l => l.StartsWith("upgrader ")).Substring(9);
+            Assert.Equal("3", File.ReadAllText(marker));
+        }
+
+        [Fact]
         public void Reported_changes_go_up_and_the_authoritys_answer_becomes_current_data()
         {
             Assert.Equal(new[] { "report 1个单位业务申报成功! business.xml,business_track.xml,jgsy_jbqk_dsh.xml unfinish1",
@@ -228,6 +236,52 @@ namespace OrgCertificate.Tests
         {
             File.WriteAllText(Path.Combine(dir, table + ".xml"), "<" + table + "s><" + table + ">" + string.Concat(fields.Select(f => "<property field_name=\"" + f.Split('=')[0]
                 + "\" field_type=\"varchar\">" + f.Split('=')[1] + "</property>")) + "</" + table + "></" + table + "s>");
+        }
+
+        /// <summary>The upgrader of a published package (DzbzzUpgrade.exe): it notes its arguments in the marker file.</summary>
+        static string Upgrader(string dir)
+        {
+            string marker = Path.Combine(Path.GetTempPath(), "upgrader-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(dir, "DzbzzUpgrade.exe") },
+                "class U { static void Main(string[] a) { System.IO.File.WriteAllText(@\"" + marker + "\", string.Join(\" \", a)); } }");
+            Console.WriteLine("upgrader " + marker);
+            return marker;
+        }
+
+        /// <summary>
+        /// 系统管理 >> 数据更新 with an upgrade published on the upgrade service, the program run as
+        /// Program.Main runs it (Application.Run of frmMain): the package is downloaded and
+        /// unpacked, its upgrader started, and the program must end.
+        /// </summary>
+        internal static int Upgrade()
+        {
+            NewDatabase("upgrade");
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = "130000-04-90051", JGSY_PARENT_CODE = "", JGSY_NAME = "升级部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "1" });
+            new JG_SYDW_USERService().Add(new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = "130000-04-90051", JG_SYDW_TYPE = "04", JS_USER_NAME = "upgrader", JS_USER_PASSWORD = "pw", JS_USER_ISVALID = "1" });
+            Global.User = new JG_SYDW_USERService().GetModel("upgrader");
+            string package = Path.Combine(Path.GetTempPath(), "package-" + Guid.NewGuid().ToString("N"));
+            Upgrader(package);
+            new ICSharpCode.SharpZipLib.Zip.FastZip().CreateZip(Path.Combine(SrvDir, "ws", "AzUpgrade", "up12.zip"), package, false, null);
+            File.WriteAllText(Path.Combine(SrvDir, "ws", "AzUpgrade", "versions.txt"), "1.0=up10.zip\n1.2=up12.zip\n");
+            if (new frmInitLoading().ShowDialog() != DialogResult.OK) return 1;
+            Answerer().Start();
+            frmMain main = new frmMain();
+            Timer driver = new Timer { Interval = 500 };
+            driver.Tick += delegate
+            {
+                driver.Stop();
+                Field<SimpleButton>(main, "btnSystemManage").PerformClick();
+                TreeList menu = Field<TreeList>(main.splitContainerControl.Panel1.Controls[0], "treeMenuList");
+                menu.FocusedNode = MenuNode(menu, "数据更新");
+                SystemManage.ctrlDataUpdate update = main.splitContainerControl.Panel2.Controls.OfType<SystemManage.ctrlDataUpdate>().Single();
+                Field<CheckEdit>(update, "chkUpdateData").Checked = false;
+                Field<CheckEdit>(update, "chkAutoUpdate").Checked = true;
+                Field<SimpleButton>(update, "btnUpdate").PerformClick();
+            };
+            driver.Start();
+            Application.Run(main);
+            return 1;
         }
     }
 }

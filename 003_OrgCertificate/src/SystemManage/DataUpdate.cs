@@ -297,7 +297,8 @@ namespace OrgCertificate.SystemManage
                             ss.UnZipDirectory(localPath, savepath, "");
                             SetXMLConfig.SetValue("softVision", newVison.ToString());
                             Process.Start(string.Format("{0}\\DzbzzUpgrade.exe", savepath), "3");
-                            System.Windows.Forms.Application.Exit();
+                            this.Invoke(new MethodInvoker(System.Windows.Forms.Application.Exit));
+                            Environment.Exit(0);
                         }
                     }
                 }
