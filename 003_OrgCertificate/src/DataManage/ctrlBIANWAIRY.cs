@@ -15,12 +15,17 @@ using Mimeza.OrgCertificate.Tools;
 namespace OrgCertificate.DataManage
 {
     /// <summary>
-    /// 编外人员UI（非在编人员，BIANWRY），ctrlBIANWAIUSE 的孪生界面
+    /// 编外人员情况(模块 ctrlBWRY):编外聘用人员页是 ctrlBIANWAIUSE(BIANWAIUSE);非在编人员页列出 BIANWRY,
+    /// 可删除、导出(ExportBianWRY,非在编人员模板,即其导入 ctrlImportBianWRY 所读的模板)
     /// </summary>
     public partial class ctrlBIANWAIRY : ModuleControlBase
     {
         #region 定义变量
         private BIANWRYService bianwrySev = new BIANWRYService();//编外人员Service
+        /// <summary>
+        /// 编外聘用人员页
+        /// </summary>
+        private ctrlBIANWAIUSE bianwaiuse = new ctrlBIANWAIUSE();
         /// <summary>
         /// 导出模板路径
         /// </summary>
@@ -45,10 +50,13 @@ namespace OrgCertificate.DataManage
         public ctrlBIANWAIRY()
         {
             InitializeComponent();
+            bianwaiuse.Dock = DockStyle.Fill;
+            tabPageBWPY.Controls.Add(bianwaiuse);
         }
 
         public override void InitData()
         {
+            bianwaiuse.InitData();
             try
             {
                 WaitingScreen.SetWaitDialogDescription("正在加载编外人员信息列表...");
@@ -331,18 +339,10 @@ namespace OrgCertificate.DataManage
                 else
                     exportBianWRY.ExportZGBMBWRYExcel(lstExcelGongwy, ExcelApp, this);
 
-                //头信息
-                if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_ZGBM) || jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_JXZH))
+                // The template's title stays: the import of 非在编人员 (ctrlImportBianWRY) checks it. A
+                // 下设机构 heads its first column so, which the import also takes.
+                if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_XSJG))
                 {
-                    ExcelApp.SetCellValue(1, 1, 1, "行政机构【" + jgsyTree.JGSY_NAME + "】编外人员花名册");
-                }
-                else if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_SYDW))
-                {
-                    ExcelApp.SetCellValue(1, 1, 1, "事业单位【" + jgsyTree.JGSY_NAME + "】编外人员花名册");
-                }
-                else if (jgsyTree.JGSY_TYPE.Equals(Constant.JGLX_XSJG))
-                {
-                    ExcelApp.SetCellValue(1, 1, 1, "下设机构【" + jgsyTree.JGSY_NAME + "】编外人员花名册");
                     ExcelApp.SetCellValue(1, 2, 1, "下设机构");
                 }
                 ExcelApp.Save(savePath);
