@@ -990,6 +990,7 @@ namespace OrgCertificate.BusinessDataMange
 
                 DataTable xydb = null;
                 xydb = bll.GetXYInfoOfGonwry(jgsyTree.JGSY_CODE, jgsyTree.JGSY_TYPE,swhere);
+                xydb = new T_RY_JBXXService().TransitionDictValToText(xydb, jgsyTree.JGSY_TYPE, true);
                 gridView_XY.BeginDataUpdate();
                 this.gridControl_XY.DataSource = xydb;
                 gridView_XY.ClearSelection();
