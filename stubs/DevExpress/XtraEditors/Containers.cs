@@ -284,8 +284,34 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get { return appearance; } }
     }
 
+    /// <summary>
+    /// A form that, disposed while it runs as a dialog, ends its ShowDialog as on .NET. Mono's
+    /// modal loop does not end for a form whose window is gone (and leaves the forms it disabled
+    /// so), so the dialog is closed with Cancel and disposed once its ShowDialog returns.
+    /// </summary>
     public class XtraForm : Form
     {
+        private bool disposeAfterDialog;
+
+        public new DialogResult ShowDialog() { return ShowDialog(null); }
+
+        public new DialogResult ShowDialog(IWin32Window owner)
+        {
+            DialogResult result = base.ShowDialog(owner);
+            if (disposeAfterDialog) Dispose();
+            return result;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal)
+            {
+                disposeAfterDialog = true;
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            base.Dispose(disposing);
+        }
     }
 
     public static class XtraMessageBox
