@@ -83,10 +83,8 @@ namespace OrgCertificate.DataManage
                 txt_SYNSJGS.EditValue = sydsh.S_R_NSJG;
                 ApprovedOtherOrgCount.EditValue = sydsh.QTGZJGS;
                 OtherWorkOrgCount.EditValue = sydsh.QTGZJGSYS;
-                // These two boxes read QEBKBZRS and QEBKSYRY here but BZRS and SYRY in the
-                // approved branch, so the same boxes show different columns depending on the mode.
-                txt_SYBZS.EditValue = sydsh.QEBKBZRS;
-                txt_SYRY.EditValue = sydsh.QEBKSYRY;
+                txt_SYBZS.EditValue = sydsh.BZRS;
+                txt_SYRY.EditValue = sydsh.SYRY;
                 // The disposed quota is the sum of the five ZF_*_BZ columns; for example 3 + 2 + 0
                 // + 1 + 4 gives 10. The line below sums the matching ZF_*_ZZ columns the same way.
                 DisposedQuotaCount.EditValue = sydsh.ZF_GA_BZ + sydsh.ZF_JCY_BZ + sydsh.ZF_FY_BZ + sydsh.ZF_SF_BZ + sydsh.ZF_AQ_BZ;

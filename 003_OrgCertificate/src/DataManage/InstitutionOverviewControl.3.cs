@@ -196,8 +196,8 @@ namespace OrgCertificate.DataManage
                         SY_Dsh.S_R_NSJG = txt_SYNSJGS.Text.Trim() == "" ? 0 : int.Parse(txt_SYNSJGS.Text.Trim());                   //实有内设机构
                         SY_Dsh.QTGZJGS = ApprovedOtherOrgCount.Text.Trim() == "" ? 0 : int.Parse(ApprovedOtherOrgCount.Text.Trim());                       //其他工作机构数
                         SY_Dsh.QTGZJGSYS = OtherWorkOrgCount.Text.Trim() == "" ? 0 : int.Parse(OtherWorkOrgCount.Text.Trim());                   //实有其他工作机构数
-                        SY_Dsh.QEBKBZRS = txt_SYBZS.Text.Trim() == "" ? 0 : int.Parse(txt_SYBZS.Text.Trim());                 //全额宏科编制人数
-                        SY_Dsh.QEBKSYRY = txt_SYRY.Text.Trim() == "" ? 0 : int.Parse(txt_SYRY.Text.Trim());        //全额宏科实有人员
+                        SY_Dsh.BZRS = txt_SYBZS.Text.Trim() == "" ? 0 : int.Parse(txt_SYBZS.Text.Trim());                 //事业编制数
+                        SY_Dsh.SYRY = txt_SYRY.Text.Trim() == "" ? 0 : int.Parse(txt_SYRY.Text.Trim());        //实有人数
                         SY_Dsh.LDGBZS = LeaderPostCount.Text.Trim() == "" ? 0 : int.Parse(LeaderPostCount.Text.Trim());         //单位领导班子数
                         SY_Dsh.R_LDGBZS = txt_DWLDSYRS.Text.Trim() == "" ? 0 : int.Parse(txt_DWLDSYRS.Text.Trim());             //单位领导班子实有人数
                         #endregion
