@@ -42,10 +42,13 @@ INSERT INTO TABLES_INFO (TABLE_ID, TABLE_NAME, TABLE_DISPLAYLABLE, TABLE_IFEXPIN
  (123, 'bmldzs', '领导职数', '1'), (124, 'jgzn', '主要职责', '1'), (125, 't_ry_jbxx', '人员基本信息', '1'),
  (126, 't_bwry_jbxx', '编外人员', '1'), (127, 'tz_jgsy', '台账', '1'), (128, 'zgbmnsjg', '主管部门内设机构', '1'),
  (130, 'bzsyhz', '编制使用核准', '0'), (131, 'bzsyhz_bz', '编制使用核准明细', '0');
--- 字段信息: 每张表的全部字段,均参与上报(DECLARE_FLAG 1)、下发(SCONF_FLAG 1)和变更比较(FIELD_COMPARETYPE 1)
+-- 字段信息: 每张表的全部字段,均参与上报(DECLARE_FLAG 1)和下发(SCONF_FLAG 1);变更比较(FIELD_COMPARETYPE 1)只比
+-- 待审核表(表名_DSH)也有的字段,保存时自填的 UPDATE_TIME、UPDATE_UNIT 除外
 INSERT INTO FIELDS_INFO (FIELDS_INFO_ID, FIELD_NAME, FIELD_DISPLAYLABLE, FIELD_TYPE, FIELD_COMPARETYPE, DECLARE_FLAG, TABLE_ID,
   SCONF_FLAG)
- SELECT t.TABLE_ID * 1000 + p.cid, p.name, p.name, lower(p.type), '1', '1', t.TABLE_ID, '1'
+ SELECT t.TABLE_ID * 1000 + p.cid, p.name, p.name, lower(p.type),
+  CASE WHEN p.name IN ('UPDATE_TIME', 'UPDATE_UNIT') OR (EXISTS (SELECT 1 FROM sqlite_master WHERE name = upper(t.TABLE_NAME) || '_DSH')
+   AND NOT EXISTS (SELECT 1 FROM pragma_table_info(t.TABLE_NAME || '_dsh') d WHERE d.name = p.name)) THEN '0' ELSE '1' END, '1', t.TABLE_ID, '1'
  FROM TABLES_INFO t, pragma_table_info(t.TABLE_NAME) p;
 -- 数据标签: 1 = 上级下发/导入下级数据的表, 4 = 上报的表(按业务配置), 6 = 编制使用核准
 WITH u(id, pk) AS (VALUES (11, '21'), (28, '21'), (123, '21'), (124, '27'), (86, '28'), (2, '22'), (94, '22'),
