@@ -186,6 +186,40 @@ namespace OrgCertificate.Tests
             Assert.Empty(messages);
         }
 
+        [Fact]
+        public void Institution_overview_change_ends_its_dialog_and_lists_the_fields_changed()
+        {
+            const string code = "130000-12-90031";
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = code, JGSY_PARENT_CODE = DeptCode, DEP_CODE = "130000", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_SYSTEM_CODE = "03" });
+            DBHelperOleDb.ExecuteSql("UPDATE JGSY_COMMON SET JGSY_IFTS = '0'");
+            new SYService().Add(new SY { JGSY_CODE = code, MC = "测试事业单位", DEMC = "无", MC_GFJC = "测试所", MC_XGJC = "测试所", HYLB = "01", JGGG = "31", JFXS = "1", JGSX = "1", SYDWLX = "1", XTLB = "03",
+                JGBZWH = "冀编[2020]1号", JGBZWH_NEW = "冀编[2021]2号", FRZSH = "无", S_ZZJGDM = "无", INCORPORATOR = "张三", BZRS = 30, SYRY = 28 });
+            new LXFSService().Add(new LXFS { JGSY_CODE = code, LXFS_LXR = "张三" });
+            DBHelperOleDb.ExecuteSql("INSERT INTO DICT_CODE_LIB (CODE_NO, CODE_TYPE_NO, CODE_VALUE, CODE_CHIN_NAME) VALUES ('t1', 'z4', '31', '正处级'), ('t2', 'z9', '1', '公益一类'), ('t3', 'z3', '1', '公益类'), ('t4', 'z6', '1', '全额拨款'), ('t5', '40', '03', '政府')");
+            Global.InitDictCodeLib();
+            Form main = null;
+            BusinessDataChange dialog = null;
+            Assert.Single(OnUiThread(() =>
+            {
+                main = new Form();
+                main.Show();
+                dialog = new BusinessDataChange("tabZTQK", "", new JGSYTree { JGSY_CODE = code, JGSY_TYPE = "12", DEP_CODE = "130000" }, null, false, true);
+                dialog.Shown += (s, e) => dialog.BeginInvoke((Action)delegate
+                {
+                    Control overview = dialog.Controls[0];
+                    Field(overview, "txt_FDDBR").Text = "李四";
+                    Field(overview, "txt_KHYH").Text = "工商银行";
+                    // 确定 ends the dialog by disposing it.
+                    Click(overview, "btnSave_Click_1");
+                });
+                dialog.ShowDialog();
+            }));
+            Assert.True(dialog.IsDisposed);
+            Assert.True(main.Enabled);
+            DataRow row = Assert.Single(new BusinessYwManage().GetDshInfo("tabZTQK", code, "12", "").Rows.Cast<DataRow>());
+            Assert.Equal("BANK由\"\"变为\"工商银行\",INCORPORATOR由\"张三\"变为\"李四\"", row["变更内容"]);
+        }
+
         /// <summary>Runs the body on its own UI thread; message boxes it raises are closed and their texts kept.</summary>
         static List<string> OnUiThread(Action body)
         {
