@@ -144,6 +144,7 @@ namespace OrgCertificate.Tests
                 DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(history, "gridView1");
                 Assert.Equal(1, view.RowCount);
                 Assert.Equal("B-SENT", view.GetRowCellValue(0, "BNS_ID"));
+                Assert.True(view.Columns["BNS_ID"].Visible);
                 Assert.Equal("待受理", view.GetRowCellValue(0, "BNS_STATE"));
             });
             Assert.Empty(messages);
@@ -195,8 +196,6 @@ namespace OrgCertificate.Tests
             new SYService().Add(new SY { JGSY_CODE = code, MC = "测试事业单位", DEMC = "无", MC_GFJC = "测试所", MC_XGJC = "测试所", HYLB = "01", JGGG = "31", JFXS = "1", JGSX = "1", SYDWLX = "1", XTLB = "03",
                 JGBZWH = "冀编[2020]1号", JGBZWH_NEW = "冀编[2021]2号", FRZSH = "无", S_ZZJGDM = "无", INCORPORATOR = "张三", BZRS = 30, SYRY = 28 });
             new LXFSService().Add(new LXFS { JGSY_CODE = code, LXFS_LXR = "张三" });
-            DBHelperOleDb.ExecuteSql("INSERT INTO DICT_CODE_LIB (CODE_NO, CODE_TYPE_NO, CODE_VALUE, CODE_CHIN_NAME) VALUES ('t1', 'z4', '31', '正处级'), ('t2', 'z9', '1', '公益一类'), ('t3', 'z3', '1', '公益类'), ('t4', 'z6', '1', '全额拨款'), ('t5', '40', '03', '政府')");
-            Global.InitDictCodeLib();
             Form main = null;
             BusinessDataChange dialog = null;
             Assert.Single(OnUiThread(() =>
@@ -218,6 +217,55 @@ namespace OrgCertificate.Tests
             Assert.True(main.Enabled);
             DataRow row = Assert.Single(new BusinessYwManage().GetDshInfo("tabZTQK", code, "12", "").Rows.Cast<DataRow>());
             Assert.Equal("BANK由\"\"变为\"工商银行\",INCORPORATOR由\"张三\"变为\"李四\"", row["变更内容"]);
+        }
+
+        [Fact]
+        public void Withdrawing_a_revocation_removes_the_pending_rows_it_saved()
+        {
+            Assert.Equal(new[] { "message 新增台账成功,请在待审核信息中查看！", "saved 1,1,1,1,1,1", "message 确定要删除吗？", "message 成功删除待审核信息", "left 0,0,0,0,0,0" },
+                ExchangeTests.Run("withdraw"));
+        }
+
+        /// <summary>
+        /// 机构撤销 of a public institution with one person (its ledger page reads its layout from the
+        /// program's folder, so this runs in the program's process): 新增 saves the revocation, 删除
+        /// in its 待审核信息 withdraws it.
+        /// </summary>
+        internal static int Withdraw()
+        {
+            new BusinessTests();
+            const string unit = DeptCode + "-90022";
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = unit, JGSY_PARENT_CODE = DeptCode, JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1" });
+            new SYService().Add(new SY { JGSY_CODE = unit, MC = "测试事业单位" });
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "ry1", JGSY_CODE = unit, XM = "张三", STATES = "1" });
+            ExchangeTests.Answerer().Start();
+            Form host = new Form();
+            TZCX_BLDataList list = new TZCX_BLDataList();
+            host.Controls.Add(list);
+            host.Show();
+            Type parameter = typeof(ModuleControlBase).Assembly.GetType("OrgCertificate.DSHParameter");
+            list.InitData(Activator.CreateInstance(parameter, new JGSYTree { JGSY_CODE = unit, JGSY_NAME = "测试事业单位", JGSY_TYPE = "12" }, false, false, "tabTZCX", false, "", true, ""));
+            System.Windows.Forms.Timer filler = new System.Windows.Forms.Timer { Interval = 300 };
+            filler.Tick += delegate
+            {
+                frmTZ_EditAdd form = Application.OpenForms.OfType<frmTZ_EditAdd>().FirstOrDefault();
+                if (form == null || !form.Visible) return;
+                filler.Stop();
+                Field(form, "memo_TZMC").Text = "撤销测试事业单位";
+                Field(form, "txt_PZWH").Text = "冀机编办[2026]9号";
+                Field(form, "modelTZ").EditValue = new DateTime(2026, 3, 1);
+                Field(form, "cob_ZTC").EditValue = "2";
+                Click(form, "butSave_Click");
+            };
+            filler.Start();
+            Click(list, "btnEdit_Click");
+            string[] tables = { "BUSINESS", "SY_BD_DSH", "BMLDZS_BD_DSH", "SY_DSH", "JGSY_COMMON_DSH", "T_RY_JBXX_DSH" };
+            Func<string> counts = () => string.Join(",", tables.Select(t => DBHelperOleDb.GetSingle("select count(*) from " + t)));
+            Console.WriteLine("saved " + counts());
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Member(list, "gridView_DSHTZ")).FocusedRowHandle = 1;
+            Click(list, "OperateDelete_Click");
+            Console.WriteLine("left " + counts());
+            return 0;
         }
 
         /// <summary>Runs the body on its own UI thread; message boxes it raises are closed and their texts kept.</summary>
