@@ -45,10 +45,13 @@ INSERT INTO TABLES_INFO (TABLE_ID, TABLE_NAME, TABLE_DISPLAYLABLE, TABLE_IFEXPIN
  (130, 'bzsyhz', '编制使用核准', '0'), (131, 'bzsyhz_bz', '编制使用核准明细', '0'),
  (132, 'jgbzzsshb_bzz', '人员编制和领导职数审核表', '1'), (133, 'rybdqkb_bzz', '实有人员变更情况', '1'),
  (134, 'gongwy_bzz', '实有人员登记', '1'), (135, 'rybzsyk', '编制使用卡', '1'), (136, 'zbd', '核准单', '1');
--- 字段信息: 每张表的全部字段,均参与上报(DECLARE_FLAG 1)、下发(SCONF_FLAG 1)和变更比较(FIELD_COMPARETYPE 1)
+-- 字段信息: 每张表的全部字段,均参与上报(DECLARE_FLAG 1)和下发(SCONF_FLAG 1);变更比较(FIELD_COMPARETYPE 1)只比
+-- 待审核表(表名_DSH)也有的字段,保存时自填的 UPDATE_TIME、UPDATE_UNIT 除外
 INSERT INTO FIELDS_INFO (FIELDS_INFO_ID, FIELD_NAME, FIELD_DISPLAYLABLE, FIELD_TYPE, FIELD_COMPARETYPE, DECLARE_FLAG, TABLE_ID,
   SCONF_FLAG)
- SELECT t.TABLE_ID * 1000 + p.cid, p.name, p.name, lower(p.type), '1', '1', t.TABLE_ID, '1'
+ SELECT t.TABLE_ID * 1000 + p.cid, p.name, p.name, lower(p.type),
+  CASE WHEN p.name IN ('UPDATE_TIME', 'UPDATE_UNIT') OR (EXISTS (SELECT 1 FROM sqlite_master WHERE name = upper(t.TABLE_NAME) || '_DSH')
+   AND NOT EXISTS (SELECT 1 FROM pragma_table_info(t.TABLE_NAME || '_dsh') d WHERE d.name = p.name)) THEN '0' ELSE '1' END, '1', t.TABLE_ID, '1'
  FROM TABLES_INFO t, pragma_table_info(t.TABLE_NAME) p;
 -- 实有人员(8)的变更比较也用于人员基本信息(T_RY_JBXX)的修改(frmGONGWY_ZGBM): 其字段只参与比较,不上报不下发
 INSERT INTO FIELDS_INFO (FIELDS_INFO_ID, FIELD_NAME, FIELD_DISPLAYLABLE, FIELD_TYPE, FIELD_COMPARETYPE, DECLARE_FLAG, TABLE_ID,

@@ -188,6 +188,38 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Institution_overview_change_ends_its_dialog_and_lists_the_fields_changed()
+        {
+            const string code = "130000-12-90031";
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = code, JGSY_PARENT_CODE = DeptCode, DEP_CODE = "130000", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_STATES = "1", JGSY_SYSTEM_CODE = "03" });
+            DBHelperOleDb.ExecuteSql("UPDATE JGSY_COMMON SET JGSY_IFTS = '0'");
+            new SYService().Add(new SY { JGSY_CODE = code, MC = "测试事业单位", DEMC = "无", MC_GFJC = "测试所", MC_XGJC = "测试所", HYLB = "01", JGGG = "31", JFXS = "1", JGSX = "1", SYDWLX = "1", XTLB = "03",
+                JGBZWH = "冀编[2020]1号", JGBZWH_NEW = "冀编[2021]2号", FRZSH = "无", S_ZZJGDM = "无", INCORPORATOR = "张三", BZRS = 30, SYRY = 28 });
+            new LXFSService().Add(new LXFS { JGSY_CODE = code, LXFS_LXR = "张三" });
+            Form main = null;
+            BusinessDataChange dialog = null;
+            Assert.Single(OnUiThread(() =>
+            {
+                main = new Form();
+                main.Show();
+                dialog = new BusinessDataChange("tabZTQK", "", new JGSYTree { JGSY_CODE = code, JGSY_TYPE = "12", DEP_CODE = "130000" }, null, false, true);
+                dialog.Shown += (s, e) => dialog.BeginInvoke((Action)delegate
+                {
+                    Control overview = dialog.Controls[0];
+                    Field(overview, "txt_FDDBR").Text = "李四";
+                    Field(overview, "txt_KHYH").Text = "工商银行";
+                    // 确定 ends the dialog by disposing it.
+                    Click(overview, "btnSave_Click_1");
+                });
+                dialog.ShowDialog();
+            }));
+            Assert.True(dialog.IsDisposed);
+            Assert.True(main.Enabled);
+            DataRow row = Assert.Single(new BusinessYwManage().GetDshInfo("tabZTQK", code, "12", "").Rows.Cast<DataRow>());
+            Assert.Equal("BANK由\"\"变为\"工商银行\",INCORPORATOR由\"张三\"变为\"李四\"", row["变更内容"]);
+        }
+
+        [Fact]
         public void Withdrawing_a_revocation_removes_the_pending_rows_it_saved()
         {
             Assert.Equal(new[] { "message 新增台账成功,请在待审核信息中查看！", "saved 1,1,1,1,1,1", "message 确定要删除吗？", "message 成功删除待审核信息", "left 0,0,0,0,0,0" },
