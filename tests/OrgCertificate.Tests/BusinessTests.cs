@@ -116,7 +116,7 @@ namespace OrgCertificate.Tests
                 host.Show();
                 card.InitData(Parameter("B1"));
                 Assert.Equal("测试主管部门", Field(card, "txtJGSY_NAME").Text);
-                Assert.Equal("机构编制变更", Field(card, "txtBNS_TYPE").Text);
+                Assert.Equal("机构变更", Field(card, "txtBNS_TYPE").Text);
                 Assert.Equal("已办结", Field(card, "txtBNS_STATE").Text);
                 Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)Member(card, "gridViewTrack")).RowCount);
                 Control reply = (Control)Member(card, "groupControlYWSB");
@@ -136,16 +136,23 @@ namespace OrgCertificate.Tests
         public void History_lists_submitted_orders_only()
         {
             new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-OPEN", BNS_TYPE = "1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "1", BNS_STARTTIME = new DateTime(2026, 3, 1) });
-            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-SENT", BNS_TYPE = "1", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "2", BNS_STARTTIME = new DateTime(2026, 3, 2) });
+            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-SENT", BNS_TYPE = "2", JGSY_CODE = DeptCode, JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", BNS_STATE = "2", BNS_STARTTIME = new DateTime(2026, 3, 2) });
             List<string> messages = OnUiThread(() =>
             {
+                Panel host = new Panel();
                 ctrlBusinessHistory history = new ctrlBusinessHistory();
+                host.Controls.Add(history);
                 history.InitData(new ModuleArgs(new object[] { "业务历史" }));
                 DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(history, "gridView1");
                 Assert.Equal(1, view.RowCount);
                 Assert.Equal("B-SENT", view.GetRowCellValue(0, "BNS_ID"));
                 Assert.True(view.Columns["BNS_ID"].Visible);
                 Assert.Equal("待受理", view.GetRowCellValue(0, "BNS_STATE"));
+                // A staff change (type 2) is named by hb02 and opens under the 机构变更 screen.
+                Assert.Equal("人员变动", view.GetRowCellValue(0, "BNS_TYPE"));
+                Manager.LoadModuleManager();
+                Click(history, "btnView_Click");
+                Assert.Single(host.Controls.OfType<OrgCertificate.BusinessDataMange.ctrBusinessDataManageMain>());
             });
             Assert.Empty(messages);
         }
