@@ -270,6 +270,8 @@ namespace OrgCertificate.Tests
             Timer driver = new Timer { Interval = 500 };
             driver.Tick += delegate
             {
+                // A button of a form disabled by an open message box ignores PerformClick.
+                if (Application.OpenForms.Cast<Form>().Any(f => f != main && f.Modal)) return;
                 driver.Stop();
                 Field<SimpleButton>(main, "btnSystemManage").PerformClick();
                 TreeList menu = Field<TreeList>(main.splitContainerControl.Panel1.Controls[0], "treeMenuList");
