@@ -77,13 +77,15 @@ namespace OrgCertificate.Tests
         [Fact]
         public void Off_establishment_staff_exported_from_their_tab_are_imported_through_the_exchange_nodes()
         {
-            Assert.Equal(new[] { "message 导入人员信息成功", "message 导入人员信息成功", "listed 王五 男", "listed 赵六 女" },
-                ExchangeTests.Run("bwryimport").Where(l => l.StartsWith("listed ") || l.StartsWith("message 导入")).ToArray());
+            Assert.Equal(new[] { "message 导入人员信息成功", "message 导入人员信息成功", "stored 2 01 1985-03-07", "stored 1 01 1990-03-07",
+                    "message 第1个非在编人员“110101199003071234”的民族输入项不正确：火星族", "listed 王五 男", "listed 赵六 女" },
+                ExchangeTests.Run("bwryimport").Where(l => l.StartsWith("listed ") || l.StartsWith("stored ") || l.StartsWith("message 导入") || l.StartsWith("message 第")).ToArray());
         }
 
         /// <summary>
         /// A department and a public institution under it export their 非在编人员 on 编外人员情况; on a
-        /// database of their own the files are imported on 数据交换's two nodes and the tab lists the people.
+        /// database of their own the files are imported on 数据交换's two nodes (性别, 民族 stored as codes) and the tab
+        /// lists the people; a sheet with an unknown 民族 is refused.
         /// </summary>
         internal static int OffStaffImport()
         {
@@ -98,8 +100,8 @@ namespace OrgCertificate.Tests
             };
             ExchangeTests.NewDatabase("bwry");
             units();
-            new BIANWRYService().Add(new BIANWRY { bianwry_id = "b1", jgsy_code = codes[0], jgsy_type = "04", bianwry_szjg = codes[0], bianwry_name = "王五", bianwry_xb = "1", bianwry_sfzh = "110101199003071234" });
-            new BIANWRYService().Add(new BIANWRY { bianwry_id = "b2", jgsy_code = codes[1], jgsy_type = "12", bianwry_szjg = codes[1], bianwry_name = "赵六", bianwry_xb = "2", bianwry_sfzh = "110101198503071234" });
+            new BIANWRYService().Add(new BIANWRY { bianwry_id = "b1", jgsy_code = codes[0], jgsy_type = "04", bianwry_szjg = codes[0], bianwry_name = "王五", bianwry_xb = "1", bianwry_mz = "01", bianwry_csny = new DateTime(1990, 3, 7), bianwry_sfzh = "110101199003071234" });
+            new BIANWRYService().Add(new BIANWRY { bianwry_id = "b2", jgsy_code = codes[1], jgsy_type = "12", bianwry_szjg = codes[1], bianwry_name = "赵六", bianwry_xb = "2", bianwry_mz = "01", bianwry_csny = new DateTime(1985, 3, 7), bianwry_sfzh = "110101198503071234" });
             new JG_SYDW_USERService().Add(new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = codes[0], JG_SYDW_TYPE = "04", JS_USER_NAME = "tester", JS_USER_PASSWORD = "pw", JS_USER_ISVALID = "1" });
             Global.User = new JG_SYDW_USERService().GetModel("tester");
             if (new frmInitLoading().ShowDialog() != DialogResult.OK) return 1;
@@ -136,6 +138,16 @@ namespace OrgCertificate.Tests
                 StaffTests.Field<TextEdit>(panel2.Controls[0], "textPath").Text = files[i];
                 StaffTests.Field<SimpleButton>(panel2.Controls[0], "butImport").PerformClick();
             }
+            foreach (DataRow row in DBHelperOleDb.Query("select bianwry_xb, bianwry_mz, bianwry_csny from BIANWRY order by bianwry_sfzh").Tables[0].Rows)
+                Console.WriteLine("stored " + row[0] + " " + row[1] + " " + ((DateTime)row[2]).ToString("yyyy-MM-dd"));
+            ExcelEdit sheet = new ExcelEdit();
+            sheet.Open(files[0]);
+            sheet.SetCellValue(1, 3, 5, "火星族");
+            sheet.Save(files[0] = files[0].Replace(".xls", "-mz.xls"));
+            sheet.DisposeExcel();
+            menu.FocusedNode = ExchangeTests.MenuNode(menu, nodes[0]);
+            StaffTests.Field<TextEdit>(panel2.Controls[0], "textPath").Text = files[0];
+            StaffTests.Field<SimpleButton>(panel2.Controls[0], "butImport").PerformClick();
             StaffTests.Field<SimpleButton>(main, "btnDataManage").PerformClick();
             foreach (string code in codes)
             {
