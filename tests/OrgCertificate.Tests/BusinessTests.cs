@@ -216,7 +216,7 @@ namespace OrgCertificate.Tests
             Assert.True(dialog.IsDisposed);
             Assert.True(main.Enabled);
             DataRow row = Assert.Single(new BusinessYwManage().GetDshInfo("tabZTQK", code, "12", "").Rows.Cast<DataRow>());
-            Assert.Equal("BANK由\"\"变为\"工商银行\",INCORPORATOR由\"张三\"变为\"李四\"", row["变更内容"]);
+            Assert.Equal("基本账户由\"\"变为\"工商银行\",法人代表由\"张三\"变为\"李四\"", row["变更内容"]);
         }
 
         [Fact]

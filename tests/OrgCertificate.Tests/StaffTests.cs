@@ -120,14 +120,15 @@ namespace OrgCertificate.Tests
                 Field<SimpleButton>(form, "btnSave").PerformClick();
                 Field<TextEdit>(form, "txt_RYFL").Text = "领导人员";
                 Field<TextEdit>(form, "txt_JIGUAN").Text = "北京";
+                Field<LookUpEdit>(form, "txt_XB").EditValue = "2";
+                Field<TextEdit>(form, "txt_SFZH").Text = "110101198506151222";
                 Field<MemoEdit>(form, "txt_BZ").Text = "备注二";
                 Field<SimpleButton>(form, "btnSave").PerformClick();
             });
             Assert.Equal(new[] { "【人员分类】\r不能为空\r", "人员修改成功,请在待审核信息中查看！" }, messages);
             System.Data.DataRow pending = DBHelperOleDb.Query("select CHANGE_TYPE,JIGUAN,BZ,BZJFXS,RYFL,CHANGE_CONTENT from T_RY_JBXX_DSH where ID='p2'").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal(new object[] { "2", "北京", "备注二", "1", "10" }, pending.ItemArray.Take(5));
-            Assert.Contains("\"河北\"", (string)pending["CHANGE_CONTENT"]);
-            Assert.Contains("\"备注二\"", (string)pending["CHANGE_CONTENT"]);
+            Assert.Equal("性别由\"男\"变为\"女\",身份证号由\"110101198506151230\"变为\"110101198506151222\",籍贯由\"河北\"变为\"北京\",备注由\"备注一\"变为\"备注二\"", pending["CHANGE_CONTENT"]);
         }
 
         [Fact]
