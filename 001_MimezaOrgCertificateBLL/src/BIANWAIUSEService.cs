@@ -678,12 +678,12 @@ namespace Mimeza.OrgCertificate.BLL
                         }
                     }
                     //人员状态
-                    if (dr["bianwaiuse_sfzg"] != null && dr["bianwaiuse_sfzg"].ToString() != "")
+                    if (dr["bianwaiuse_post"] != null && dr["bianwaiuse_post"].ToString() != "")
                     {
-                        model = listDict.Find(match => match.CODE_TYPE_NO == "25704" && match.CODE_VALUE == dr["bianwaiuse_post"].ToString());
+                        model = listDict.Find(match => (match.CODE_TYPE_NO == "2201" || match.CODE_TYPE_NO == "2202" || match.CODE_TYPE_NO == "2203") && match.CODE_VALUE == dr["bianwaiuse_post"].ToString());
                         if (model != null)
                         {
-                            dr["bianwaiuse_sfzg"] = model.CODE_CHIN_NAME;
+                            dr["bianwaiuse_post"] = model.CODE_CHIN_NAME;
                             model = null;
                         }
                     }
