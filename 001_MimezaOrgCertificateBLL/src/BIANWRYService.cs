@@ -108,8 +108,8 @@ namespace Mimeza.OrgCertificate.BLL
         /// <returns></returns>
         public DataSet GetBBWRYList(string strWhere, string JGSY_TYPE)
         {
-            // The type is padded so that "5" matches case "05". Only the listed types pick a
-            // query; any other type leaves ds as a new DataSet with no tables.
+            // The type is padded so that "5" matches case "05". Types 05 and 06 pick the SYDW
+            // query; every other type falls to the ZGBM query.
             JGSY_TYPE = JGSY_TYPE.PadLeft(2, '0');
             DataSet ds = new DataSet();
             switch (JGSY_TYPE)
@@ -120,6 +120,7 @@ namespace Mimeza.OrgCertificate.BLL
                 case "04":
                 case "10":
                 case "11":
+                default:
                     ds = dal.GetZGBM_BWRYList(strWhere);
                     break;
                 case "05":
@@ -482,13 +483,13 @@ namespace Mimeza.OrgCertificate.BLL
                             dictCodeModel = null;
                         }
                     }
-                    //是否专干
-                    if (dr["bianwry_sfzg"] != null && dr["bianwry_sfzg"].ToString() != "")
+                    //岗位
+                    if (dr["bianwry_post"] != null && dr["bianwry_post"].ToString() != "")
                     {
-                        dictCodeModel = Global.listSFZG.Find(match => (match.CODE_VALUE == dr["bianwry_post"].ToString()));
+                        dictCodeModel = Global.listZGZT_ALL.Find(match => (match.CODE_VALUE == dr["bianwry_post"].ToString()));
                         if (dictCodeModel != null)
                         {
-                            dr["bianwry_sfzg"] = dictCodeModel.CODE_CHIN_NAME;
+                            dr["bianwry_post"] = dictCodeModel.CODE_CHIN_NAME;
                             dictCodeModel = null;
                         }
                     }
