@@ -149,7 +149,7 @@ namespace Mimeza.OrgCertificate.BLL
             // from it.
             DataColumn IsChecked = new DataColumn("IsChecked", Type.GetType("System.Boolean"));
             IsChecked.DefaultValue = false;
-            if (ds != null) ds.Tables[0].Columns.Add(IsChecked);
+            if (ds != null && ds.Tables.Count > 0) ds.Tables[0].Columns.Add(IsChecked);
             return ds;
         }
 
@@ -182,7 +182,7 @@ namespace Mimeza.OrgCertificate.BLL
             }
             DataColumn IsChecked = new DataColumn("IsChecked", Type.GetType("System.Boolean"));
             IsChecked.DefaultValue = false;
-            ds.Tables[0].Columns.Add(IsChecked);
+            if (ds != null && ds.Tables.Count > 0) ds.Tables[0].Columns.Add(IsChecked);
             return ds;
         }
 
