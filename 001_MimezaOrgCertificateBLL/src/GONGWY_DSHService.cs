@@ -792,8 +792,10 @@ namespace Mimeza.OrgCertificate.BLL
                 else
                     currJGSYType = jgsytype.PadLeft(2, '0');
 
+                string baseJGSYType = currJGSYType;
                 foreach (GONGWY_DSH gwyDSH in gwyDshlList)
                 {
+                    currJGSYType = baseJGSYType;
                     //单位
                     if (gwyDSH.JGSY_CODE != null)
                     {
@@ -801,27 +803,36 @@ namespace Mimeza.OrgCertificate.BLL
                         if (jgsy_common != null)
                         {
                             gwyDSH.JGSY_CODE = jgsy_common.JGSY_NAME;
-                            // From here on, currJGSYType is the unit's own type, unpadded, and it
-                            // carries over to later items whose unit lookup fails.
-                            currJGSYType = jgsy_common.JGSY_TYPE;
+                            // For this item, currJGSYType is the unit's own type, normalised the
+                            // same way as jgsytype.
+                            string unitType = jgsy_common.JGSY_TYPE;
+                            if (unitType == "10" || unitType == "3")
+                                currJGSYType = "01";
+                            else if (unitType == "11" || unitType == "4")
+                                currJGSYType = "02";
+                            else
+                                currJGSYType = unitType == null ? null : unitType.PadLeft(2, '0');
                         }
                     }
 
                     //性别
                     if (gwyDSH.GONGWY_XB != null && gwyDSH.GONGWY_XB.ToString() != "")
                     {
-                        // Find returns null when no entry matches, and reading CODE_CHIN_NAME then
-                        // throws. The catch returns the list with the items before it converted
-                        // and the rest untouched.
-                        gwyDSH.GONGWY_XB = listDict.Find(match => match.CODE_TYPE_NO == "32"
-                                               && match.CODE_VALUE == gwyDSH.GONGWY_XB.ToString()).CODE_CHIN_NAME;
+                        // Find returns null when no entry matches, and the code is then left as
+                        // it is.
+                        DICT_CODE_LIB xbDict = listDict.Find(match => match.CODE_TYPE_NO == "32"
+                                               && match.CODE_VALUE == gwyDSH.GONGWY_XB.ToString());
+                        if (xbDict != null)
+                            gwyDSH.GONGWY_XB = xbDict.CODE_CHIN_NAME;
                     }
 
                     //己方人员去留
                     if (gwyDSH.GONGWY_BZLB != null && gwyDSH.GONGWY_BZLB.ToString() != "")
                     {
-                        gwyDSH.GONGWY_BZLB = listBzzs.Find(match => match.DBZ_JGTYPE == currJGSYType
-                                               && match.DBZ_DICTVALUE == gwyDSH.GONGWY_BZLB.ToString()).DBZ_DICTNAME;
+                        DICT_BZZSMAPPING bzlbMapping = listBzzs.Find(match => match.DBZ_JGTYPE == currJGSYType
+                                               && match.DBZ_DICTVALUE == gwyDSH.GONGWY_BZLB.ToString());
+                        if (bzlbMapping != null)
+                            gwyDSH.GONGWY_BZLB = bzlbMapping.DBZ_DICTNAME;
                     }
                 }
 
@@ -860,10 +871,8 @@ namespace Mimeza.OrgCertificate.BLL
                     //单位所在机构
                     if (gwyTemlList[i].GONGWY_SZJG != null)
                     {
-                        // The presence check is on GONGWY_SZJG, but the lookup uses JGSY_CODE. A
-                        // null JGSY_CODE throws here, and the catch returns the list partly
-                        // converted.
-                        jgsy_common = jgsyService.GetModel(gwyTemlList[i].JGSY_CODE.ToString());
+                        // The presence check and the lookup both use GONGWY_SZJG.
+                        jgsy_common = jgsyService.GetModel(gwyTemlList[i].GONGWY_SZJG.ToString());
                         if (jgsy_common != null)
                         {
                             gwyTemlList[i].GONGWY_SZJG = jgsy_common.JGSY_NAME;
@@ -1058,13 +1067,14 @@ namespace Mimeza.OrgCertificate.BLL
             //定义时间变量：审核时间
             DateTime checkTime = System.DateTime.Now;
             string returnReason;    //返回的原因    
-            // One GONGWY instance is shared by every id in the loop. Transmit overwrites only the
+            // A fresh GONGWY instance is made for each id in the loop. Transmit overwrites only the
             // properties whose source value is non-null.
-            GONGWY gongwy = new GONGWY();
+            GONGWY gongwy;
             foreach (string id in DSHID)
             {
                 if (id != null)
                 {
+                    gongwy = new GONGWY();
                     // GetModel is assumed to return a record. If it returns null, the next line
                     // throws and the ids after it are not processed.
                     GONGWY_DSH model = dal.GetModel(id);
@@ -1278,14 +1288,12 @@ namespace Mimeza.OrgCertificate.BLL
             {
                 GWY_TAA_DSHService gwyTaaDshService = new GWY_TAA_DSHService();
                 List<GWY_TAA_DSH> gwyTaaDshModelList = gwyTaaDshService.GetModelList(string.Format(" and GDT_GWYID='{0}' and DSH_ID='{1}'", SqlEscape(gwyTaaDSH.GDT_GWYID), SqlEscape(gwyTaaDSH.DSH_ID)));
-                if (gwyTaaDshModelList != null && gwyTaaDshModelList.Count > 1)
+                if (gwyTaaDshModelList != null && gwyTaaDshModelList.Find(match => match.GDT_YEAR == gwyTaaDSH.GDT_YEAR) != null)
                 {
                     foreach (GWY_TAA_DSH gwyTaaDsh in gwyTaaDshModelList)
                     {
-                        // Find scans the whole pending list, so the condition does not depend on
-                        // the loop variable. When it holds, the row updated is the first row of
-                        // the enumeration.
-                        if (gwyTaaDshModelList.Find(match => match.GDT_YEAR == gwyTaaDSH.GDT_YEAR) != null)
+                        // The row updated is the first pending row whose year matches.
+                        if (gwyTaaDsh.GDT_YEAR == gwyTaaDSH.GDT_YEAR)
                         {
                             gwyTaaDsh.GDT_RATING = gwyTaaDSH.GDT_RATING;
                             gwyTaaDshService.Update(gwyTaaDsh);
