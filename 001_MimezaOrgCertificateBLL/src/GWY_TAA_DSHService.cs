@@ -221,12 +221,22 @@ namespace Mimeza.OrgCertificate.BLL
 
         void FindGonwyTaa(object obj)
         {
-            GWY_TAAService taaService = new GWY_TAAService();
-            object[] InArray = (object[])obj;
-            gongwyTaa = taaService.GetModel(InArray[0].ToString(), InArray[1].ToString());
-            // Releases the WaitOne in GetDshNDKHChangeInfo. The event is auto-reset, so exactly
-            // one waiter is released.
-            autoEvents[0].Set();
+            try
+            {
+                GWY_TAAService taaService = new GWY_TAAService();
+                object[] InArray = (object[])obj;
+                gongwyTaa = taaService.GetModel(InArray[0].ToString(), InArray[1].ToString());
+            }
+            catch (Exception)
+            {
+                gongwyTaa = null;
+            }
+            finally
+            {
+                // Releases the WaitOne in GetDshNDKHChangeInfo. The event is auto-reset, so exactly
+                // one waiter is released.
+                autoEvents[0].Set();
+            }
         }
         void FindGongwyTaaDsh(object obj)
         {
