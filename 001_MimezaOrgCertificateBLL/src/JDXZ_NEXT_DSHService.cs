@@ -174,9 +174,11 @@ namespace Mimeza.OrgCertificate.BLL
 					}
 					model.N_BEIZHU=dt.Rows[n]["N_BEIZHU"].ToString();
 					model.JGSY_STATES=dt.Rows[n]["JGSY_STATES"].ToString();
-					// This column is parsed with no empty check, so a null or empty value throws
-					// and stops the whole conversion.
-					model.N_STANDBY1=int.Parse(dt.Rows[n]["N_STANDBY1"].ToString());
+					// This column is parsed only when not empty, like the numeric columns above.
+					if(dt.Rows[n]["N_STANDBY1"].ToString()!="")
+					{
+						model.N_STANDBY1=int.Parse(dt.Rows[n]["N_STANDBY1"].ToString());
+					}
 					model.N_STANDBY2=dt.Rows[n]["N_STANDBY2"].ToString();
 					model.N_STANDBY3=dt.Rows[n]["N_STANDBY3"].ToString();
 					model.N_STANDBY4=dt.Rows[n]["N_STANDBY4"].ToString();
