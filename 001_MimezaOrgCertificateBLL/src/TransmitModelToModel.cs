@@ -118,6 +118,7 @@ namespace Mimeza.OrgCertificate.BLL
                     if (oldvalue == newvalue)
                         continue;
 
+                    fieldCodelib = (fieldinfo.FIELD_CODELIB == null ? "" : fieldinfo.FIELD_CODELIB);
                     sb.Append(fieldinfo.FIELD_DISPLAYLABLE + Conversion(oldvalue, newvalue, fieldCodelib, type));
                 }
                 if (sb.ToString().EndsWith(","))
@@ -366,7 +367,7 @@ namespace Mimeza.OrgCertificate.BLL
                                 // upper case can find their row.
                                 fieldinfo = listFieldInfo.Find(match => match.FIELD_NAME.ToUpper() == dicFieldObjNew.Key.ToString());
 
-                                if (fieldinfo.FIELD_COMPARETYPE == LogConstant.FieldComParaType ||fieldinfo.FIELD_COMPARETYPE=="4")
+                                if (fieldinfo != null && (fieldinfo.FIELD_COMPARETYPE == LogConstant.FieldComParaType ||fieldinfo.FIELD_COMPARETYPE=="4"))
                                 {
                                     string displayvalue = "";
                                     object objType = dicFieldObjOld[dicFieldObjNew.Key];
@@ -401,8 +402,8 @@ namespace Mimeza.OrgCertificate.BLL
                                                 displayvalue = Conversion(oldvalue, newvalue, fieldCodelib, type);
                                             }
 
-                                            if (displayvalue != null)
-                                                info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + displayvalue[0] + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + displayvalue[1] + "\",";
+                                            if (displayvalue.Length > 0)
+                                                info = info + fieldinfo.FIELD_DISPLAYLABLE + displayvalue;
                                             else
                                                 info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + oldvalue + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + newvalue + "\",";
                                             break;
@@ -412,8 +413,8 @@ namespace Mimeza.OrgCertificate.BLL
                                                 displayvalue = Conversion(oldvalue, newvalue, fieldCodelib, type);
                                             }
 
-                                            if (displayvalue != null)
-                                                info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + displayvalue[0] + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + displayvalue[1] + "\",";
+                                            if (displayvalue.Length > 0)
+                                                info = info + fieldinfo.FIELD_DISPLAYLABLE + displayvalue;
                                             else
                                             {
                                                 if ("1".Equals(oldvalue))
@@ -465,8 +466,8 @@ namespace Mimeza.OrgCertificate.BLL
                                                     displayvalue = Conversion(oldvalue, newvalue, fieldCodelib, type);
                                                 }
 
-                                                if (displayvalue != null)
-                                                    info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + displayvalue[0] + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + displayvalue[1] + "\",";
+                                                if (displayvalue.Length > 0)
+                                                    info = info + fieldinfo.FIELD_DISPLAYLABLE + displayvalue;
                                                 else
                                                     info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + oldvalue + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + newvalue + "\",";
 
@@ -478,8 +479,8 @@ namespace Mimeza.OrgCertificate.BLL
                                             {
                                                 displayvalue = Conversion(oldvalue, newvalue, fieldCodelib, type);
                                             }
-                                            if (displayvalue != null)
-                                                info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + displayvalue[0] + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + displayvalue[1] + "\",";
+                                            if (displayvalue.Length > 0)
+                                                info = info + fieldinfo.FIELD_DISPLAYLABLE + displayvalue;
                                             else if (!oldvalue.Trim().Equals(newvalue.Trim()))
                                                 info = info + fieldinfo.FIELD_DISPLAYLABLE + LogConstant.SYS_LOG_FROM + "\"" + oldvalue + "\"" + LogConstant.SYS_LOG_CHANGE + "\"" + newvalue + "\",";
 
@@ -618,8 +619,6 @@ namespace Mimeza.OrgCertificate.BLL
                     code = Global.listSYSTEMCODE.Find(match => match.SYSTEM_CODE == new_value);
 
 
-                    if (code != null)
-                        old_value = code.SYSTEM_CODE_NAME;
                     if (code != null)
                         new_value = code.SYSTEM_CODE_NAME;
                 }
