@@ -175,10 +175,9 @@ namespace Mimeza.OrgCertificate.BLL
 					{
                         model.UPDATE_UNIT=dt.Rows[n]["UPDATE_UNIT"].ToString();
 					}
-					// This column is tested but its value is never copied, so the model's EDITION
-					// keeps its default. The same holds for ZYJS, GQJN and HZ_NZ below.
 					if(dt.Rows[n]["EDITION"]!=null && dt.Rows[n]["EDITION"].ToString()!="")
 					{
+						model.EDITION=short.Parse(dt.Rows[n]["EDITION"].ToString());
 					}
 					if(dt.Rows[n]["SQ_PHONE"]!=null && dt.Rows[n]["SQ_PHONE"].ToString()!="")
 					{
@@ -218,9 +217,11 @@ namespace Mimeza.OrgCertificate.BLL
 					}
 					if(dt.Rows[n]["ZYJS"]!=null && dt.Rows[n]["ZYJS"].ToString()!="")
 					{
+						model.ZYJS=short.Parse(dt.Rows[n]["ZYJS"].ToString());
 					}
 					if(dt.Rows[n]["GQJN"]!=null && dt.Rows[n]["GQJN"].ToString()!="")
 					{
+						model.GQJN=short.Parse(dt.Rows[n]["GQJN"].ToString());
 					}
 					if(dt.Rows[n]["QTGW"]!=null && dt.Rows[n]["QTGW"].ToString()!="")
 					{
@@ -228,6 +229,7 @@ namespace Mimeza.OrgCertificate.BLL
 					}
 					if(dt.Rows[n]["HZ_NZ"]!=null && dt.Rows[n]["HZ_NZ"].ToString()!="")
 					{
+						model.HZ_NZ=short.Parse(dt.Rows[n]["HZ_NZ"].ToString());
 					}
 					if(dt.Rows[n]["CHECK_CBR"]!=null && dt.Rows[n]["CHECK_CBR"].ToString()!="")
 					{
