@@ -176,9 +176,12 @@ namespace Mimeza.OrgCertificate.BLL
                 ("SELECT A.CODE_CHIN_NAME FROM DICT_CODE_LIB AS  A  WHERE A.CODE_VALUE='{0}' AND A.CODE_TYPE_NO='3'", (strCondition ?? string.Empty).Replace("'", "''"));
             DataSet getJGLB = DBHelperOleDb.Query(sql.ToString());
             DataTable getJGLBTable = getJGLB.Tables[0];
-            // Rows[0] throws IndexOutOfRangeException when no dictionary entry matches the code
+            // An empty name is returned when no dictionary entry matches the code
             // under type '3'.
-            JGLBName = getJGLBTable.Rows[0][0].ToString();
+            if (getJGLBTable.Rows.Count > 0)
+            {
+                JGLBName = getJGLBTable.Rows[0][0].ToString();
+            }
             return JGLBName;
         }
         #endregion  ExtensionMethod
