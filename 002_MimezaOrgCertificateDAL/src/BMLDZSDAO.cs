@@ -916,10 +916,17 @@ namespace Mimeza.OrgCertificate.DAL
 			}
 		}
 
+		private static string EscapeSql(string value)
+		{
+			return value == null ? null : value.Replace("'", "''");
+		}
+
 		//得到空缺人数
 		public Mimeza.OrgCertificate.Model.BMLDZS GetRemainNumber(string JGSY_CODE, string nsJgsy_type,string BNS_ID)
 		{
             StringBuilder strSql = new StringBuilder();
+            JGSY_CODE = EscapeSql(JGSY_CODE);
+            BNS_ID = EscapeSql(BNS_ID);
             if (nsJgsy_type =="13")
             {
                 strSql.AppendFormat(SqlConfig.GetSql("DataManage.GetSYDWZSsys"), JGSY_CODE+"-6", BNS_ID, JGSY_CODE+"-6", BNS_ID, BNS_ID, JGSY_CODE, BNS_ID, JGSY_CODE, BNS_ID, BNS_ID);
