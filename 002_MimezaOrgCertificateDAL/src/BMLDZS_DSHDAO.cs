@@ -823,8 +823,25 @@ parameters[0].Value = JGSY_CODE;
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from BMLDZS_DSH ");
-			strSql.Append(" where JGSY_CODE in ("+JGSY_CODElist + ")  ");
-			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString());
+			List<OleDbParameter> parameters = new List<OleDbParameter>();
+			StringBuilder inList = new StringBuilder();
+			string[] codes = JGSY_CODElist.Split(',');
+			for (int i = 0; i < codes.Length; i++)
+			{
+				string code = codes[i].Trim();
+				if (code.Length >= 2 && code.StartsWith("'") && code.EndsWith("'"))
+				{
+					code = code.Substring(1, code.Length - 2).Replace("''", "'");
+				}
+				if (i > 0)
+				{
+					inList.Append(",");
+				}
+				inList.Append(":JGSY_CODE" + i);
+				parameters.Add(new OleDbParameter(":JGSY_CODE" + i, OleDbType.VarChar, 100) { Value = code });
+			}
+			strSql.Append(" where JGSY_CODE in (" + inList.ToString() + ")  ");
+			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parameters.ToArray());
 			if (rows > 0)
 			{
 				return true;
