@@ -973,7 +973,7 @@ namespace Mimeza.OrgCertificate.DAL
         {
 
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select BZSYHZ_BZ_ID,BNS_ID,JGSY_CODE,BZ_XZ,BZ_ZF,BZ_JGSY,BZ_QTSY,BZ_LL,BZ_GQ,BZ_QEBK,BZ_CEBT,BZ_JFZL,SY_XZ,SY_ZF,SY_JGSY,SY_QTSY,SY_LL,SY_GQ,SY_QEBK,SY_CEBT,SY_JFZL,NSQ_XZ,NSQ_ZF,NSQ_JGSY,NSQ_QTSY,NSQ_LL,NSQ_GQ,NSQ_QEBK,NSQ_CEBT,NSQ_JFZL,HZ_XZ,HZ_ZF,HZ_JGSY,HZ_QTSY,HZ_LL,HZ_GQ,HZ_QEBK,HZ_CEBT,HZ_JFZL,WSY_XZ,WSY_ZF,WSY_JGSY,WSY_QTSY,WSY_LL,WSY_GQ,WSY_QEBK,WSY_CEBT,WSY_JFZL,SYXE_XZ,SYXE_ZF,SYXE_JGSY,SYXE_QTSY,SYXE_LL,SYXE_GQ,SYXE_QEBK,SYXE_CEBT,SYXE_JFZL,STANDBY1,STANDBY2 from BZSYHZ_BZ ");
+            strSql.Append("select BZSYHZ_BZ_ID,BNS_ID,JGSY_CODE,BZ_XZ,BZ_ZF,BZ_JGSY,BZ_QTSY,BZ_LL,BZ_GQ,BZ_QEBK,BZ_CEBT,BZ_JFZL,SY_XZ,SY_ZF,SY_JGSY,SY_QTSY,SY_LL,SY_GQ,SY_QEBK,SY_CEBT,SY_JFZL,NSQ_XZ,NSQ_ZF,NSQ_JGSY,NSQ_QTSY,NSQ_LL,NSQ_GQ,NSQ_QEBK,NSQ_CEBT,NSQ_JFZL,HZ_XZ,HZ_ZF,HZ_JGSY,HZ_QTSY,HZ_LL,HZ_GQ,HZ_QEBK,HZ_CEBT,HZ_JFZL,WSY_XZ,WSY_ZF,WSY_JGSY,WSY_QTSY,WSY_LL,WSY_GQ,WSY_QEBK,WSY_CEBT,WSY_JFZL,SYXE_XZ,SYXE_ZF,SYXE_JGSY,SYXE_QTSY,SYXE_LL,SYXE_GQ,SYXE_QEBK,SYXE_CEBT,SYXE_JFZL,STANDBY1,STANDBY2,BZ_QYHGL,SY_QYHGL,NSQ_QYHGL,HZ_QYHGL,WSY_QYHGL,SYXE_QYHGL from BZSYHZ_BZ ");
             strSql.Append(" where BZSYHZ_BZ_ID=@BZSYHZ_BZ_ID ");
             OleDbParameter[] parameters = {
 					new OleDbParameter("@BZSYHZ_BZ_ID", OleDbType.VarChar,50)			};
@@ -1204,6 +1204,30 @@ namespace Mimeza.OrgCertificate.DAL
                 }
                 model.STANDBY1 = ds.Tables[0].Rows[0]["STANDBY1"].ToString();
                 model.STANDBY2 = ds.Tables[0].Rows[0]["STANDBY2"].ToString();
+                if (ds.Tables[0].Rows[0]["BZ_QYHGL"].ToString() != "")
+                {
+                    model.BZ_QYHGL = int.Parse(ds.Tables[0].Rows[0]["BZ_QYHGL"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["SY_QYHGL"].ToString() != "")
+                {
+                    model.SY_QYHGL = int.Parse(ds.Tables[0].Rows[0]["SY_QYHGL"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["NSQ_QYHGL"].ToString() != "")
+                {
+                    model.NSQ_QYHGL = int.Parse(ds.Tables[0].Rows[0]["NSQ_QYHGL"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["HZ_QYHGL"].ToString() != "")
+                {
+                    model.HZ_QYHGL = int.Parse(ds.Tables[0].Rows[0]["HZ_QYHGL"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["WSY_QYHGL"].ToString() != "")
+                {
+                    model.WSY_QYHGL = int.Parse(ds.Tables[0].Rows[0]["WSY_QYHGL"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["SYXE_QYHGL"].ToString() != "")
+                {
+                    model.SYXE_QYHGL = int.Parse(ds.Tables[0].Rows[0]["SYXE_QYHGL"].ToString());
+                }
                 return model;
             }
             else
