@@ -149,6 +149,11 @@ namespace Mimeza.OrgCertificate.DAL
                 parameterList.Add(new OleDbParameter("@DEP_CODE", OleDbType.VarChar, 100));
                 parameterList[parameterList.Count - 1].Value = model_dep_zbd.DEP_CODE;
             }
+            if (model_dep_zbd.DZ_YEAR != null)
+            {
+                parameterList.Add(new OleDbParameter("@WHERE_DZ_YEAR", OleDbType.VarChar, 10));
+                parameterList[parameterList.Count - 1].Value = model_dep_zbd.DZ_YEAR;
+            }
 
 
             strSql.Append("update DEP_ZBD set ");
@@ -162,6 +167,10 @@ namespace Mimeza.OrgCertificate.DAL
             }
 
             strSql.Append(" where DEP_CODE=@DEP_CODE ");
+            if (model_dep_zbd.DZ_YEAR != null)
+            {
+                strSql.Append(" and DZ_YEAR=@WHERE_DZ_YEAR ");
+            }
             int rows = DBHelperOleDb.ExecuteSql(strSql.ToString(), parameterList.ToArray());
             if (rows > 0)
             {
