@@ -1247,8 +1247,15 @@ namespace Mimeza.OrgCertificate.DAL
             {
                 strForUpdateSet += "GONGWY_JSBZ = @GONGWY_JSBZ,";
 
-                oleDbParameterList.Add(new OleDbParameter("@GONGWY_JSBZ", OleDbType.VarChar, 10));
+                oleDbParameterList.Add(new OleDbParameter("@GONGWY_JSBZ", OleDbType.VarChar, 1000));
                 oleDbParameterList[oleDbParameterList.Count - 1].Value = model.GONGWY_JSBZ;
+            }
+            if (model.GONGWY_HJBZ != null)
+            {
+                strForUpdateSet += "GONGWY_HJBZ = @GONGWY_HJBZ,";
+
+                oleDbParameterList.Add(new OleDbParameter("@GONGWY_HJBZ", OleDbType.VarChar, 1000));
+                oleDbParameterList[oleDbParameterList.Count - 1].Value = model.GONGWY_HJBZ;
             }
             if (model.GONGWY_ID != null)
             {
