@@ -1847,6 +1847,70 @@ namespace Mimeza.OrgCertificate.DAL
                 {
                     model.rybzsykh = ds.Tables[0].Rows[0]["rybzsykh"].ToString();
                 }
+                if (ds.Tables[0].Rows[0]["GONGWY_RYBH"] != null && ds.Tables[0].Rows[0]["GONGWY_RYBH"].ToString() != "")
+                {
+                    model.GONGWY_RYBH = ds.Tables[0].Rows[0]["GONGWY_RYBH"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_ISPY"] != null && ds.Tables[0].Rows[0]["GONGWY_ISPY"].ToString() != "")
+                {
+                    model.GONGWY_ISPY = ds.Tables[0].Rows[0]["GONGWY_ISPY"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_FORMER"] != null && ds.Tables[0].Rows[0]["GONGWY_FORMER"].ToString() != "")
+                {
+                    model.GONGWY_FORMER = ds.Tables[0].Rows[0]["GONGWY_FORMER"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_RYSF"] != null && ds.Tables[0].Rows[0]["GONGWY_RYSF"].ToString() != "")
+                {
+                    model.GONGWY_RYSF = ds.Tables[0].Rows[0]["GONGWY_RYSF"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_XL2"] != null && ds.Tables[0].Rows[0]["GONGWY_XL2"].ToString() != "")
+                {
+                    model.GONGWY_XL2 = ds.Tables[0].Rows[0]["GONGWY_XL2"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_ZHUANYE2"] != null && ds.Tables[0].Rows[0]["GONGWY_ZHUANYE2"].ToString() != "")
+                {
+                    model.GONGWY_ZHUANYE2 = ds.Tables[0].Rows[0]["GONGWY_ZHUANYE2"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_XW2"] != null && ds.Tables[0].Rows[0]["GONGWY_XW2"].ToString() != "")
+                {
+                    model.GONGWY_XW2 = ds.Tables[0].Rows[0]["GONGWY_XW2"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_BYSJ2"] != null && ds.Tables[0].Rows[0]["GONGWY_BYSJ2"].ToString() != "")
+                {
+                    model.GONGWY_BYSJ2 = DateTime.Parse(ds.Tables[0].Rows[0]["GONGWY_BYSJ2"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_YLBX"] != null && ds.Tables[0].Rows[0]["GONGWY_YLBX"].ToString() != "")
+                {
+                    model.GONGWY_YLBX = ds.Tables[0].Rows[0]["GONGWY_YLBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_YILBX"] != null && ds.Tables[0].Rows[0]["GONGWY_YILBX"].ToString() != "")
+                {
+                    model.GONGWY_YILBX = ds.Tables[0].Rows[0]["GONGWY_YILBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_SHENGYBX"] != null && ds.Tables[0].Rows[0]["GONGWY_SHENGYBX"].ToString() != "")
+                {
+                    model.GONGWY_SHENGYBX = ds.Tables[0].Rows[0]["GONGWY_SHENGYBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_GSBX"] != null && ds.Tables[0].Rows[0]["GONGWY_GSBX"].ToString() != "")
+                {
+                    model.GONGWY_GSBX = ds.Tables[0].Rows[0]["GONGWY_GSBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_SYBX"] != null && ds.Tables[0].Rows[0]["GONGWY_SYBX"].ToString() != "")
+                {
+                    model.GONGWY_SYBX = ds.Tables[0].Rows[0]["GONGWY_SYBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_POST"] != null && ds.Tables[0].Rows[0]["GONGWY_POST"].ToString() != "")
+                {
+                    model.GONGWY_POST = ds.Tables[0].Rows[0]["GONGWY_POST"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_JSBZ"] != null && ds.Tables[0].Rows[0]["GONGWY_JSBZ"].ToString() != "")
+                {
+                    model.GONGWY_JSBZ = ds.Tables[0].Rows[0]["GONGWY_JSBZ"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_HJBZ"] != null && ds.Tables[0].Rows[0]["GONGWY_HJBZ"].ToString() != "")
+                {
+                    model.GONGWY_HJBZ = ds.Tables[0].Rows[0]["GONGWY_HJBZ"].ToString();
+                }
 
                 return model;
             }
