@@ -315,8 +315,9 @@ namespace Mimeza.OrgCertificate.DAL
 			StringBuilder strSql=new StringBuilder();
             strSql.Append("select HYFL_NAME,HYFL_CODE,HYFL_PARENT_CODE,HYFL_CODECLASS,HYFL_DESP,hyfl_order, hyfl_standby1 ");
 			strSql.Append(" FROM HYFL ");
-			strSql.Append(" where 1=1 order by  hyfl_code ");
+			strSql.Append(" where 1=1 ");
 			strSql.Append(strWhere);
+			strSql.Append(" order by  hyfl_code ");
 			return DBHelperOleDb.Query(strSql.ToString());
 		}
 		#endregion  BasicMethod
