@@ -656,7 +656,12 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from JDXZ_NEXT_DSH ");
-			strSql.Append(" where JGSY_CODE in ("+JGSY_CODElist + ")  ");
+			StringBuilder codes=new StringBuilder();
+			foreach (string code in JGSY_CODElist.Split(','))
+			{
+				codes.Append("'"+EscapeSql(code.Trim().Trim('\''))+"',");
+			}
+			strSql.Append(" where JGSY_CODE in ("+codes.ToString().TrimEnd(',') + ")  ");
 			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString());
 			if (rows > 0)
 			{
