@@ -1208,11 +1208,12 @@ namespace Mimeza.OrgCertificate.DAL
         public int UpdateThisOrganizationValue(System.Collections.Hashtable htParam)
         {
             int result;
-            string strSql = @"UPDATE BZSYHZ_BZ AS A SET A.NSQ_QEBK=@NSQ_QEBK,A.NSQ_CEBT=@NSQ_CEBT,A.NSQ_JFZL=@NSQ_JFZL WHERE A.JGSY_CODE='130200-03-00044'";
+            string strSql = @"UPDATE BZSYHZ_BZ AS A SET A.NSQ_QEBK=@NSQ_QEBK,A.NSQ_CEBT=@NSQ_CEBT,A.NSQ_JFZL=@NSQ_JFZL WHERE A.JGSY_CODE=@JGSY_CODE";
             OleDbParameter[] parameters = {
 					new OleDbParameter("@NSQ_QEBK", htParam["NSQ_QEBK"].ToString()),
 					new OleDbParameter("@NSQ_CEBT", htParam["NSQ_CEBT"].ToString()),
-					new OleDbParameter("@NSQ_JFZL", htParam["NSQ_JFZL"].ToString()) };
+					new OleDbParameter("@NSQ_JFZL", htParam["NSQ_JFZL"].ToString()),
+					new OleDbParameter("@JGSY_CODE", htParam["JGSY_CODE"].ToString()) };
             return result = DBHelperOleDb.ExecuteSql(strSql, parameters);
         }
 
