@@ -329,6 +329,10 @@ namespace Mimeza.OrgCertificate.DAL
                 {
                     model.JGSY_CODE = ds.Tables[0].Rows[0]["JGSY_CODE"].ToString();
                 }
+                if (ds.Tables[0].Rows[0]["BNS_ID"] != null && ds.Tables[0].Rows[0]["BNS_ID"].ToString() != "")
+                {
+                    model.BNS_ID = ds.Tables[0].Rows[0]["BNS_ID"].ToString();
+                }
                 if (ds.Tables[0].Rows[0]["JGZN_DESP"] != null && ds.Tables[0].Rows[0]["JGZN_DESP"].ToString() != "")
                 {
                     model.JGZN_DESP = ds.Tables[0].Rows[0]["JGZN_DESP"].ToString();
@@ -379,6 +383,10 @@ namespace Mimeza.OrgCertificate.DAL
                 if (ds.Tables[0].Rows[0]["JGSY_CODE"] != null && ds.Tables[0].Rows[0]["JGSY_CODE"].ToString() != "")
                 {
                     model.JGSY_CODE = ds.Tables[0].Rows[0]["JGSY_CODE"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["BNS_ID"] != null && ds.Tables[0].Rows[0]["BNS_ID"].ToString() != "")
+                {
+                    model.BNS_ID = ds.Tables[0].Rows[0]["BNS_ID"].ToString();
                 }
                 if (ds.Tables[0].Rows[0]["JGZN_DESP"] != null && ds.Tables[0].Rows[0]["JGZN_DESP"].ToString() != "")
                 {
