@@ -205,7 +205,7 @@ namespace Mimeza.OrgCertificate.DAL
                 strSql.Append(strSet.ToString());
             }
             
-            strSql.Append(" where ");
+            strSql.Append(" where 1=1 ");
             int rows = DBHelperOleDb.ExecuteSql(strSql.ToString(), parameterList.ToArray());
             if (rows > 0)
             {
@@ -225,7 +225,7 @@ namespace Mimeza.OrgCertificate.DAL
 			
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from JG_SYDW_USER ");
-			strSql.Append(" where ");
+			strSql.Append(" where 1=1 ");
 			OleDbParameter[] parameters = {
 			};
 
