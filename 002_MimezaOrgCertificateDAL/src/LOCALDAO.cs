@@ -476,8 +476,31 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from LOCAL ");
-            strSql.Append(" where JGSY_CODE in (" + JGSY_CODElist + ")  ");
-            int rows = DBHelperOleDb.ExecuteSql(strSql.ToString());
+            System.Collections.Generic.List<OleDbParameter> parameters = new System.Collections.Generic.List<OleDbParameter>();
+            StringBuilder inList = new StringBuilder();
+            foreach (string item in JGSY_CODElist.Split(','))
+            {
+                string code = item.Trim();
+                if (code == "")
+                {
+                    continue;
+                }
+                if (code.Length >= 2 && code.StartsWith("'") && code.EndsWith("'"))
+                {
+                    code = code.Substring(1, code.Length - 2).Replace("''", "'");
+                }
+                string name = ":JGSY_CODE" + parameters.Count;
+                if (inList.Length > 0)
+                {
+                    inList.Append(",");
+                }
+                inList.Append(name);
+                OleDbParameter parameter = new OleDbParameter(name, OleDbType.VarChar, 100);
+                parameter.Value = code;
+                parameters.Add(parameter);
+            }
+            strSql.Append(" where JGSY_CODE in (" + inList.ToString() + ")  ");
+            int rows = DBHelperOleDb.ExecuteSql(strSql.ToString(), parameters.ToArray());
             if (rows > 0)
             {
                 return true;
