@@ -632,7 +632,7 @@ namespace Mimeza.OrgCertificate.DAL
         public DataSet GetZGXSMergerList(string strWhereLocal, string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("(select ''as BD_ID, '' as MC,'' as PZWH,'当前总数' as L_TOPICWORDS,   null as SHIJIAN,N_A_OG2 as L_A_OG2,QTGZJGS,N_A_XZ_ST+N_A_GQ+N_A_JGQT as L_A_ZJ,N_A_XZ_ST as L_A_XZ_ST, N_A_GQ as L_R_GQ,N_A_JGQT as L_A_JGQT,N_A_L1_NU as L_A_L1_NU, N_A_L2_NU as L_A_L2_NU from [lo_next] ");
+            strSql.Append("(select ''as BD_ID, '' as MC,'' as PZWH,'当前总数' as L_TOPICWORDS,   null as SHIJIAN,N_A_OG2 as L_A_OG2,QTGZJGS,N_A_XZ_ST+N_A_GQ+N_A_JGQT as L_A_ZJ,N_A_XZ_ST as L_A_XZ_ST, N_A_GQ as L_A_GQ,N_A_JGQT as L_A_JGQT,N_A_L1_NU as L_A_L1_NU, N_A_L2_NU as L_A_L2_NU from [lo_next] ");
             strSql.Append(strWhereLocal);
             strSql.Append(") union all (");
             strSql.Append("select BD_ID, MC,PZWH,(select D.CODE_CHIN_NAME  from DICT_CODE_LIB  D where D.CODE_VALUE =LOCAL_BD.L_TOPICWORDS and D.CODE_TYPE_NO='60' and CODE_VALUE<>'') as L_TOPICWORDS,");
