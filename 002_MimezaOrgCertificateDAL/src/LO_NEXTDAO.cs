@@ -511,6 +511,14 @@ namespace Mimeza.OrgCertificate.DAL
                 {
                     model.JGSY_STATES=ds.Tables[0].Rows[0]["JGSY_STATES"].ToString();
                 }
+                if(ds.Tables[0].Rows[0]["N_STANDBY1"]!=null )
+                {
+                    model.N_STANDBY1=ds.Tables[0].Rows[0]["N_STANDBY1"].ToString();
+                }
+                if(ds.Tables[0].Rows[0]["N_STANDBY2"]!=null )
+                {
+                    model.N_STANDBY2=ds.Tables[0].Rows[0]["N_STANDBY2"].ToString();
+                }
                 if(ds.Tables[0].Rows[0]["N_STANDBY3"]!=null )
                 {
                     model.N_STANDBY3=ds.Tables[0].Rows[0]["N_STANDBY3"].ToString();
