@@ -61,20 +61,22 @@ namespace Mimeza.OrgCertificate.DAL
 			strSql.Append("CONTENT=:CONTENT,");
 			strSql.Append("CRTIME=:CRTIME,");
 			strSql.Append("LUTIME=:LUTIME");
-			strSql.Append(" where ");
+			strSql.Append(" where ID=:ID");
 			OleDbParameter[] parameters = {
 					new OleDbParameter(":ID", OleDbType.VarChar,32),
 					new OleDbParameter(":JGSY_CODE", OleDbType.VarChar,100),
 					new OleDbParameter(":TYPE", OleDbType.VarChar,2),
 					new OleDbParameter(":CONTENT", OleDbType.VarChar,4000),
 					new OleDbParameter(":CRTIME", OleDbType.Date),
-					new OleDbParameter(":LUTIME", OleDbType.Date)};
+					new OleDbParameter(":LUTIME", OleDbType.Date),
+					new OleDbParameter(":ID", OleDbType.VarChar,32)};
 			parameters[0].Value = model.ID;
 			parameters[1].Value = model.JGSY_CODE;
 			parameters[2].Value = model.TYPE;
 			parameters[3].Value = model.CONTENT;
 			parameters[4].Value = model.CRTIME;
 			parameters[5].Value = model.LUTIME;
+			parameters[6].Value = model.ID;
 
 			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
