@@ -302,7 +302,7 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append("select MEMO_ID,JGSY_CODE,TYPE,CONTENT,CRTIME,LUTIME,DSH_ID,BNS_ID from MEMO_DSH ");
+			strSql.Append("select MEMO_ID,JGSY_CODE,TYPE,CONTENT,CRTIME,LUTIME,DSH_ID,BNS_ID,CHANGE_TYPE,CHANGE_CONTENT from MEMO_DSH ");
 			strSql.Append(" where DSH_ID=:DSH_ID ");
 			OleDbParameter[] parameters = {
 					new OleDbParameter(":DSH_ID", OleDbType.VarChar,36)			};
@@ -343,6 +343,14 @@ namespace Mimeza.OrgCertificate.DAL
 				if(ds.Tables[0].Rows[0]["BNS_ID"]!=null)
 				{
 					model.BNS_ID=ds.Tables[0].Rows[0]["BNS_ID"].ToString();
+				}
+				if(ds.Tables[0].Rows[0]["CHANGE_TYPE"]!=null)
+				{
+					model.CHANGE_TYPE=ds.Tables[0].Rows[0]["CHANGE_TYPE"].ToString();
+				}
+				if(ds.Tables[0].Rows[0]["CHANGE_CONTENT"]!=null)
+				{
+					model.CHANGE_CONTENT=ds.Tables[0].Rows[0]["CHANGE_CONTENT"].ToString();
 				}
 				return model;
 			}
