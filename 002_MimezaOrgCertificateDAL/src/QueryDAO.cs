@@ -40,8 +40,8 @@ namespace Mimeza.OrgCertificate.DAL
             }
             if (!string.IsNullOrEmpty(byxx))
             {
-                strSql.Append(" and GONGWY_ZHUANYE like @GONGWY_ZHUANYE");
-                param.Add(new OleDbParameter("@GONGWY_ZHUANYE", "%" + byxx + "%"));
+                strSql.Append(" and GONGWY_BYXX like @GONGWY_BYXX");
+                param.Add(new OleDbParameter("@GONGWY_BYXX", "%" + byxx + "%"));
             }
             return DBHelperOleDb.Query(strSql.ToString(), param.ToArray());
         }
@@ -72,8 +72,8 @@ namespace Mimeza.OrgCertificate.DAL
             }
             if (!string.IsNullOrEmpty(byxx))
             {
-                strSql.Append(" and GONGWY_ZHUANYE like @GONGWY_ZHUANYE");
-                param.Add(new OleDbParameter("@GONGWY_ZHUANYE", "%" + byxx + "%"));
+                strSql.Append(" and GONGWY_BYXX like @GONGWY_BYXX");
+                param.Add(new OleDbParameter("@GONGWY_BYXX", "%" + byxx + "%"));
             }
             return DBHelperOleDb.Query(strSql.ToString(), param.ToArray());
         }
@@ -104,8 +104,8 @@ namespace Mimeza.OrgCertificate.DAL
             }
             if (!string.IsNullOrEmpty(byxx))
             {
-                strSql.Append(" and GONGWY_ZHUANYE like @GONGWY_ZHUANYE");
-                param.Add(new OleDbParameter("@GONGWY_ZHUANYE", "%" + byxx + "%"));
+                strSql.Append(" and GONGWY_BYXX like @GONGWY_BYXX");
+                param.Add(new OleDbParameter("@GONGWY_BYXX", "%" + byxx + "%"));
             }
             return DBHelperOleDb.Query(strSql.ToString(), param.ToArray());
         }
@@ -139,8 +139,8 @@ namespace Mimeza.OrgCertificate.DAL
             }
             if (!string.IsNullOrEmpty(byxx))
             {
-                strSql.Append(" and GONGWY_ZHUANYE like @GONGWY_ZHUANYE");
-                param.Add(new OleDbParameter("@GONGWY_ZHUANYE", "%" + byxx + "%"));
+                strSql.Append(" and GONGWY_BYXX like @GONGWY_BYXX");
+                param.Add(new OleDbParameter("@GONGWY_BYXX", "%" + byxx + "%"));
             }
             return DBHelperOleDb.Query(strSql.ToString(), param.ToArray());
         }
