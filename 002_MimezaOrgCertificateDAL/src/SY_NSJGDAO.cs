@@ -563,13 +563,20 @@ namespace Mimeza.OrgCertificate.DAL
             }
         }
 
+        private static string EscapeSqlLiteral(string value)
+        {
+            return value == null ? value : value.Replace("'", "''");
+        }
+
         /// <summary>
         /// 获得剩余编制
         /// </summary>
         public Mimeza.OrgCertificate.Model.SY_NSJG GetRemainNumber(string JGSY_CODE, string BNS_ID)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.AppendFormat(Mimeza.OrgCertificate.Tools.SqlConfig.GetSql("DataManage.GetSYNSRemainNumber"), JGSY_CODE + "-6", BNS_ID, JGSY_CODE + "-6", BNS_ID, JGSY_CODE, BNS_ID, JGSY_CODE, BNS_ID);
+            string code = EscapeSqlLiteral(JGSY_CODE);
+            string bnsId = EscapeSqlLiteral(BNS_ID);
+            strSql.AppendFormat(Mimeza.OrgCertificate.Tools.SqlConfig.GetSql("DataManage.GetSYNSRemainNumber"), code + "-6", bnsId, code + "-6", bnsId, code, bnsId, code, bnsId);
             Mimeza.OrgCertificate.Model.SY_NSJG model = new Mimeza.OrgCertificate.Model.SY_NSJG();
             DataSet ds = DBHelperOleDb.Query(strSql.ToString());
             if (ds.Tables[0].Rows.Count > 0)
