@@ -132,7 +132,7 @@ namespace Mimeza.OrgCertificate.DAL
 			    strSql.Append(Str.ToString());
 			}
 
-			strSql.Append(" where ");
+			strSql.Append(" where 1=1 ");
 
 int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parameters.ToArray());
 			if (rows > 0)
@@ -152,7 +152,7 @@ int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parameters.ToArray());
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from Sys_DataFlow ");
-			strSql.Append(" where ");
+			strSql.Append(" where 1=1 ");
 			OleDbParameter[] parameters = {
 			};
 
