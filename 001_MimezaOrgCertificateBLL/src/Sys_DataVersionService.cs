@@ -30,9 +30,9 @@ namespace Mimeza.OrgCertificate.BLL
         /// <summary>
         /// 删除一条数据
         /// </summary>
-        public bool Delete()
+        public bool Delete(string jgsyCode)
         {
-            return dal.Delete();
+            return dal.Delete(jgsyCode);
         }
 		/// <summary>
 		/// 得到一个对象实体

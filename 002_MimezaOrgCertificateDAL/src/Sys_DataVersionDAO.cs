@@ -126,13 +126,14 @@ namespace Mimeza.OrgCertificate.DAL
 		/// <summary>
 		/// 删除一条数据
 		/// </summary>
-		public bool  Delete()
+		public bool  Delete(string jgsyCode)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from Sys_DataVersion ");
-			strSql.Append(" where ");
+			strSql.Append(" where jgsy_code=@jgsy_code");
             OleDbParameter[] param = new OleDbParameter[] {
-			};
+					new OleDbParameter("@jgsy_code", OleDbType.VarChar,100)			};
+            param[0].Value = jgsyCode;
 
             int rows = DBHelperOleDb.ExecuteSql(strSql.ToString(), param);
 			if (rows > 0)
