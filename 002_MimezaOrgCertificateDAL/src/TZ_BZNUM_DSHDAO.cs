@@ -545,6 +545,13 @@ namespace Mimeza.OrgCertificate.DAL
 				parameterList.Add(new OleDbParameter("@N70", OleDbType.Integer,4));
 				parameterList[parameterList.Count - 1].Value = model.N70;
 			}
+			if (model.N71 != null)
+			{
+				strSql1.Append("N71,");
+				strSql2.Append("@N71,");
+				parameterList.Add(new OleDbParameter("@N71", OleDbType.Integer,4));
+				parameterList[parameterList.Count - 1].Value = model.N71;
+			}
 			if (model.N72 != null)
 			{
 				strSql1.Append("N72,");
@@ -1119,7 +1126,7 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append("select TZ_JGSY_DSH_ID,TZ_ID,N1,N2,N3,N4,N5,N6,N7,N8,N9,N10,N11,N12,N13,N14,N15,N16,N17,N18,N19,N20,N21,N22,N23,N24,N25,N26,N27,N28,N29,N30,N31,N32,N33,N34,N35,N36,N37,N38,N39,N40,N41,N42,N43,N44,N45,N46,N47,N48,N49,N50,N51,N52,N53,N54,N55,N56,N57,N58,N59,N60,N61,N62,N63,N64,N65,N66,N67,N68,N69,N70 from TZ_BZNUM_DSH ");
+			strSql.Append("select TZ_JGSY_DSH_ID,TZ_ID,N1,N2,N3,N4,N5,N6,N7,N8,N9,N10,N11,N12,N13,N14,N15,N16,N17,N18,N19,N20,N21,N22,N23,N24,N25,N26,N27,N28,N29,N30,N31,N32,N33,N34,N35,N36,N37,N38,N39,N40,N41,N42,N43,N44,N45,N46,N47,N48,N49,N50,N51,N52,N53,N54,N55,N56,N57,N58,N59,N60,N61,N62,N63,N64,N65,N66,N67,N68,N69,N70,N72,N71 from TZ_BZNUM_DSH ");
 			strSql.Append(" where TZ_ID=@TZ_JGSY_DSH_ID ");
 			OleDbParameter[] parameters = {
 					new OleDbParameter("@TZ_JGSY_DSH_ID", OleDbType.VarChar,200)			};
@@ -1417,6 +1424,14 @@ namespace Mimeza.OrgCertificate.DAL
 				{
 					model.N70=int.Parse(ds.Tables[0].Rows[0]["N70"].ToString());
 				}
+				if(ds.Tables[0].Rows[0]["N71"]!=null && ds.Tables[0].Rows[0]["N71"].ToString()!="")
+				{
+					model.N71=int.Parse(ds.Tables[0].Rows[0]["N71"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["N72"]!=null && ds.Tables[0].Rows[0]["N72"].ToString()!="")
+				{
+					model.N72=int.Parse(ds.Tables[0].Rows[0]["N72"].ToString());
+				}
 				return model;
 			}
 			else
@@ -1432,7 +1447,7 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append("select TZ_JGSY_DSH_ID,TZ_ID,N1,N2,N3,N4,N5,N6,N7,N8,N9,N10,N11,N12,N13,N14,N15,N16,N17,N18,N19,N20,N21,N22,N23,N24,N25,N26,N27,N28,N29,N30,N31,N32,N33,N34,N35,N36,N37,N38,N39,N40,N41,N42,N43,N44,N45,N46,N47,N48,N49,N50,N51,N52,N53,N54,N55,N56,N57,N58,N59,N60,N61,N62,N63,N64,N65,N66,N67,N68,N69,N70 from TZ_BZNUM_DSH ");
+			strSql.Append("select TZ_JGSY_DSH_ID,TZ_ID,N1,N2,N3,N4,N5,N6,N7,N8,N9,N10,N11,N12,N13,N14,N15,N16,N17,N18,N19,N20,N21,N22,N23,N24,N25,N26,N27,N28,N29,N30,N31,N32,N33,N34,N35,N36,N37,N38,N39,N40,N41,N42,N43,N44,N45,N46,N47,N48,N49,N50,N51,N52,N53,N54,N55,N56,N57,N58,N59,N60,N61,N62,N63,N64,N65,N66,N67,N68,N69,N70,N72,N71 from TZ_BZNUM_DSH ");
 			strSql.Append(" where TZ_JGSY_DSH_ID=@TZ_JGSY_DSH_ID ");
 			OleDbParameter[] parameters = {
 					new OleDbParameter("@TZ_JGSY_DSH_ID", OleDbType.VarChar,200)			};
@@ -1729,6 +1744,14 @@ namespace Mimeza.OrgCertificate.DAL
 				if(ds.Tables[0].Rows[0]["N70"]!=null && ds.Tables[0].Rows[0]["N70"].ToString()!="")
 				{
 					model.N70=int.Parse(ds.Tables[0].Rows[0]["N70"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["N71"]!=null && ds.Tables[0].Rows[0]["N71"].ToString()!="")
+				{
+					model.N71=int.Parse(ds.Tables[0].Rows[0]["N71"].ToString());
+				}
+				if(ds.Tables[0].Rows[0]["N72"]!=null && ds.Tables[0].Rows[0]["N72"].ToString()!="")
+				{
+					model.N72=int.Parse(ds.Tables[0].Rows[0]["N72"].ToString());
 				}
 				return model;
 			}
