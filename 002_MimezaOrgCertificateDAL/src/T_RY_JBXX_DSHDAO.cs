@@ -971,11 +971,11 @@ namespace Mimeza.OrgCertificate.DAL
 					new OleDbParameter(":GWDJ", OleDbType.VarChar,10),
 					new OleDbParameter(":IF_CG", OleDbType.Integer,2),
 					new OleDbParameter(":BNS_ID", OleDbType.VarChar,32),
-					new OleDbParameter(":DSH_ID", OleDbType.VarChar,36),
 					new OleDbParameter(":RYBZSYKH", OleDbType.VarChar,36),
 					new OleDbParameter(":TZDH", OleDbType.VarChar,36),
 					new OleDbParameter(":ZYJSFLDZW", OleDbType.VarChar,10),
-					new OleDbParameter(":XZZFFLDZW", OleDbType.VarChar,10)
+					new OleDbParameter(":XZZFFLDZW", OleDbType.VarChar,10),
+					new OleDbParameter(":DSH_ID", OleDbType.VarChar,36)
 					};
 			parameters[0].Value = model.ID;
 			parameters[1].Value = model.DWLX;
@@ -1057,11 +1057,11 @@ namespace Mimeza.OrgCertificate.DAL
 			parameters[77].Value = model.GWDJ;
 			parameters[78].Value = model.IF_CG;
 			parameters[79].Value = model.BNS_ID;
-			parameters[80].Value = model.DSH_ID;
-			parameters[81].Value = model.RYBZSYKH;
-			parameters[82].Value = model.TZDH;
-			parameters[83].Value = model.ZYJSFLDZW;
-			parameters[84].Value = model.XZZFFLDZW;
+			parameters[80].Value = model.RYBZSYKH;
+			parameters[81].Value = model.TZDH;
+			parameters[82].Value = model.ZYJSFLDZW;
+			parameters[83].Value = model.XZZFFLDZW;
+			parameters[84].Value = model.DSH_ID;
 			
 			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
