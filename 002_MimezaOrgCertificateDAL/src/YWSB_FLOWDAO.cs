@@ -359,8 +359,18 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from YWSB_FLOW ");
-			strSql.Append(" where YWSB_FLOW_ID in ("+YWSB_FLOW_IDlist + ")  ");
-			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString());
+			string[] ids = YWSB_FLOW_IDlist.Split(',');
+			List<OleDbParameter> parmeter = new List<OleDbParameter>();
+			StringBuilder inList = new StringBuilder();
+			for (int i = 0; i < ids.Length; i++)
+			{
+				if (i > 0) inList.Append(",");
+				inList.Append("@YWSB_FLOW_ID" + i);
+				parmeter.Add(new OleDbParameter("@YWSB_FLOW_ID" + i, OleDbType.VarChar, 200));
+				parmeter[parmeter.Count - 1].Value = ids[i].Trim().Trim('\'');
+			}
+			strSql.Append(" where YWSB_FLOW_ID in (" + inList.ToString() + ")  ");
+			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parmeter.ToArray());
 			if (rows > 0)
 			{
 				return true;
