@@ -765,6 +765,7 @@ namespace Mimeza.OrgCertificate.DAL
 				}
 				if(ds.Tables[0].Rows[0]["EDITION"]!=null && ds.Tables[0].Rows[0]["EDITION"].ToString()!="")
 				{
+					model.EDITION=short.Parse(ds.Tables[0].Rows[0]["EDITION"].ToString());
 				}
 				if(ds.Tables[0].Rows[0]["SQ_PHONE"]!=null && ds.Tables[0].Rows[0]["SQ_PHONE"].ToString()!="")
 				{
@@ -804,9 +805,11 @@ namespace Mimeza.OrgCertificate.DAL
 				}
 				if(ds.Tables[0].Rows[0]["ZYJS"]!=null && ds.Tables[0].Rows[0]["ZYJS"].ToString()!="")
 				{
+					model.ZYJS=short.Parse(ds.Tables[0].Rows[0]["ZYJS"].ToString());
 				}
 				if(ds.Tables[0].Rows[0]["GQJN"]!=null && ds.Tables[0].Rows[0]["GQJN"].ToString()!="")
 				{
+					model.GQJN=short.Parse(ds.Tables[0].Rows[0]["GQJN"].ToString());
 				}
 				if(ds.Tables[0].Rows[0]["QTGW"]!=null && ds.Tables[0].Rows[0]["QTGW"].ToString()!="")
 				{
@@ -814,6 +817,7 @@ namespace Mimeza.OrgCertificate.DAL
 				}
 				if(ds.Tables[0].Rows[0]["HZ_NZ"]!=null && ds.Tables[0].Rows[0]["HZ_NZ"].ToString()!="")
 				{
+					model.HZ_NZ=short.Parse(ds.Tables[0].Rows[0]["HZ_NZ"].ToString());
 				}
 				if(ds.Tables[0].Rows[0]["CHECK_CBR"]!=null && ds.Tables[0].Rows[0]["CHECK_CBR"].ToString()!="")
 				{
@@ -905,7 +909,7 @@ namespace Mimeza.OrgCertificate.DAL
                 listPar.Add(new OleDbParameter("@dateEnd", dateEnd + " 23:59:59"));
             }
             sb.Append(sbSql);
-            sb.Append("order by SQ_DATE desc , YX_DH desc");
+            sb.Append(" order by SQ_DATE desc , YX_DH desc");
             return DBHelperOleDb.Query(sb.ToString(), listPar.ToArray());
         }
 		#endregion  BasicMethod
