@@ -246,6 +246,9 @@ namespace Mimeza.OrgCertificate.DAL
             List<OleDbParameter> list = new List<OleDbParameter>();
             if (model.JGSY_CODE != null)
             {
+                str = str + "JGSY_CODE=@JGSY_CODE,";
+                list.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar, 100));
+                list[list.Count - 1].Value = model.JGSY_CODE;
                 list.Add(new OleDbParameter("@JGSY_CODE", OleDbType.VarChar, 100));
                 list[list.Count - 1].Value = model.JGSY_CODE;
             }
