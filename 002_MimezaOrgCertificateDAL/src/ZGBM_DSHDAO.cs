@@ -230,6 +230,13 @@ namespace Mimeza.OrgCertificate.DAL
                 parameters.Add(new OleDbParameter("@ZGBM_QTJC", OleDbType.VarChar, 20));
                 parameters[parameters.Count - 1].Value = model.ZGBM_QTJC;
             }
+            if (model.ZGBM_JGBZTZBM != null)
+            {
+                Coure_type.Append("ZGBM_JGBZTZBM,");
+                Coure_value.Append("@ZGBM_JGBZTZBM,");
+                parameters.Add(new OleDbParameter("@ZGBM_JGBZTZBM", OleDbType.VarChar, 200));
+                parameters[parameters.Count - 1].Value = model.ZGBM_JGBZTZBM;
+            }
             if (Coure_type.ToString().EndsWith(","))
             {
                 Coure_type.Remove(Coure_type.ToString().Length - 1, 1);
@@ -554,7 +561,7 @@ namespace Mimeza.OrgCertificate.DAL
         {
 
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select DSH_ID,JGSY_CODE,ZGBM_DEMC,ZGBM_DSMC,ZGBM_JGJB,ZGBM_PZWH,ZGBM_JGXZ,ZGBM_LSDW,ZGBM_JGLB,ZGBM_ZZJGDMZH,ZGBM_NSJG_SUM,ZGBM_JGDWJG_SUM,ZGBM_JJJCJG_SUM,ZGBM_LGBJG_SUM,ZGBM_XSJG_SUM,ZGBM_JGBM,ZGBM_PCQH,ZGBM_ISINCLUDEMAINTZ,ZGBM_BANK,ZGBM_BANKACCOUNTS,ZGBM_INCORPORATOR,ZGBM_BYZD1,ZGBM_XGJC,ZGBM_JDRYS,ZGBM_JZRS,ZHOUZHUAN from ZGBM_DSH ");
+            strSql.Append("select DSH_ID,JGSY_CODE,ZGBM_DEMC,ZGBM_DSMC,ZGBM_JGJB,ZGBM_PZWH,ZGBM_JGXZ,ZGBM_LSDW,ZGBM_JGLB,ZGBM_ZZJGDMZH,ZGBM_NSJG_SUM,ZGBM_JGDWJG_SUM,ZGBM_JJJCJG_SUM,ZGBM_LGBJG_SUM,ZGBM_XSJG_SUM,ZGBM_JGBM,ZGBM_PCQH,ZGBM_ISINCLUDEMAINTZ,ZGBM_BANK,ZGBM_BANKACCOUNTS,ZGBM_INCORPORATOR,ZGBM_BYZD1,ZGBM_XGJC,ZGBM_QTJC,ZGBM_JGBZTZBM,ZGBM_JDRYS,ZGBM_JZRS,ZHOUZHUAN from ZGBM_DSH ");
             strSql.Append(" where DSH_ID=@DSH_ID ");
             OleDbParameter[] parameters = {
 					new OleDbParameter("@DSH_ID", OleDbType.VarChar,200)			};
@@ -667,6 +674,14 @@ namespace Mimeza.OrgCertificate.DAL
                 if (ds.Tables[0].Rows[0]["ZHOUZHUAN"] != null && ds.Tables[0].Rows[0]["ZHOUZHUAN"].ToString() != "")
                 {
                     model.ZHOUZHUAN = ds.Tables[0].Rows[0]["ZHOUZHUAN"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["ZGBM_QTJC"] != null && ds.Tables[0].Rows[0]["ZGBM_QTJC"].ToString() != "")
+                {
+                    model.ZGBM_QTJC = ds.Tables[0].Rows[0]["ZGBM_QTJC"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["ZGBM_JGBZTZBM"] != null && ds.Tables[0].Rows[0]["ZGBM_JGBZTZBM"].ToString() != "")
+                {
+                    model.ZGBM_JGBZTZBM = ds.Tables[0].Rows[0]["ZGBM_JGBZTZBM"].ToString();
                 }
                 return model;
             }
