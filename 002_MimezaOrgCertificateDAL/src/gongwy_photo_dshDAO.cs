@@ -329,6 +329,7 @@ namespace Mimeza.OrgCertificate.DAL
             StringBuilder strSql = new StringBuilder();
             StringBuilder strSql1 = new StringBuilder();
             StringBuilder strSql2 = new StringBuilder();
+            OleDbParameter[] parameters = null;
             if (model.GONGWY_ID != null)
             {
                 strSql1.Append("GONGWY_ID,");
@@ -337,7 +338,9 @@ namespace Mimeza.OrgCertificate.DAL
             if (model.GONGWY_PHOTO_FILE != null)
             {
                 strSql1.Append("GONGWY_PHOTO_FILE,");
-                strSql2.Append("'" + model.GONGWY_PHOTO_FILE + "',");
+                strSql2.Append("@GONGWY_PHOTO_FILE,");
+                parameters = new OleDbParameter[] { new OleDbParameter("@GONGWY_PHOTO_FILE", OleDbType.Binary) };
+                parameters[0].Value = model.GONGWY_PHOTO_FILE;
             }
             if (model.GONGWY_PHOTO_EXT != null)
             {
@@ -377,7 +380,7 @@ namespace Mimeza.OrgCertificate.DAL
                 strSql.Append(strSql2.ToString());
             }
             strSql.Append(")");
-            hasSql.Add(strSql.ToString(), null);
+            hasSql.Add(strSql.ToString(), parameters);
         }
     }
 }
