@@ -160,7 +160,7 @@ namespace Mimeza.OrgCertificate.DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from sys_configure ");
-            strSql.Append(" where SCONF_PK in (" + SCONF_PKlist + ")  ");
+            strSql.Append(" where SCONF_PK in (" + QuoteKeyList(SCONF_PKlist) + ")  ");
             int rows = DBHelperOleDb.ExecuteSql(strSql.ToString());
             if (rows > 0)
             {
@@ -259,7 +259,7 @@ namespace Mimeza.OrgCertificate.DAL
         {
             try
             {
-                string strSql = string.Format(SqlConfig.GetSql("SystemSetting.GetSysConfigInfo"), " and Sconf_type='" + EscapeSqlValue(u_Address) + "'");
+                string strSql = SqlConfig.GetSql("SystemSetting.GetSysConfigInfo") + " and Sconf_type='" + EscapeSqlValue(u_Address) + "'";
                 DataSet ds = DBHelperOleDb.GetU_Address(strSql);
                 if (ds.Tables[0].Rows.Count > 0)
                     return DataConverter.DataTableToList<Mimeza.OrgCertificate.Model.sys_configure>(ds.Tables[0])[0];
@@ -275,6 +275,16 @@ namespace Mimeza.OrgCertificate.DAL
         private static string EscapeSqlValue(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        private static string QuoteKeyList(string list)
+        {
+            List<string> keys = new List<string>();
+            foreach (string key in list.Split(','))
+            {
+                keys.Add("'" + EscapeSqlValue(key.Trim().Trim('\'')) + "'");
+            }
+            return string.Join(",", keys.ToArray());
         }
 
         #endregion  ExtensionMethod
