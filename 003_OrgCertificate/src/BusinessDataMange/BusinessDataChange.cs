@@ -99,9 +99,9 @@ namespace OrgCertificate.BusinessDataMange
                     break;
                 case "tabZYZZ"://执业资质
                     OrgCertificate.DataManage.ctrlJGZN ctrlJGZN = new OrgCertificate.DataManage.ctrlJGZN();
-                    // The qualification panel receives an empty id, unlike the overview panels, so
-                    // it does not load by the given id.
-                    ctrlJGZN.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, "", isCalEdit, ""));
+                    // The qualification panel receives the given id, like the overview panels, so
+                    // it loads by the given id.
+                    ctrlJGZN.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
                     this.Controls.Add(ctrlJGZN);
                     ctrlJGZN.Dock = DockStyle.Fill;
                     break;
