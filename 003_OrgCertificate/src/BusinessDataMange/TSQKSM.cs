@@ -293,9 +293,9 @@ namespace OrgCertificate.BusinessDataMange
                     else
                     {
                         //记录操作日志
-                        string message = LogOperate.PropmptMessage(true, Constant.HandleType.SHTG, Constant.Sender.TSQKSM);
+                        string message = LogOperate.PropmptMessage(false, Constant.HandleType.SHTG, Constant.Sender.TSQKSM);
                         LogOperate.AddOperateLog(message.ToString());
-                        MessageBoxShow.InDSHInfo(true, Constant.HandleType.SHTG, Constant.Sender.TSQKSM);
+                        MessageBoxShow.InDSHInfo(false, Constant.HandleType.SHTG, Constant.Sender.TSQKSM);
 
                         
                     } 
