@@ -194,7 +194,7 @@ namespace OrgCertificate.BusinessDataMange
                 }
 
                 string[] ysbhs = null;
-                if (!isdel)
+                if (isdel)
                 {
                     // YSBH_PK holds comma-separated attachment keys, so "a,b" yields two keys; a
                     // null or empty value means there are no files to remove.
@@ -268,10 +268,12 @@ namespace OrgCertificate.BusinessDataMange
                 return;
             }
             bool isLsjl = new BUSINESSService().IsLsjl(bnsid);//判断是不是历史记录
-            // isCalEdit is never set back to true here, so after one historical record every later
-            // edit on this control opens the read-only info form.
+            // isCalEdit is set again for each edit, so only a historical record opens the
+            // read-only info form.
             if (isLsjl)
                 isCalEdit = false;
+            else
+                isCalEdit = true;
 
             if (!isCalEdit)
             {
