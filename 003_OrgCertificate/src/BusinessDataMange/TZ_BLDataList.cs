@@ -251,7 +251,7 @@ namespace OrgCertificate.BusinessDataMange
                         }
 
                         string[] YSBH_PKs = null;
-                        if (!isUpdata)
+                        if (isUpdata)
                         {
                             // YSBH_PK holds comma-separated file record keys. Each key's record is
                             // deleted along with its stored file at CCLJ\WYBS.
