@@ -349,6 +349,8 @@ namespace OrgCertificate.BusinessDataMange
                     }
 
                     Directory.CreateDirectory(folderPath);
+                    try
+                    {
                     // Order matters: the tracking row is written and the form's state updated
                     // before the package is built. Every later failure calls DataReset so that the
                     // form can be submitted again.
@@ -372,8 +374,8 @@ namespace OrgCertificate.BusinessDataMange
                     Ftp ftp = FTPService.GetFtpInstance();
                     // The remote path is built as cs_data/bzhz/<first 6 chars of
                     // jgsyCode>/<jgsyCode>/<form id>/<zip name>; Substring(0, 6) throws for a code
-                    // shorter than six characters, and the exception ends the whole batch through
-                    // the outer catch with state 2.
+                    // shorter than six characters, and the catch below resets this form with
+                    // state 2 and goes on with the next.
                     bool isSucceed = ftp.UploadFile(folderPath + ".zip", string.Format("{0}/{1}/{2}/{3}/{4}/{5}", "cs_data", "bzhz", jgsyCode.Substring(0, 6), jgsyCode, HbdDataId, folderPath.Substring(folderPath.LastIndexOf("\\") + 1) + ".zip"));
                     if (!isSucceed)
                     {
@@ -398,6 +400,14 @@ namespace OrgCertificate.BusinessDataMange
                     else
                     {
                         strmessageboxInfo += "WebService解析数据包失败！\r\n";
+                        applyState = 2;
+                        DataReset(HbdDataId);
+                        continue;
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        strmessageboxInfo += "申报过程出现异常..." + ex.Message + "\r\n";
                         applyState = 2;
                         DataReset(HbdDataId);
                         continue;
