@@ -118,7 +118,7 @@ namespace OrgCertificate.BusinessDataMange
                     + DateText(this.jsyyBegin) + "# and # " + DateText(this.jsyyEnd) + "#");
             }
 
-            if (string.IsNullOrEmpty(this.szjg.Text))
+            if (!string.IsNullOrEmpty(this.szjg.Text) && this.szjg.Text != "请选择")
             {
                 whereStr.Append(" and t.SZJG = '" + QuoteText(this.szjg.EditValue) + "'");
             }
