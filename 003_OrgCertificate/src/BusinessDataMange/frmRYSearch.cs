@@ -103,7 +103,7 @@ namespace OrgCertificate.BusinessDataMange
             {
                 selectString.Append(" and t.CSRQ between  #" + FormatDate(this.CSRQbegin) + "# and # " + FormatDate(this.CSRQEnd) + "#");
             }
-            if (string.IsNullOrEmpty(szjg.Text))
+            if (!string.IsNullOrEmpty(szjg.Text) && this.szjg.Text != "请选择")
             {
                 selectString.Append(" and t.SZJG = '" + this.szjg.EditValue + "'");
             }
