@@ -220,6 +220,7 @@ namespace OrgCertificate.CommonCtrl
                                     break;
 
                                 case "string":
+                                    fieldValue = Regex.Replace(fieldValue, "'", "''");
                                     columnValue.AppendFormat("'{0}',", fieldValue);
                                     if (columnName2.Length > 0)
                                     {
@@ -380,6 +381,7 @@ namespace OrgCertificate.CommonCtrl
                                     break;
 
                                 case "string":
+                                    fieldValue = Regex.Replace(fieldValue, "'", "''");
                                     columnValue.AppendFormat("'{0}',", fieldValue);
                                     break;
 
@@ -506,6 +508,7 @@ namespace OrgCertificate.CommonCtrl
                                     break;
 
                                 case "string":
+                                    fieldValue = Regex.Replace(fieldValue, "'", "''");
                                     columnValue.AppendFormat("'{0}',", fieldValue);
                                     break;
 
@@ -598,6 +601,7 @@ namespace OrgCertificate.CommonCtrl
                                     break;
 
                                 case "string":
+                                    fieldValue = Regex.Replace(fieldValue, "'", "''");
                                     columnValue.AppendFormat("'{0}',", fieldValue);
                                     break;
 
@@ -703,6 +707,7 @@ namespace OrgCertificate.CommonCtrl
                                         break;
 
                                     case "string":
+                                        fieldValue = Regex.Replace(fieldValue, "'", "''");
                                         columnValue.AppendFormat("'{0}',", fieldValue);
                                         break;
 
@@ -894,7 +899,7 @@ namespace OrgCertificate.CommonCtrl
                                         break;
                                     }
                                 }
-                                string sql = string.Format("delete from t_ry_jbxx_dsh where BNS_ID='{0}' and ID='{1}'", bnsId, dshId);
+                                string sql = string.Format("delete from {0} where BNS_ID='{1}' and ID='{2}'", tableName, bnsId, dshId);
                                 listUpdateSql.Add(new SqlParamPair(sql));
                             }
                         }
