@@ -129,7 +129,7 @@ namespace OrgCertificate.DataManage
                     txtZWYM1.Text = PendingContactInfo.LXFS_ZWYM1;
                     txtZWYM2.Text = PendingContactInfo.LXFS_ZWYM2;
                     txtYWYM1.Text = PendingContactInfo.LXFS_YWYM1;
-                    txtYWYM2.Text = PendingContactInfo.LXFS_ZWYM2;
+                    txtYWYM2.Text = PendingContactInfo.LXFS_YWYM2;
                     txtBZ.Text = PendingContactInfo.LXFS_BZ;
                 }
             }
@@ -236,7 +236,7 @@ namespace OrgCertificate.DataManage
                     txtZWYM1.Text = ContactInfo.LXFS_ZWYM1;
                     txtZWYM2.Text = ContactInfo.LXFS_ZWYM2;
                     txtYWYM1.Text = ContactInfo.LXFS_YWYM1;
-                    txtYWYM2.Text = ContactInfo.LXFS_ZWYM2;
+                    txtYWYM2.Text = ContactInfo.LXFS_YWYM2;
                     txtBZ.Text = ContactInfo.LXFS_BZ;
                 }
             }
