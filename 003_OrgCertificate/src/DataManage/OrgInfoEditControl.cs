@@ -223,7 +223,7 @@ namespace OrgCertificate.DataManage
                 // The exception is reported to the user and logged, not rethrown.
                 MessageBoxShow.Error("初始化信息过程中出现异常");
                 Mimeza.OrgCertificate.Tools.LogAccess.LogAppException(
-                    string.Format("初始化【{0}】总体情况失败!原因是:{1}", JgsyTree.JGSY_NAME, ex.Message));
+                    string.Format("初始化【{0}】总体情况失败!原因是:{1}", JgsyTree == null ? "" : JgsyTree.JGSY_NAME, ex.Message));
             }
             finally
             {
