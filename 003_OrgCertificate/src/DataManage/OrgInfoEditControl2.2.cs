@@ -85,6 +85,7 @@ namespace OrgCertificate.DataManage
             this.JgsyTree = jgsyTree;
             this.IsDshInfo = isDSH;
             InitializeComponent();
+            this.Load += new EventHandler(ctrlZTQK_ZGBM_Load);
             if (IsDshInfo)
             {
                 this.layoutGroupBZQK.Visibility = LayoutVisibility.Never;
