@@ -480,7 +480,7 @@ namespace OrgCertificate.DataManage
             try
             {
                 // The id comes from the focused row, which is the row whose name link was clicked.
-                string bianwai_id = gridView_BWAIUSE.GetListSourceRowCellValue(
+                string bianwai_id = gridView_BWAIUSE.GetRowCellValue(
                         gridView_BWAIUSE.FocusedRowHandle,
                         "bianwaiuse_id").ToString();
 
@@ -897,6 +897,7 @@ namespace OrgCertificate.DataManage
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -924,6 +925,7 @@ namespace OrgCertificate.DataManage
             {
 
                 MessageBoxShow.Error("导出人员过程中出错!");
+                throw;
             }
 
         }
@@ -996,6 +998,12 @@ namespace OrgCertificate.DataManage
         private void ExportComplete(object sender, EventArgs e)
         {
             InvokeSetControlEnable(true);
+            RunWorkerCompletedEventArgs completedArgs = e as RunWorkerCompletedEventArgs;
+            if (completedArgs != null && completedArgs.Error != null)
+            {
+                this.panelProgress.Visible = false;
+                return;
+            }
             // RunWorkerCompleted is raised on the thread that started the worker, here the UI
             // thread, so the progress controls are updated directly.
             this.setProgressPosition("导出完成", this.proBarExport.Properties.Maximum);
