@@ -237,7 +237,6 @@ namespace OrgCertificate.DataManage
                 JGSYTYPE = jgsyType.PadLeft(2, '0');
             }
             
-            JGSYTYPE = jgsyType;
             ZTQK_XSJG = ztqkXsjg;
             DBZ_DICTVALUE = dbz_DICTVALUE;
             CTRL_NAME = CtrlName;
@@ -632,10 +631,11 @@ namespace OrgCertificate.DataManage
                     if (this.Owner != null)
                     {
                         Form tempForm = this.Owner;
-                        DevExpress.XtraEditors.TextEdit ctrl = (DevExpress.XtraEditors.TextEdit)tempForm.Controls["xtraScrollableControl1"].Controls["groupControl1"].Controls[CTRL_NAME];
+                        DevExpress.XtraEditors.TextEdit ctrl = (DevExpress.XtraEditors.TextEdit)tempForm.Controls["xtraScrollableControl1"].Controls["groupControl2"].Controls[CTRL_NAME];
                         ctrl.Tag = this.txtSelectedInfo.Tag;
                         ctrl.Text = this.txtSelectedInfo.Text;
                         this.Close();
+                        return;
                     }
                 }
             }
