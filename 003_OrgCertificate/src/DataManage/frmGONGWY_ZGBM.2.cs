@@ -200,7 +200,7 @@ namespace OrgCertificate.DataManage
                 txt_zsjb.Tag = t_ry_jbxx_dsh.ZWJB;
                 txt_zsjb2.Tag = t_ry_jbxx_dsh.ZWJB2;
                 txt_JRBDWXS.Tag = t_ry_jbxx_dsh.JRDXHQD;
-                txt_bzjfxs.Tag = t_ry_jbxx_dsh.BZJFXS;
+                txt_bzjfxs.Tag = isSYDW ? t_ry_jbxx_dsh.BZLX : t_ry_jbxx_dsh.BZJFXS;
                 
                 fjid = t_ry_jbxx_dsh.YSBH_PKS;
             }
@@ -309,7 +309,7 @@ namespace OrgCertificate.DataManage
                 txt_zsjb.Tag = t_ry_jbxx.ZWJB;
                 txt_zsjb2.Tag = t_ry_jbxx.ZWJB2;
                 txt_JRBDWXS.Tag = t_ry_jbxx.JRDXHQD;
-                txt_bzjfxs.Tag = t_ry_jbxx.BZJFXS;
+                txt_bzjfxs.Tag = isSYDW ? t_ry_jbxx.BZLX : t_ry_jbxx.BZJFXS;
                 
                 fjid = t_ry_jbxx.YSBH_PKS;
             }
@@ -346,6 +346,7 @@ namespace OrgCertificate.DataManage
                         // user picked no new photo.
                         imgBytes = new byte[fs_pic.Length];
                         fs_pic.Read(imgBytes, 0, (int)fs_pic.Length);
+                        fs_pic.Seek(0, SeekOrigin.Begin);
                         // GetThumbnailImage scales to the picture box's exact width and height, so
                         // the aspect ratio is not kept.
                         picEditGWYPictrue.Image = Image.FromStream(fs_pic, true, true).GetThumbnailImage(picEditGWYPictrue.Width, picEditGWYPictrue.Height, getTure, IntPtr.Zero);
