@@ -59,6 +59,7 @@ namespace OrgCertificate.DataManage
                       pksh_id = Guid.NewGuid().ToString().Replace("-", "");
                     }
                     // The thumbnail is sized to the picture box.
+                    fs.Position = 0;
                     picEditGWYPictrue.Image = Image.FromStream(fs, true, true).GetThumbnailImage(picEditGWYPictrue.Width, picEditGWYPictrue.Height, new Image.GetThumbnailImageAbort(getTure), IntPtr.Zero);
                     fs.Flush();
                     fs.Close();
