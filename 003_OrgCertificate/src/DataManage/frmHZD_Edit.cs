@@ -943,11 +943,20 @@ namespace OrgCertificate.DataManage
         {
             // int.Parse throws on empty text, so nothing is recomputed while any planned field is
             // blank.
-            if (textHZ_NSJGLDZZNR.Text.Length > 0 && textHZ_NSJGLDZZNM.Text.Length > 0 && textHZ_NSJGLDFZNR.Text.Length > 0 && textHZ_NSJGLDFZNM.Text.Length > 0)
+            string zznr = PendingText(sender, textHZ_NSJGLDZZNR, e);
+            string zznm = PendingText(sender, textHZ_NSJGLDZZNM, e);
+            string fznr = PendingText(sender, textHZ_NSJGLDFZNR, e);
+            string fznm = PendingText(sender, textHZ_NSJGLDFZNM, e);
+            if (zznr.Length > 0 && zznm.Length > 0 && fznr.Length > 0 && fznm.Length > 0)
             {
-                this.textZZSum.Text = (int.Parse(textHZ_NSJGLDZZSY.Text) + int.Parse(textHZ_NSJGLDZZNR.Text) - int.Parse(textHZ_NSJGLDZZNM.Text)).ToString();
-                this.textFZSum.Text = (int.Parse(textHZ_NSJGLDFZSY.Text) + int.Parse(textHZ_NSJGLDFZNR.Text) - int.Parse(textHZ_NSJGLDFZNM.Text)).ToString();
+                this.textZZSum.Text = (int.Parse(textHZ_NSJGLDZZSY.Text) + int.Parse(zznr) - int.Parse(zznm)).ToString();
+                this.textFZSum.Text = (int.Parse(textHZ_NSJGLDFZSY.Text) + int.Parse(fznr) - int.Parse(fznm)).ToString();
             }
+        }
+
+        private string PendingText(object sender, DevExpress.XtraEditors.TextEdit edit, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
+        {
+            return sender == edit ? Convert.ToString(e.NewValue) : edit.Text;
         }
 
         private void btnZSQK_Click(object sender, EventArgs e)
