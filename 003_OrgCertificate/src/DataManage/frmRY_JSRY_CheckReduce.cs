@@ -48,7 +48,6 @@ namespace OrgCertificate.DataManage
                     gongwyModel.GONGWY_ISHJ = 1;
                     // A null EDITION stays null; otherwise it goes up by one, e.g. 3 becomes 4.
                     gongwyModel.EDITION = gongwyModel.EDITION == null ? null : gongwyModel.EDITION + 1;
-                    td.Update(gongwyModel);
                     // On success the action is logged and the dialog closes. On failure it is
                     // logged and the dialog stays open.
                     if (td.Update(gongwyModel))
