@@ -844,15 +844,20 @@ namespace OrgCertificate.DataManage
 
                 string nents = node.ParentNode.GetDisplayText(columnDBZ_BZCAPTION);
                 // Recursion continues until a parent is captioned as one of the two grand-total
-                // rows. That total row then gets only this branch's sum, not a sum over all of its
-                // children.
+                // rows. That total row then gets the sum over all of its children, and the walk
+                // stops there.
                 if (nents != "核定领导职数总计" && nents != "核定职数总计")
                 {
                     SetParentValue(node.ParentNode, columnValue);
                 }
                 else
                 {
-                    node.ParentNode.SetValue(columnValue, values);
+                    int total = 0;
+                    foreach (TreeListNode nod in node.ParentNode.Nodes)
+                    {
+                        total += int.Parse(nod.GetDisplayText(columnValue));
+                    }
+                    node.ParentNode.SetValue(columnValue, total);
                 }
             }
         }
