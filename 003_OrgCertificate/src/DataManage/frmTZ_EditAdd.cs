@@ -678,6 +678,7 @@ namespace OrgCertificate.DataManage
             }
             catch
             {
+                throw;
             }
         }
 
