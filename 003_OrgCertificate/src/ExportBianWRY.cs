@@ -453,10 +453,13 @@ namespace OrgCertificate
                     tempGWY_TAA = bllGWY_TAA.GetModel(listBianWRY[i].bianwry_id, (DateTime.Now.Year - 1).ToString());
                     if (tempGWY_TAA != null && !string.IsNullOrEmpty(tempGWY_TAA.GT_RATING))
                     {
-                        // Every stored rating must exist in listNDKH. Find returns null for an
-                        // unknown rating, and reading CODE_CHIN_NAME then throws, which ends the
-                        // whole list build.
-                        xitem.GONGWY_QNQK = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; }).CODE_CHIN_NAME;
+                        // Find returns null for a rating that is not in listNDKH. The field is then
+                        // left null and the writer skips the cell.
+                        DICT_CODE_LIB dict_Ndkh = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; });
+                        if (dict_Ndkh != null)
+                        {
+                            xitem.GONGWY_QNQK = dict_Ndkh.CODE_CHIN_NAME;
+                        }
                     }
 
                     if (listBianWRY[i].bianwry_bz != null && listBianWRY[i].bianwry_bz != string.Empty)
@@ -821,16 +824,19 @@ namespace OrgCertificate
                         // text, so the flag block above must run first. If it ran later, the field
                         // would still be null here and every person would fall into the second
                         // list.
+                        DICT_CODE_LIB dict_Ndkh;
                         if (!string.IsNullOrEmpty(xitem.GONGWY_ISGWY) && xitem.GONGWY_ISGWY.Equals("是"))
                         {
-                        // The rating must exist in listNDKH, or the null returned by Find throws
-                        // on CODE_CHIN_NAME.
-                        xitem.GONGWY_QNQK = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; }).CODE_CHIN_NAME;
+                        dict_Ndkh = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; });
                         }
                         else
                         {
-                            // The rating must exist in listFCG_NDKH for the same reason.
-                            xitem.GONGWY_QNQK = BLL.Global.listFCG_NDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; }).CODE_CHIN_NAME;
+                            dict_Ndkh = BLL.Global.listFCG_NDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; });
+                        }
+                        // A rating missing from the list leaves the field null.
+                        if (dict_Ndkh != null)
+                        {
+                            xitem.GONGWY_QNQK = dict_Ndkh.CODE_CHIN_NAME;
                         }
                     }
 
@@ -1178,16 +1184,19 @@ namespace OrgCertificate
                     if (tempGWY_TAA != null && !string.IsNullOrEmpty(tempGWY_TAA.GT_RATING))
                     {
                         // This check depends on GONGWY_ISGWY having been set above as "是" or "否".
+                        DICT_CODE_LIB dict_Ndkh;
                         if (!string.IsNullOrEmpty(xitem.GONGWY_ISGWY) && xitem.GONGWY_ISGWY.Equals("是"))
                         {
-                            // The rating must be present in listNDKH, or the null returned by Find
-                            // throws on CODE_CHIN_NAME.
-                            xitem.GONGWY_QNQK = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; }).CODE_CHIN_NAME;
+                            dict_Ndkh = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; });
                         }
                         else
                         {
-                            // The rating must be present in listFCG_NDKH for the same reason.
-                            xitem.GONGWY_QNQK = BLL.Global.listFCG_NDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; }).CODE_CHIN_NAME;
+                            dict_Ndkh = BLL.Global.listFCG_NDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; });
+                        }
+                        // A rating missing from the list leaves the field null.
+                        if (dict_Ndkh != null)
+                        {
+                            xitem.GONGWY_QNQK = dict_Ndkh.CODE_CHIN_NAME;
                         }
                     }
                     if (listBianWRY[i].bianwaiuse_bz != null && listBianWRY[i].bianwaiuse_bz != string.Empty)
@@ -1553,8 +1562,12 @@ namespace OrgCertificate
                     tempGWY_TAA = bllGWY_TAA.GetModel(listBianWRY[i].bianwaiuse_id, (DateTime.Now.Year - 1).ToString());
                     if (tempGWY_TAA != null && !string.IsNullOrEmpty(tempGWY_TAA.GT_RATING))
                     {
-                        // The rating must exist in listNDKH, or the null returned by Find throws.
-                        xitem.GONGWY_QNQK = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; }).CODE_CHIN_NAME;
+                        // A rating missing from listNDKH leaves the field null.
+                        DICT_CODE_LIB dict_Ndkh = BLL.Global.listNDKH.Find(delegate(DICT_CODE_LIB o) { return o.CODE_VALUE == tempGWY_TAA.GT_RATING; });
+                        if (dict_Ndkh != null)
+                        {
+                            xitem.GONGWY_QNQK = dict_Ndkh.CODE_CHIN_NAME;
+                        }
                     }
 
                     if (listBianWRY[i].bianwaiuse_bz != null && listBianWRY[i].bianwaiuse_bz != string.Empty)
