@@ -176,6 +176,7 @@ namespace OrgCertificate
                     }
                     if (listBianWaiUse[i].bianwaiuse_rbwh != null && listBianWaiUse[i].bianwaiuse_rbwh != string.Empty)
                     {
+                        zgbmGongwy.GONGWY_RBWH = listBianWaiUse[i].bianwaiuse_rbwh;
                     }
                     if (listBianWaiUse[i].bianwaiuse_szjg != null && listBianWaiUse[i].bianwaiuse_szjg != string.Empty)
                     {
