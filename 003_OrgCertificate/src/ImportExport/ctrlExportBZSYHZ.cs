@@ -128,22 +128,30 @@ namespace OrgCertificate.ImportExport
             // ctrlImportExportNav.
             InvokeSetControlEnable(false);
             string tempDBPath = string.Empty;
-            if (StartExportData(listJgsyTree, out tempDBPath))
+            try
             {
-                SaveFileDialog sfDialog = new SaveFileDialog();
-                sfDialog.RestoreDirectory = true;
-                FileInfo fileInfo = new FileInfo(tempDBPath);
-                // The suggested name and the saved path both lose ".mdbs", so the user's file
-                // keeps the template's real extension.
-                sfDialog.FileName = fileInfo.Name.Replace(".mdbs", "");
-                if (sfDialog.ShowDialog() == DialogResult.OK)
+                if (StartExportData(listJgsyTree, out tempDBPath))
                 {
-                    File.Copy(tempDBPath, sfDialog.FileName.Replace(".mdbs", ""), true);
+                    SaveFileDialog sfDialog = new SaveFileDialog();
+                    sfDialog.RestoreDirectory = true;
+                    FileInfo fileInfo = new FileInfo(tempDBPath);
+                    // The suggested name and the saved path both lose ".mdbs", so the user's file
+                    // keeps the template's real extension.
+                    sfDialog.FileName = fileInfo.Name.Replace(".mdbs", "");
+                    if (sfDialog.ShowDialog() == DialogResult.OK)
+                    {
+                        File.Copy(tempDBPath, sfDialog.FileName.Replace(".mdbs", ""), true);
+                    }
+                    // The temporary file is deleted whether the user saves or cancels.
+                    File.Delete(tempDBPath);
                 }
-                // The temporary file is deleted whether the user saves or cancels.
-                File.Delete(tempDBPath);
             }
-            InvokeSetControlEnable(true);
+            finally
+            {
+                InvokeSetControlEnable(true);
+                if (!string.IsNullOrEmpty(tempDBPath) && File.Exists(tempDBPath))
+                    File.Delete(tempDBPath);
+            }
         }
 
         /// <summary>
