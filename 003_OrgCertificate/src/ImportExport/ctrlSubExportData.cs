@@ -65,12 +65,14 @@ namespace OrgCertificate.ImportExport
 
             //开启线程 为节点设置已申报未上报图标
             BackgroundWorker backWork = new BackgroundWorker();
-            // The per-node state lookups run off the UI thread. The buttons and the navigation
-            // tree stay disabled until they finish.
+            // The worker hands the per-node state pass to the UI thread. The buttons and the
+            // navigation tree stay disabled until it finishes.
             backWork.DoWork += delegate(object sender1, DoWorkEventArgs e1)
             {
                 InvokeSetControlEnable(false);
 
+                this.Invoke((MethodInvoker)delegate
+                {
                 foreach (TreeListNode treeNode in treeListJgsyCommon.Nodes)
                 {
                     string jgsyCode = treeNode.GetValue("JGSY_CODE").ToString();
@@ -87,6 +89,7 @@ namespace OrgCertificate.ImportExport
 
                     BindApplyStateChild(treeNode, false);
                 }
+                });
 
                 InvokeSetControlEnable(true);
             };
@@ -415,9 +418,9 @@ namespace OrgCertificate.ImportExport
                 }
                 else
                 {
-                    photoSql =
+                    photoSql = string.Format(
                     @"select GONGWY_ID,GONGWY_PHOTO_FILE,GONGWY_PHOTO_EXT,GONGWY_PHOTO_TIME from gongwy_photo where GONGWY_ID in 
-                    (select GONGWY_ID from gongwy where JGSY_CODE = '{0}' and  EDITION > 0 and EDITION < 10000)";
+                    (select GONGWY_ID from gongwy where JGSY_CODE = '{0}' and  EDITION > 0 and EDITION < 10000)", EscapeSql(jgsyCode));
                 }
                 listSelectSql.Add(photoSql);
             }
