@@ -43,7 +43,7 @@ namespace OrgCertificate.ImportExport
                 sysDataFlow = dataFlowService.GetModel();
                 JGSY_COMMON jgsy = new JGSY_COMMON();
                 JGSY_COMMONService jgsyService = new JGSY_COMMONService();
-                jgsy = jgsyService.GetModel(sysDataFlow.Accept_JGSY);
+                jgsy = sysDataFlow == null ? null : jgsyService.GetModel(sysDataFlow.Accept_JGSY);
                 if (jgsy != null)
                 {
                     // The package must be addressed to the logged-in user's unit, and only PType 0
@@ -120,7 +120,7 @@ namespace OrgCertificate.ImportExport
 
                                             object lastExportDate = DBHelperOleDb2.GetSingle("select ExportDateStamp from Sys_PacketCtrl where jgsy_code='" + EscapeSql(sysDataFlow.Accept_JGSY) + "'");
 
-                                            if(packet != null)
+                                            if(packet != null && lastExportDate != null)
                                             {
                                                 // The package was already imported when the local
                                                 // issue stamp is later than the package's export
@@ -270,8 +270,8 @@ namespace OrgCertificate.ImportExport
                     catch (Exception ex)
                     {
                         ErrMsg += ex.Message;
-                        // After the first failing unit, the remaining units are not imported. The
-                        // checks that follow still run, and each adds its own message.
+                        // After the first failing unit, the remaining units are not imported, and
+                        // the flow state below is not updated.
                         break;
                     }
                 }
@@ -285,7 +285,7 @@ namespace OrgCertificate.ImportExport
                 }
 
                 //更新ID包控制流程表
-                if (!UpdateFlowState(dictJgsyImportSql.Keys, sysDataFlow.Accept_JGSY))
+                if (ErrMsg.Equals("") && !UpdateFlowState(dictJgsyImportSql.Keys, sysDataFlow.Accept_JGSY))
                 {
                     ErrMsg += "更新流程表失败!";
                 }
@@ -297,6 +297,10 @@ namespace OrgCertificate.ImportExport
 
                     return false;
                 }
+            }
+            else
+            {
+                return false;
             }
 
             return true;
@@ -315,7 +319,7 @@ namespace OrgCertificate.ImportExport
             sys_configureService sysConfigureService = new sys_configureService();
             TABLES_INFOService tablesInfoService = new TABLES_INFOService();
             List<TABLES_INFO> lst1 = tablesInfoService.GetModelList("");
-            List<sys_configure> listApply = sysConfigureService.GetApplyConfigure().FindAll(o => o.SCONF_FLAG == "2");
+            List<sys_configure> listApply = sysConfigureService.GetApplyConfigure();
             List<sys_configure> sys_configures = listApply.FindAll(o => o.SCONF_FLAG == "1");
             try
             {
