@@ -116,24 +116,37 @@ namespace OrgCertificate.ImportExport
             // every path that reaches the end of this method, whether the export succeeded or not.
             InvokeSetControlEnable(false);
             string tempDBPath = string.Empty;//临时数据库路径
-            //创建建导出数据插入sql
-            if (StartExportData(listJgsyTree, out tempDBPath))
+            try
             {
-                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                saveFileDialog1.RestoreDirectory = true;
-                FileInfo fileInfo = new FileInfo(tempDBPath);
-                // The temporary file carries a ".mdbs" extension; removing it from the suggested
-                // name gives the saved copy the name without that suffix.
-                saveFileDialog1.FileName = fileInfo.Name.Replace(".mdbs", "");
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                //创建建导出数据插入sql
+                if (StartExportData(listJgsyTree, out tempDBPath))
                 {
-                    File.Copy(tempDBPath, saveFileDialog1.FileName.Replace(".mdbs", ""), true);
+                    SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                    saveFileDialog1.RestoreDirectory = true;
+                    FileInfo fileInfo = new FileInfo(tempDBPath);
+                    // The temporary file carries a ".mdbs" extension; removing it from the suggested
+                    // name gives the saved copy the name without that suffix.
+                    saveFileDialog1.FileName = fileInfo.Name.Replace(".mdbs", "");
+                    if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                    {
+                        File.Copy(tempDBPath, saveFileDialog1.FileName.Replace(".mdbs", ""), true);
+                    }
+                    // The temporary file is deleted whether or not the user saved a copy, so a
+                    // cancelled dialog leaves no file behind.
+                    File.Delete(tempDBPath);
                 }
-                // The temporary file is deleted whether or not the user saved a copy, so a
-                // cancelled dialog leaves no file behind.
-                File.Delete(tempDBPath);
             }
-            InvokeSetControlEnable(true);
+            catch (Exception ex)
+            {
+                LogAccess.LogAppException("导出上级下发数据失败:" + ex.Message);
+                InvokeUpdateOperateLog("导出上级下发数据失败!");
+                if (!string.IsNullOrEmpty(tempDBPath) && File.Exists(tempDBPath))
+                    File.Delete(tempDBPath);
+            }
+            finally
+            {
+                InvokeSetControlEnable(true);
+            }
         }
 
         /// <summary>
