@@ -95,8 +95,8 @@ namespace OrgCertificate
                 ctrl.Dock = DockStyle.Fill;
                 ctrl.Visible = true;
                 // The previous control is hidden only after the new one is visible. If the same
-                // module is shown twice, its control is hidden here.
-                if (oldModule != null) oldModule.ModuleCtrl.Visible = false;
+                // module is shown twice, its control stays visible.
+                if (oldModule != null && oldModule != curModule) oldModule.ModuleCtrl.Visible = false;
             }
             finally
             {
