@@ -104,8 +104,8 @@ namespace OrgCertificate
                     gridBand.Columns.Add(bandedGridView.Columns[xml.Attributes["Columns"].Value]);
                 }
                 SetGridBand.SetGridBandType(gridBand, xml.Attributes["BandType"].Value);// 设置grid band类型
-                // Any child node, including a comment or text node, counts here and is then read
-                // as a band.
+                // Any child node, including a comment or text node, counts here; only element
+                // nodes are then read as bands.
                 if (xml.HasChildNodes)
                 {
                     BindChildBand(bandedGridView, gridBand, xml);
@@ -123,6 +123,7 @@ namespace OrgCertificate
             // Columns attributes.
             foreach (XmlNode xml in node.ChildNodes)
             {
+                if (xml.NodeType != XmlNodeType.Element) continue;
                 gb = new GridBand();
                 gridBand.Children.Add(gb);
                 gb.Name = xml.Attributes["Name"].Value;
