@@ -102,9 +102,12 @@ namespace OrgCertificate.SystemManage
                 InvokeUpdateOperateLog("正在检测服务连接!");
                 if (this.IsUpdateData)
                 {
-                    this.lblUpgradeTip.Text = "正在检测更新下发数据包信息";
-                    labTxt.Text = "更新中";
-                    DataUpprogressBar.Style = ProgressBarStyle.Marquee;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        this.lblUpgradeTip.Text = "正在检测更新下发数据包信息";
+                        labTxt.Text = "更新中";
+                        DataUpprogressBar.Style = ProgressBarStyle.Marquee;
+                    });
                     Ftp ftpService = FTPService.GetFtpInstance();
                     //测试FTP连接
                     if (!ftpService.TestConnect())
@@ -306,9 +309,6 @@ namespace OrgCertificate.SystemManage
             catch (Exception)
             {
                 InvokeUpdateOperateLog("升级包下载失败......");
-                this.DialogResult = DialogResult.OK;
-                this.Close();
-                this.Dispose();
             }
         }
 
@@ -350,7 +350,7 @@ namespace OrgCertificate.SystemManage
                 foreach (JGSYTree jgsyDataTree in listJgsyCommon)
                 {
                     InvokeUpdateOperateLog(string.Format("正在检查是否有 [{0}] 更新数据...", jgsyDataTree.JGSY_NAME));
-                    jgsyDataTree.DEP_CODE = "";
+                    if (jgsyDataTree.DEP_CODE != "error") jgsyDataTree.DEP_CODE = "";
                     string result = DataTransfer.SendData(jgsyDataTree.JGSY_CODE);
 
                     if (result.Equals("error"))
@@ -412,13 +412,21 @@ namespace OrgCertificate.SystemManage
                                     if (isSqlSucess)
                                         strsql = DataTransfer.SetFKState(jgsyDataTree.JGSY_CODE);
                                     InvokeUpdateOperateLog(string.Format("更新办理数据包{0}!", isSqlSucess ? "成功" : "失败"));
+                                    if (!isSqlSucess)
+                                    {
+                                        jgsyDataTree.DEP_CODE = "error";
+                                    }
                                     continue;
                                 }
                                 else if (dataType == "1")
                                 {
                                     BUSINESSService businessService = new BUSINESSService();
                                     if (!businessService.ExistsBNSId(applyId))
-                                        return;
+                                    {
+                                        File.Delete(localpath);
+                                        Directory.Delete(localpath.Substring(0, localpath.LastIndexOf("\\")), true);
+                                        continue;
+                                    }
                                 }
                                 try
                                 {
@@ -454,6 +462,7 @@ namespace OrgCertificate.SystemManage
                                 {
                                     LogAccess.LogAppException(string.Format("更新 [{0}] 业务数据出错!", jgsyDataTree.JGSY_NAME) + e.Message);
                                     InvokeUpdateOperateLog(string.Format("更新 [{0}] 业务数据出错!", jgsyDataTree.JGSY_NAME));
+                                    jgsyDataTree.DEP_CODE = "error";
                                 }
                                 //删除临时压缩文件
                                 File.Delete(localpath);
@@ -571,6 +580,7 @@ namespace OrgCertificate.SystemManage
                                 {
                                     LogAccess.LogAppException(string.Format("更新 [{0}] 业务数据出错!", jgsyDataTree.JGSY_NAME) + e.Message);
                                     InvokeUpdateOperateLog(string.Format("更新 [{0}] 业务数据出错!", jgsyDataTree.JGSY_NAME));
+                                    jgsyDataTree.DEP_CODE = "error";
                                 }
                                 //删除临时压缩文件
                                 File.Delete(localFilePath);
