@@ -364,6 +364,13 @@ namespace OrgCertificate
                         {
                             ywd = db_ywd.Rows[0]["BNS_ID"].ToString();
                         }
+                        else
+                        {
+                            ywd = "";
+                            this.strmessageboxInfo += string.Format("【{0}】未找到业务单号。\r\n", jgsy.JGSY_NAME);
+                            jgsy.DEP_CODE = "error";
+                            continue;
+                        }
                         LogAccess.Log("创建压缩包的目录");
                         //创建压缩包的目录
                         string cname = string.Format("{0}-sbsjb-{1}", curr_jgdm, ywd);
@@ -401,6 +408,14 @@ namespace OrgCertificate
                         //压缩业务
                         SharpZipLibHelper zipHelp = new SharpZipLibHelper();
                         bool v = zipHelp.Compress(folderPath, folderPath + ".zip", true);
+                        if (!v)
+                        {
+                            LogAccess.Log("压缩业务申报数据包失败");
+                            this.strmessageboxInfo += "压缩业务申报数据包失败\r\n";
+                            jgsy.DEP_CODE = "error";
+                            DataReset(ywd);
+                            continue;
+                        }
                         //ftp上传
                         Ftp ftp = FTPService.GetFtpInstance();
                         // The remote path is cs_data/smz/<first 6 chars of the
@@ -752,6 +767,7 @@ namespace OrgCertificate
             }
             LogAccess.Log("开始添加要上报的jgsyCode");
             listJgsyCommon = new List<JGSYTree>();
+            List<string> bnsTypes = new List<string>();
             for (int cursor = 0; cursor < this.gridView1.DataRowCount; cursor++)
             {
                 if (this.gridView1.GetRowCellValue(cursor, "IsChecked").ToString() == "True")
@@ -760,20 +776,23 @@ namespace OrgCertificate
                     JGSYTree jgsy = new JGSYTreeService().GetModel(jgsy_code);
                     jgsy.BNS_ID = this.gridView1.GetRowCellValue(cursor, "BNS_ID").ToString();
                     listJgsyCommon.Add(jgsy);
+                    bnsTypes.Add(Convert.ToString(this.gridView1.GetRowCellValue(cursor, "BNS_TYPE")));
                 }
             }
 
-            // The business type is taken from the focused row and decides which check runs for
-            // every checked unit. Institutional changes ("机构变更") check remaining quota, transfers
+            // Each checked unit's own business type decides which check runs for it.
+            // Institutional changes ("机构变更") check remaining quota, transfers
             // ("人员变动") skip checking, and every other type checks current totals.
-            string bns_tpye = this.gridView1.GetFocusedRowCellValue("BNS_TYPE").ToString();
-            if (bns_tpye == "机构变更")
+            if (bnsTypes.Contains("机构变更"))
             {
                 //数据校验
                 LogAccess.Log("开始业务变更上报剩余数校验");
                 StringBuilder jd_msg = new StringBuilder();
-                foreach (JGSYTree jgsy in listJgsyCommon)
+                for (int k = 0; k < listJgsyCommon.Count; k++)
                 {
+                    if (bnsTypes[k] != "机构变更")
+                        continue;
+                    JGSYTree jgsy = listJgsyCommon[k];
                     JGSYTree jgsy1 = jgsy;
                     object jd_shengyu = null;
                     string _jgsyType = jgsy1.JGSY_TYPE;
@@ -874,13 +893,16 @@ namespace OrgCertificate
                     }
                 }
             }
-            else if (bns_tpye != "人员变动")
+            if (bnsTypes.Exists(t => t != "机构变更" && t != "人员变动"))
             {
                 //数据校验
                 LogAccess.Log("开始机构撤销上报剩余数校验");
                 StringBuilder jd_msg = new StringBuilder();
-                foreach (JGSYTree jgsy in listJgsyCommon)
+                for (int k = 0; k < listJgsyCommon.Count; k++)
                 {
+                    if (bnsTypes[k] == "机构变更" || bnsTypes[k] == "人员变动")
+                        continue;
+                    JGSYTree jgsy = listJgsyCommon[k];
                     JGSYTree jgsy1 = jgsy;
                     object jd_shengyu = null;
                     string _jgsyType = jgsy1.JGSY_TYPE;
