@@ -113,9 +113,9 @@ namespace OrgCertificate {
                 // dialog.
                 InvokeSetControlEnable(listCtrl, false);
 
-                // The HBD pass runs before the business pass. UpdateBusinessData clears DEP_CODE
-                // for every organization, so an HBD failure flag is overwritten before the summary
-                // reads it.
+                // The HBD pass runs before the business pass. DEP_CODE is cleared for every
+                // organization once here, so an HBD failure flag stays for the summary.
+                listJgsyCommon.ForEach(o => o.DEP_CODE = "");
                 UpdateHBDBusinessData();
 
                 UpdateBusinessData();
@@ -188,10 +188,10 @@ namespace OrgCertificate {
                 InvokeUpdateOperateLog("正在更新业务单数据...");
                 foreach (var jgsyTree in listJgsyCommon) {
                     InvokeUpdateOperateLog(string.Format("正在检查是否有 [{0}] 更新数据...", jgsyTree.JGSY_NAME));
-                    // DEP_CODE is reused as a per-run failure flag: it is cleared here and set to
-                    // "error" on failure. The completion handler counts organizations whose flag
-                    // is "error".
-                    jgsyTree.DEP_CODE = "";
+                    // DEP_CODE is reused as a per-run failure flag: it is cleared before the HBD
+                    // pass and set to "error" on failure. The completion handler counts
+                    // organizations whose flag is "error".
+                    if (jgsyTree.DEP_CODE != "error") jgsyTree.DEP_CODE = "";
 
                     #region 判断是否有新的业务数据未更新
                     var strNewUnupdatePacket = DataTransfer.SendData(jgsyTree.JGSY_CODE);
@@ -272,6 +272,9 @@ namespace OrgCertificate {
                                 strResult = DataTransfer.SetFKState(jgsyTree.JGSY_CODE);
                             }
                             InvokeUpdateOperateLog(string.Format("更新办理数据包{0}!", isSuccess ? "成功" : "失败"));
+                            if (!isSuccess) {
+                                jgsyTree.DEP_CODE = "error";
+                            }
                         }
                         else {
                             try {
@@ -280,10 +283,11 @@ namespace OrgCertificate {
                                 if (state == "1") {//从导航处理过来
                                     var isExists = new BUSINESSService().ExistsBNSId(package);
                                     if (!isExists) {
-                                        // This return leaves UpdateBusinessData entirely, not just
-                                        // this package: every remaining package and organization
-                                        // is skipped, and the closing log line is never written.
-                                        return;
+                                        // Only this package is skipped; its files are removed
+                                        // before moving on to the next package.
+                                        File.Delete(localFilePath);
+                                        Directory.Delete(localFilePath.Substring(0, localFilePath.LastIndexOf(@"\")), true);
+                                        continue;
                                     }
                                     IList<SqlParamPair> listSql = new List<SqlParamPair>();
                                     //更新数据库
@@ -295,6 +299,9 @@ namespace OrgCertificate {
                                         strResult = DataTransfer.SetFKState(jgsyTree.JGSY_CODE);
                                     }
                                     InvokeUpdateOperateLog(string.Format("更新办理数据包{0}!", isSuccess ? "成功" : "失败"));
+                                    if (!isSuccess) {
+                                        jgsyTree.DEP_CODE = "error";
+                                    }
                                 }
                                 else {
                                     IList<SqlParamPair> listSql = new List<SqlParamPair>();
@@ -330,6 +337,7 @@ namespace OrgCertificate {
                             catch (Exception ex) {
                                 LogAccess.LogAppException(string.Format("更新 [{0}] 业务数据出错!", jgsyTree.JGSY_NAME) + ex.Message);
                                 InvokeUpdateOperateLog(string.Format("更新 [{0}] 业务数据出错!", jgsyTree.JGSY_NAME));
+                                jgsyTree.DEP_CODE = "error";
                             }
 
                             // This runs after the try block, so the zip and dump folder are
@@ -437,6 +445,7 @@ namespace OrgCertificate {
                         catch (Exception ex) {
                             LogAccess.LogAppException(string.Format("更新 [{0}] 业务数据出错!", jgsyTree.JGSY_NAME) + ex.Message);
                             InvokeUpdateOperateLog(string.Format("更新 [{0}] 业务数据出错!", jgsyTree.JGSY_NAME));
+                            jgsyTree.DEP_CODE = "error";
                         }
 
                         File.Delete(localFilePath);
