@@ -74,38 +74,37 @@ namespace OrgCertificate
                 // no previous page, resets to the first tab instead.
                 if(e != null && e.PrevPage != null)
                 {
-                    // The switch matches the visible caption. SetTabSheetsVisable can replace
-                    // captions from configuration, and a caption that is not one of these literals
-                    // loads nothing.
-                    switch (this.tabControlMain.SelectedTabPage.Text)
+                    // The switch matches the page name, so captions replaced from configuration by
+                    // SetTabSheetsVisable do not affect which report is loaded.
+                    switch (this.tabControlMain.SelectedTabPage.Name)
                     {
-                        case "封面":
+                        case "tabPageFM":
                             // Every tab uses the same module and the same currTabPageModule field.
                             // The tab name passed to InitData selects which report it shows.
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageFM, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageFM", this.jgsyTree.JGSY_CODE);
                             break;
-                        case "基本情况":
+                        case "tabPageJBQK":
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageJBQK, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageJBQK", this.jgsyTree.JGSY_CODE);
                             break;
-                        case "人员编制和领导职数审核表":
+                        case "tabPageRYBZHLDZSSHB":
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageRYBZHLDZSSHB, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageRYBZHLDZSSHB", this.jgsyTree.JGSY_CODE);
                             break;
-                        case "内设机构审核":
+                        case "tabPageNSJGSH":
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageNSJGSH, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageNSJGSH", this.jgsyTree.JGSY_CODE);
                             break;
-                        case "实有人员变更情况":
+                        case "tabPageSYRYBGQK":
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageSYRYBGQK, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageSYRYBGQK", this.jgsyTree.JGSY_CODE);
                             break;
-                        case "实有人员登记":
+                        case "tabPageSYRYDJ":
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageSYRYDJ, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageSYRYDJ", this.jgsyTree.JGSY_CODE);
                             break;
-                        case "年检记录":
+                        case "tabPageNJJL":
                             Manager.TabPageCERTIFICATEManager.ShowModule(this.tabPageNJJL, "ctrlRptCertificateMain", ref currTabPageModule);
                             this.currTabPageModule.InitData("tabPageNJJL", this.jgsyTree.JGSY_CODE);
                             break;
