@@ -60,8 +60,8 @@ namespace OrgCertificate
 
                 Mimeza.OrgCertificate.Tools.ExcelEdit excelEdit = new Mimeza.OrgCertificate.Tools.ExcelEdit();
                 excelEdit.Open(textPath.Text);
-                // The workbook is released on both the success and failure paths; the early
-                // returns after a failed template check skip this release.
+                // The workbook is released on both the success and failure paths; a failed
+                // template check leaves the switch and reaches this release too.
                 try
                 {
                     //导入响应人员
@@ -72,7 +72,7 @@ namespace OrgCertificate
                             // title are checked; a caption matching neither case imports nothing
                             // and shows no message.
                             if (!ValidateExcelTemplate(excelEdit, "ZGBMBIANWRY"))
-                                return;
+                                break;
                             List<ExcelBIANWRY> listZGBMBIANWRY = GetListExcelBIANWRY(excelEdit, "ZGBMBIANWRY");
                             string msgZGBMBIANWRY = ValidateBIANWRYData(listZGBMBIANWRY, importType, "ZGBMBIANWRY");
                             if (msgZGBMBIANWRY.Length > 0)
@@ -85,7 +85,7 @@ namespace OrgCertificate
                             break;
                         case "导入事业单位非在编人员":
                                 if (!ValidateExcelTemplate(excelEdit, "SYDWBIANWRY"))
-                                    return;
+                                    break;
                                 List<ExcelBIANWRY> listSYDWBIANWRY = GetListExcelBIANWRY(excelEdit, "SYDWBIANWRY");
                                 string msgSYDWBIANWRY = ValidateBIANWRYData(listSYDWBIANWRY, importType, "SYDWBIANWRY");
                                 if (msgSYDWBIANWRY.Length > 0)
@@ -363,7 +363,7 @@ namespace OrgCertificate
                     // as a match.
                     List<JGSY_COMMON> result = listJGSY_COMMON.FindAll(o => o.JGSY_NAME == modelJGSY_COMMON.JGSY_NAME);
                     if (result != null && result.Count > 0)
-                        listExcelBIANWRY[i].bianwry_szjg = modelJGSY_COMMON.JGSY_CODE;
+                        listExcelBIANWRY[i].bianwry_szjg = result[0].JGSY_CODE;
                     else
                         messageSB.Append(string.Format("第{0}个非在编人员 {1} 的所在处室输入项“{2}”不属于“{3}”\r", i + 1, bianwrySFZH, listExcelBIANWRY[i].bianwry_szjg, jgsyName));
                 }
