@@ -94,6 +94,20 @@ namespace OrgCertificate
                 e.NodeImageIndex = 1;
             }
         }
+        //清空右侧面板并释放其中的导入导出控件
+        private void ClearPanel2()
+        {
+            Control[] old = new Control[splictCtrl.Panel2.Controls.Count];
+            splictCtrl.Panel2.Controls.CopyTo(old, 0);
+            splictCtrl.Panel2.Controls.Clear();
+            foreach (Control c in old)
+            {
+                // The menu modules (ModuleControlBase) are kept by the module managers and shown
+                // again later, so only the panels built here are released.
+                if (!(c is ModuleControlBase) || c is ImportExport.ctrlSJSBZTCK)
+                    c.Dispose();
+            }
+        }
         //响应tlDataExchange节点改变事件
         private void tlDataExchange_FocusedNodeChanged(object sender, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e)
         {
@@ -106,7 +120,7 @@ namespace OrgCertificate
                 case "导入事业单位人员":
                     // Clearing first leaves the new panel as Controls[0], which the next lines
                     // dock to fill the right-hand pane.
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     //显示主管/下设部门人员
                     splictCtrl.Panel2.Controls.Add(new ctrlImportRY(nodeStr, this));
 
@@ -115,7 +129,7 @@ namespace OrgCertificate
                     break;
                 case "导入主管/下设部门非在编人员":
                 case "导入事业单位非在编人员":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     //显示主管/下设部门人员
                     splictCtrl.Panel2.Controls.Add(new ctrlImportBianWRY(nodeStr));
 
@@ -124,42 +138,42 @@ namespace OrgCertificate
                     break;
 
                 case "导入下级上报数据":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlSuperiorImportData(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导入上级下发数据":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlSubImportData(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导出下发数据":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlSuperiorExportData(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导出上报数据":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlSubExportData(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导出人员信息":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ctrlExportRY(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导入导出日志查看":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlSJSBZTCK());
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导出编制使用核准":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlExportBZSYHZ(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
                 case "导入编制使用核准":
-                    splictCtrl.Panel2.Controls.Clear();
+                    ClearPanel2();
                     splictCtrl.Panel2.Controls.Add(new ImportExport.ctrlImportBZSYHZ(this));
                     splictCtrl.Panel2.Controls[0].Dock = DockStyle.Fill; 
                     break;
