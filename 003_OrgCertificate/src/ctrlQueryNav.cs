@@ -17,14 +17,14 @@ namespace OrgCertificate
         public ctrlQueryNav()
         {
             InitializeComponent();
-            // Only this constructor hooks Load, so a control built with the split-container
-            // constructor never fills the tree from configuration.
+            // Both constructors hook Load, so the tree is filled from configuration.
             this.Load += new EventHandler(ctrlQueryNav_Load);
         }
         public ctrlQueryNav(DevExpress.XtraEditors.SplitContainerControl split)
         {
             this.splitCtrl = split;
             InitializeComponent();
+            this.Load += new EventHandler(ctrlQueryNav_Load);
         }
         private void ctrlQueryNav_Load(object sender, EventArgs e)
         {
