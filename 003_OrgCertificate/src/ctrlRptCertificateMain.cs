@@ -24,9 +24,13 @@ namespace OrgCertificate
         public override void InitData(object IsSYDWQK, string jgsy_code)
         {
             // When the first argument reads "true" in any letter case, no report is chosen here,
-            // so report is still null and setting up the preview below throws.
+            // so if report is still null no preview is set up.
             if (IsSYDWQK.ToString().ToLower() == "true")
             {
+                if (report == null)
+                {
+                    return;
+                }
             }
             else
             {
