@@ -221,7 +221,7 @@ namespace OrgCertificate
                         continue;
                     }
                     else if (childNode.HasChildren)
-                        jgsyCodeList += GetJgsyCodeList(childNode);
+                        jgsyCodeList += GetJgsyCodeList(childNode) + ",";
                     else
                         jgsyCodeList += "'" + jgsy.JGSY_CODE + "',";
                 }
