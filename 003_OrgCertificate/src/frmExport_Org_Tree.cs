@@ -24,6 +24,7 @@ namespace OrgCertificate
     public partial class frmExport_Org_Tree : DevExpress.XtraEditors.XtraForm
     {
         ctrlExportRY Export=null;
+        private string selectedType = string.Empty;
         public frmExport_Org_Tree(ctrlExportRY export)
         {
             InitializeComponent();
@@ -130,6 +131,7 @@ namespace OrgCertificate
                 // Tag carries the organisation code and Text its name; both go to SetTextJGText
                 // together.
                 textSelect.Tag = tlJG.FocusedNode.GetDisplayText(tlJG.Columns[2]);
+                selectedType = typeJG;
             }
             else
             {
@@ -168,9 +170,8 @@ namespace OrgCertificate
             }
             else
             {
-                // The type is read from the focused node at confirm time, not from when the
-                // selection was stored.
-                Export.SetTextJGText(textSelect.Text, textSelect.Tag, tlJG.FocusedNode.GetDisplayText(tlJG.Columns[1]));
+                // The type is the one stored together with the selection, not the focused node's.
+                Export.SetTextJGText(textSelect.Text, textSelect.Tag, selectedType);
                 this.Close();
             }
         }
