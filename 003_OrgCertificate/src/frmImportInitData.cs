@@ -315,13 +315,13 @@ namespace OrgCertificate
             bool importSucceed = CreateImportSql(initDBPath, pathAcOld);
             if (!importSucceed)
             {
-                // Restores the live database from the backup taken above. This needs pathAc to
-                // exist, meaning the live database existed before the import.
+                // Restores the live database from the backup taken above, when the live database
+                // existed before the import and so was backed up.
                 if (File.Exists(pathAcOld))
                 {
                     File.Delete(pathAcOld);
                 }
-                File.Copy(pathAc, pathAcOld);
+                if (File.Exists(pathAc)) File.Copy(pathAc, pathAcOld);
                 return false;
             }
             try
@@ -339,6 +339,7 @@ namespace OrgCertificate
                     Directory.CreateDirectory(picPathNew);
 
                 }
+                Directory.CreateDirectory(picPathNew);
                 if (picPath != "")
                 {
                     string[] pictures = Directory.GetFiles(picPath);
@@ -459,7 +460,7 @@ namespace OrgCertificate
             catch (Exception ex)
             {
                 //处理过程中有出现错误,将"关闭窗口按钮设置为可用"
-                btnCloseForm.Enabled = true;
+                InvokeSetControlEnable(new List<Control> { btnCloseForm }, true);
                 //记录日志
                 LogAccess.Log("数据初始化失败：" + ex.ToString());
                 LogAccess.LogAppException(Constant.DATA_INIT_FAIL_MSG + ex.Message);
