@@ -72,9 +72,9 @@ namespace Mimeza.OrgCertificate.Tools
 
                 if (File.Exists(DestFileNameForRun))
                 {
-                    // GetLastAccessTime works on file paths too; the key copy is taken only when
-                    // the local file is not newer than the key file by access time.
-                    if (Directory.GetLastAccessTime(DestFileNameForRun) <= Directory.GetLastAccessTime(SourceFileName))
+                    // The key copy is taken only when the local file is not newer than the key
+                    // file by last write time.
+                    if (File.GetLastWriteTime(DestFileNameForRun) <= File.GetLastWriteTime(SourceFileName))
                     {
                         try
                         {
@@ -98,21 +98,19 @@ namespace Mimeza.OrgCertificate.Tools
                             {
                                 try
                                 {
-                                    int sb = 0;
+                                    decimal sb = 0;
                                     string ba = "";
                                     string[] files = Directory.GetFiles(BakPath);
 
                                     foreach (string filename in files)
                                     {
-                                        // Takes the single character just before the first '.' in
-                                        // the full path as the backup number, so it only works
-                                        // when that character is a digit and the folder path
-                                        // contains no dot.
-                                        string filename2 = filename.ToString().Substring(filename.ToString().IndexOf('.') - 1, 1);
+                                        // Takes the file name without extension, the 14-digit
+                                        // timestamp, as the backup number.
+                                        string filename2 = Path.GetFileNameWithoutExtension(filename);
 
-                                        if (int.Parse(filename2) > sb)
+                                        if (decimal.Parse(filename2) > sb)
                                         {
-                                            sb = int.Parse(filename2);
+                                            sb = decimal.Parse(filename2);
                                             ba = filename.ToString();
                                             // The newest backup replaces only the main database
                                             // file; the _TMP file is still copied from the key's
@@ -200,10 +198,9 @@ namespace Mimeza.OrgCertificate.Tools
                 {
                     for (int kk = 0; kk < stuk.Length; kk++)
                     {
-                        // Takes a fixed 14-character slice from position 14 of the full path, so
-                        // it only lines up with the timestamp for one specific install directory
-                        // length. The oldest value found is never used.
-                        string stuk4 = stuk[kk].Substring(14, 14);
+                        // Takes the 14-digit timestamp at the end of the file name.
+                        string stuk4 = Path.GetFileNameWithoutExtension(stuk[kk]);
+                        stuk4 = stuk4.Substring(stuk4.Length - 14, 14);
                         stuk2[kk] = stuk4;
                     }
                     stuk3 = stuk2[0].ToString();
@@ -216,9 +213,12 @@ namespace Mimeza.OrgCertificate.Tools
                     }
                 }
 
-                string path = HardDiskPath;
-                File.Delete(path);
-                LogAccess.Log(path + ":删除成功！");
+                if (stuk3 != string.Empty)
+                {
+                    string path = System.AppDomain.CurrentDomain.BaseDirectory + "Bak\\ZYJGBZSMZ_Bak_" + stuk3 + ".mdbs";
+                    File.Delete(path);
+                    LogAccess.Log(path + ":删除成功！");
+                }
                 // The monitor is entered twice here (at the start and again now) but exited only
                 // once per pair of copies, so one lock count stays held after a normal run.
                 Monitor.Enter(this);
