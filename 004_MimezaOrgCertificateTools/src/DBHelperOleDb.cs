@@ -332,16 +332,16 @@ namespace Mimeza.OrgCertificate.Tools
         /// <returns>OleDbDataReader</returns>
         public static OleDbDataReader ExecuteReader(string strSQL)
         {
-            // The using blocks dispose the connection when this method returns, so the returned
-            // reader is already tied to a closed connection.
-            using (OleDbConnection connection = new OleDbConnection(connectionString))
+            // The connection stays open for the returned reader and closes when the reader is
+            // closed.
+            OleDbConnection connection = new OleDbConnection(connectionString);
             {
-                using (OleDbCommand cmd = new OleDbCommand(strSQL, connection))
+                OleDbCommand cmd = new OleDbCommand(strSQL, connection);
                 {
                     try
                     {
                         connection.Open();
-                        OleDbDataReader myReader = cmd.ExecuteReader();
+                        OleDbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                         LogAccess.LogSql("执行ExecuteReader=" + strSQL + "   成功");
                         return myReader;
                     }
@@ -507,17 +507,17 @@ namespace Mimeza.OrgCertificate.Tools
         /// <returns>OleDbDataReader</returns>
         public static OleDbDataReader ExecuteReader(string SQLString, params OleDbParameter[] cmdParms)
         {
-            // The using blocks close the connection as this returns, so the returned reader is
-            // already tied to a closed connection.
-            using (OleDbConnection connection = new OleDbConnection(connectionString))
+            // The connection stays open for the returned reader and closes when the reader is
+            // closed.
+            OleDbConnection connection = new OleDbConnection(connectionString);
             {
-                using (OleDbCommand cmd = new OleDbCommand())
+                OleDbCommand cmd = new OleDbCommand();
                 {
                     try
                     {
                         connection.Open();
                         PrepareCommand(cmd, connection, null, SQLString, cmdParms);
-                        OleDbDataReader myReader = cmd.ExecuteReader();
+                        OleDbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                         LogAccess.LogSql("执行ExecuteReader=" + SQLString + "   成功,参数" + GetParmsStr(cmdParms));
                         cmd.Parameters.Clear();
                         return myReader;
