@@ -69,7 +69,8 @@ namespace Mimeza.OrgCertificate.Tools
                                     // An empty value, DBNull included, sets the property to null.
                                     if (dr[r].ToString() != "")
                                     {
-                                        pros[c].SetValue(t, DateTime.Parse(dr[r].ToString()), null);
+                                        Type ut = Nullable.GetUnderlyingType(pros[c].PropertyType) ?? pros[c].PropertyType;
+                                        pros[c].SetValue(t, ut == typeof(DateTime) ? DateTime.Parse(dr[r].ToString()) : Convert.ChangeType(dr[r], ut), null);
                                     }
                                     else
                                     {
