@@ -139,9 +139,15 @@ namespace Mimeza.OrgCertificate.Tools
             RetErrorEx = UKLogonByLetter(pdCertPassword, bCdLetter[0]);
             RetErrorEx = UKHideDrive(bCdLetter[0], false);
             RetErrorEx = UKDisableReadOnly(bCdLetter[0]);
-            System.IO.File.Delete(cobyPath);
-            System.IO.File.WriteAllBytes(cobyPath, bt);
-            RetErrorEx = UKEnableReadOnly(bCdLetter[0]);
+            try
+            {
+                System.IO.File.Delete(cobyPath);
+                System.IO.File.WriteAllBytes(cobyPath, bt);
+            }
+            finally
+            {
+                RetErrorEx = UKEnableReadOnly(bCdLetter[0]);
+            }
             return errorCode;
         }
 
@@ -160,8 +166,7 @@ namespace Mimeza.OrgCertificate.Tools
             {
                 errorCode = "1";
             }
-            // Each group holds at most 50 names. A 51st file in one group throws
-            // IndexOutOfRangeException before anything is written.
+            // Each group starts with room for 50 names and grows when a folder holds more.
             string[] dataFileName = new string[50];
             int i = 0;
             ArrayList dataFileData = new ArrayList();
@@ -189,6 +194,7 @@ namespace Mimeza.OrgCertificate.Tools
                     if (System.IO.Path.GetFileName(copyFile).Equals("DATA"))
                     {
                         string[] fileArrs = System.IO.Directory.GetFiles(copyFile);
+                        Array.Resize(ref dataFileName, Math.Max(dataFileName.Length, i + fileArrs.Length));
                         foreach (string fileUrl in fileArrs)
                         {
                             dataFileName[i] = System.IO.Path.GetFileName(fileUrl);
@@ -200,6 +206,7 @@ namespace Mimeza.OrgCertificate.Tools
                     else if (System.IO.Path.GetFileName(copyFile).Equals("PIC"))
                     {
                         string[] fileArrs = System.IO.Directory.GetFiles(copyFile);
+                        Array.Resize(ref picFileName, Math.Max(picFileName.Length, j + fileArrs.Length));
                         foreach (string fileUrl in fileArrs)
                         {
                             picFileName[j] = System.IO.Path.GetFileName(fileUrl);
@@ -211,6 +218,7 @@ namespace Mimeza.OrgCertificate.Tools
                     else
                     {
                         string[] fileArrs = System.IO.Directory.GetFiles(copyFile);
+                        Array.Resize(ref fujianFileName, Math.Max(fujianFileName.Length, k + fileArrs.Length));
                         foreach (string fileUrl in fileArrs)
                         {
                             fujianFileName[k] = System.IO.Path.GetFileName(fileUrl);
@@ -234,6 +242,8 @@ namespace Mimeza.OrgCertificate.Tools
             RetErrorEx = UKLogonByLetter(pdCertPassword, bCdLetter[0]);
             RetErrorEx = UKHideDrive(bCdLetter[0], false);
             RetErrorEx = UKDisableReadOnly(bCdLetter[0]);
+            try
+            {
             #region 写入文件
             for (int a = 0; a < i; a++)
             {
@@ -253,7 +263,11 @@ namespace Mimeza.OrgCertificate.Tools
                 System.IO.File.WriteAllBytes(filePath + "\\FUJIAN\\" + fujianFileName[h], byteFile);
             }
             #endregion
-            RetErrorEx = UKEnableReadOnly(bCdLetter[0]);
+            }
+            finally
+            {
+                RetErrorEx = UKEnableReadOnly(bCdLetter[0]);
+            }
             return errorCode;
         }
         /// <summary>
