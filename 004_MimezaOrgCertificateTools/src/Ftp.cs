@@ -77,9 +77,9 @@ namespace Mimeza.OrgCertificate.Tools
             System.Net.NetworkInformation.Ping p = new System.Net.NetworkInformation.Ping();
             try
             {
-                // Ping with a 10 ms timeout; a host that blocks ICMP or answers slowly is reported
-                // as unreachable even if FTP works.
-                System.Net.NetworkInformation.PingReply reply = p.Send(this.ftpIp, 10);
+                // Ping with the default timeout; a host that blocks ICMP is reported as unreachable
+                // even if FTP works.
+                System.Net.NetworkInformation.PingReply reply = p.Send(this.ftpIp);
                 if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 {
                     ftpRequest = (FtpWebRequest)WebRequest.Create(uri);
@@ -348,11 +348,9 @@ namespace Mimeza.OrgCertificate.Tools
                     result.Append(" ");
                     line = reader.ReadLine();
                 }
-                // LastIndexOf("") returns the string length, not the last space, so this Remove
-                // call is unlikely to do what the rest of the code expects. The final result is
-                // still split on spaces, which means a name that contains a space comes back as
-                // two entries.
-                result.Remove(result.ToString().LastIndexOf(""), 1);
+                // Removes the trailing space. The final result is still split on spaces, which
+                // means a name that contains a space comes back as two entries.
+                result.Remove(result.ToString().LastIndexOf(" "), 1);
                 reader.Close();
                 response.Close();
                 ftpRequest.Abort();
@@ -409,9 +407,9 @@ namespace Mimeza.OrgCertificate.Tools
             try
             {
                 FileInfo file = new FileInfo(currentFileName);
-                // Only the file name part of the path is used in the URI, so the request is sent
-                // relative to the FTP root.
-                string uri = string.Format("ftp://{0}:{1}/{2}", ftpIp, ftpPort, file.Name);
+                // The full remote path is used in the URI, so files in subdirectories are renamed
+                // in place.
+                string uri = string.Format("ftp://{0}:{1}/{2}", ftpIp, ftpPort, currentFileName);
                 Connect(uri);
                 ftpRequest.Method = "RENAME";
                 ftpRequest.RenameTo = newFileName;
