@@ -15,7 +15,15 @@ namespace Mimeza.OrgCertificate.Tools
             {
                 System.Net.HttpWebRequest myReq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(Url);
 
-                myReq.Method = "GET";
+                myReq.Method = "POST";
+                if (data != null)
+                {
+                    myReq.ContentLength = data.Length;
+                    using (System.IO.Stream reqStream = myReq.GetRequestStream())
+                    {
+                        reqStream.Write(data, 0, data.Length);
+                    }
+                }
 
                 System.Net.HttpWebResponse HttpWResp = (System.Net.HttpWebResponse)myReq.GetResponse();
                 System.IO.Stream myStream = HttpWResp.GetResponseStream();
