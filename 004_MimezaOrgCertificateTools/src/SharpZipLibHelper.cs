@@ -97,7 +97,7 @@ namespace Mimeza.OrgCertificate.Tools
                     //将文件流写入buffer
                     fs.Read(buffer, 0, buffer.Length);
                     //创建Zip对象
-                    ZipEntry entry = new ZipEntry(file);
+                    ZipEntry entry = new ZipEntry(Path.GetFileName(file));
                     //设置文件时间
                     entry.DateTime = DateTime.Now;
                     //设置Zip对象的大小
