@@ -23,7 +23,7 @@ namespace Mimeza.OrgCertificate.Tools
                 err = "身份证号只能是15位或者18位！";
                 return err;
             }
-            Regex rg = new Regex("^(\\d{15}$)|(^\\d{17}[0-9]|(X|x))$");
+            Regex rg = new Regex("^(\\d{15}$)|(^\\d{17}([0-9]|X|x)$)");
             if (rg.IsMatch(SFZH))
             {
                 try
@@ -71,9 +71,7 @@ namespace Mimeza.OrgCertificate.Tools
             {
                 //15位转换为18为算法
                 id = SFZH.Substring(0, 6) + "19" + SFZH.Substring(6, 9);
-                // A 15-digit number passes once its length is right. The date, region and
-                // check-digit steps below run only for 18-digit numbers.
-                return err;
+                // The check-digit step below runs only for 18-digit numbers.
              }
 
             // Only the first 17 characters must be digits. The 18th is checked against the check
@@ -100,6 +98,10 @@ namespace Mimeza.OrgCertificate.Tools
             if (address.IndexOf(SFZH.Remove(2)) == -1)
             {
                 err = "身份证地区编码错误。";
+                return err;
+            }
+            if (SFZH.Length == 15)
+            {
                 return err;
             }
             string[] valCodeArr = { "1", "0", "x", "9", "8", "7", "6", "5", "4", "3", "2" };
@@ -272,7 +274,7 @@ namespace Mimeza.OrgCertificate.Tools
         public static string ValidateTel(string strTel)
         {
             string err = string.Empty;
-            if (Validator.IsPhone(strTel.Trim()))
+            if (!Validator.IsPhone(strTel.Trim()))
             {
                 err = "电话号码不合法！";
             }
