@@ -33,9 +33,8 @@ namespace Mimeza.OrgCertificate.Tools
                 int i = fs.Read(byteCompressed, 0, byteCompressed.Length);
                 if (i != byteCompressed.Length)
                     throw new System.ApplicationException();
-                // OpenOrCreate does not truncate, so an existing longer target keeps its trailing
-                // bytes after the new data.
-                using (FileStream destFS = new FileStream(destFilePath, FileMode.OpenOrCreate, FileAccess.Write))
+                // Create truncates an existing target, so no old bytes remain after the new data.
+                using (FileStream destFS = new FileStream(destFilePath, FileMode.Create, FileAccess.Write))
                 {
                     using (GZipStream compressionStream = new GZipStream(destFS, CompressionMode.Compress, true))
                     {
@@ -51,7 +50,7 @@ namespace Mimeza.OrgCertificate.Tools
         /// <param name="destFilePath">压缩后呢文件保存路径</param>
         public static void CompressFile(byte[] source, string destFilePath)
         {
-            using (FileStream destFS = new FileStream(destFilePath, FileMode.OpenOrCreate, FileAccess.Write))
+            using (FileStream destFS = new FileStream(destFilePath, FileMode.Create, FileAccess.Write))
             {
                 using (GZipStream compressionStream = new GZipStream(destFS, CompressionMode.Compress, true))
                 {
