@@ -34,6 +34,7 @@ namespace OrgCertificate.Tests
             Assert.Equal("", ValidateMethod.ValidateName("张三"));
             Assert.Equal("", ValidateMethod.ValidateName(""));
             Assert.NotEqual("", ValidateMethod.ValidateName("Zhang San"));
+            Assert.NotEqual("", ValidateMethod.ValidateSFZH("11010185AB07123"));
         }
 
         [Fact]
