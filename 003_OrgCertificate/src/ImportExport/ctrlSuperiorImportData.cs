@@ -46,7 +46,7 @@ namespace OrgCertificate.ImportExport
         sysDataFlow = sdf.GetModel();
         JGSY_COMMON jgsyModel = new JGSY_COMMON();
         JGSY_COMMONService jgsymodel = new JGSY_COMMONService();
-        jgsyModel = jgsymodel.GetModel(sysDataFlow.Accept_JGSY);
+        jgsyModel = sysDataFlow == null ? null : jgsymodel.GetModel(sysDataFlow.Accept_JGSY);
         if (jgsyModel != null)
         {
           // The file is accepted only when it is addressed to the logged-in unit and its PType is
