@@ -328,7 +328,7 @@ namespace OrgCertificate
                     }
                     else if (item.HasChildren)
                     {
-                        codeList += GetJgsyCodeList(item);
+                        codeList += GetJgsyCodeList(item) + ",";
                     }
                     else
                     {
