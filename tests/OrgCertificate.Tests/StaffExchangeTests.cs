@@ -78,14 +78,16 @@ namespace OrgCertificate.Tests
         public void Off_establishment_staff_exported_from_their_tab_are_imported_through_the_exchange_nodes()
         {
             Assert.Equal(new[] { "message 导入人员信息成功", "message 导入人员信息成功", "stored 2 01 1985-03-07", "stored 1 01 1990-03-07",
+                    "message 导入人员信息成功", "office 130000-10-90064-00001",
                     "message 第1个非在编人员“110101199003071234”的民族输入项不正确：火星族", "listed 王五 男", "listed 赵六 女" },
-                ExchangeTests.Run("bwryimport").Where(l => l.StartsWith("listed ") || l.StartsWith("stored ") || l.StartsWith("message 导入") || l.StartsWith("message 第")).ToArray());
+                ExchangeTests.Run("bwryimport").Where(l => l.StartsWith("listed ") || l.StartsWith("stored ") || l.StartsWith("office ") || l.StartsWith("message 导入") || l.StartsWith("message 第")).ToArray());
         }
 
         /// <summary>
         /// A department and a public institution under it export their 非在编人员 on 编外人员情况; on a
         /// database of their own the files are imported on 数据交换's two nodes (性别, 民族 stored as codes) and the tab
-        /// lists the people; a sheet with an unknown 民族 is refused.
+        /// lists the people; a row of a street takes the office (所在处室) of that street when another
+        /// street has an office of the same name; a sheet with an unknown 民族 is refused.
         /// </summary>
         internal static int OffStaffImport()
         {
@@ -140,6 +142,22 @@ namespace OrgCertificate.Tests
             }
             foreach (DataRow row in DBHelperOleDb.Query("select bianwry_xb, bianwry_mz, bianwry_csny from BIANWRY order by bianwry_sfzh").Tables[0].Rows)
                 Console.WriteLine("stored " + row[0] + " " + row[1] + " " + ((DateTime)row[2]).ToString("yyyy-MM-dd"));
+            foreach (string street in new[] { "130000-10-90063", "130000-10-90064" })
+            {
+                new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = street, JGSY_PARENT_CODE = "", JGSY_NAME = "测试街道" + street.Substring(10), JGSY_TYPE = "10", JGSY_STATES = "1", JGSY_CODE_ORDER = street.Substring(10) });
+                new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = street + "-00001", JGSY_PARENT_CODE = street, JGSY_NAME = "党政办公室", JGSY_TYPE = "11", JGSY_PARENT_TYPE = "10", JGSY_STATES = "1", JGSY_CODE_ORDER = "00001" });
+            }
+            ExcelEdit office = new ExcelEdit();
+            office.Open(files[0]);
+            office.SetCellValue(1, 3, 1, "测试街道90064");
+            office.SetCellValue(1, 3, 8, "110101199003075678");
+            office.SetCellValue(1, 3, 16, "党政办公室");
+            office.Save(files[0].Replace(".xls", "-office.xls"));
+            office.DisposeExcel();
+            menu.FocusedNode = ExchangeTests.MenuNode(menu, nodes[0]);
+            StaffTests.Field<TextEdit>(panel2.Controls[0], "textPath").Text = files[0].Replace(".xls", "-office.xls");
+            StaffTests.Field<SimpleButton>(panel2.Controls[0], "butImport").PerformClick();
+            Console.WriteLine("office " + DBHelperOleDb.GetSingle("select bianwry_szjg from BIANWRY where bianwry_sfzh='110101199003075678'"));
             ExcelEdit sheet = new ExcelEdit();
             sheet.Open(files[0]);
             sheet.SetCellValue(1, 3, 5, "火星族");
