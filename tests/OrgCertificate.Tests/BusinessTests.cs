@@ -195,6 +195,19 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Revocation_ledger_of_a_township_lists_its_pending_record_under_the_total()
+        {
+            const string code = "130000-10-90041";
+            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-CX", BNS_TYPE = "-1", JGSY_CODE = code, JGSY_NAME = "测试街道", JGSY_TYPE = "10", BNS_STATE = "1", BNS_STARTTIME = new DateTime(2026, 3, 1) });
+            new JDXZ_BD_DSHService().Add(new JDXZ_BD_DSH { BD_ID = "BD1", DSH_ID = "D1", BNS_ID = "B-CX", JGSY_CODE = code, MC = "撤销测试街道", PZWH = "冀编〔2026〕2号", SHIJIAN = new DateTime(2026, 3, 1), XZ_BZ = 6 });
+            // What the 台账 tab of 机构撤销 (TZCX_BLDataList) lists for a township (type 10).
+            DataTable ledger = new BusinessYwManage().GetDshInfo("tabTZCX", code, "10", "");
+            Assert.Equal(new[] { "当前总数", "" }, ledger.Rows.Cast<DataRow>().Select(r => r["L_TOPICWORDS"].ToString()));
+            Assert.Equal(6, Convert.ToInt32(ledger.Rows[0]["XZ_BZ"]));
+            Assert.Equal("撤销测试街道", ledger.Rows[1]["MC"]);
+        }
+
+        [Fact]
         public void Institution_overview_change_ends_its_dialog_and_lists_the_fields_changed()
         {
             const string code = "130000-12-90031";
