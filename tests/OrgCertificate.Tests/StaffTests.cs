@@ -103,6 +103,19 @@ namespace OrgCertificate.Tests
             Assert.Equal("1", pending.Rows[0]["JSQX"]);
             Assert.Equal(new DateTime(2026, 6, 30), Convert.ToDateTime(pending.Rows[0]["JSSJ"]).Date);
             Assert.NotEqual("", pending.Rows[0]["BNS_ID"].ToString());
+
+            // The pending reduction opened again from the business list and saved with a new date.
+            string dshId = DBHelperOleDb.Query("select DSH_ID from T_RY_JBXX_DSH where ID='p1'").Tables[0].Rows[0][0].ToString();
+            OnUiThread(m =>
+            {
+                frmJSRY_Reduce form = new frmJSRY_Reduce(dshId, true, unit.JGSY_TYPE, unit);
+                form.Show();
+                Field<DateEdit>(form, "txtJSSJ").EditValue = new DateTime(2026, 7, 31);
+                Field<SimpleButton>(form, "btnConfirm").PerformClick();
+            });
+            pending = DBHelperOleDb.Query("select JSSJ,XM,DSH_ID from T_RY_JBXX_DSH where ID='p1'").Tables[0];
+            Assert.Equal(new DateTime(2026, 7, 31), Convert.ToDateTime(pending.Rows[0]["JSSJ"]).Date);
+            Assert.Equal(new object[] { "张三", dshId }, pending.Rows[0].ItemArray.Skip(1));
         }
 
         [Fact]
