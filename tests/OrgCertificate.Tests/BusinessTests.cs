@@ -73,6 +73,31 @@ namespace OrgCertificate.Tests
             row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", DeptCode, "04", bnsId).Rows.Cast<DataRow>());
             Assert.Equal("综合办公室", row["JGSY_NAME"]);
             Assert.Equal(bnsId, new BUSINESSService().ExistsByJgsyCode(DeptCode, false));
+
+            // The same in a public institution: the edited addition stays an addition.
+            const string UnitCode = DeptCode + "-90022";
+            JGSYTree unit = new JGSYTree { JGSY_CODE = UnitCode, JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", DEP_CODE = "130000" };
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = UnitCode, JGSY_PARENT_CODE = DeptCode, DEP_CODE = "130000", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90022" });
+            OnUiThread(() =>
+            {
+                frmYWGLNsjg_Add add = new frmYWGLNsjg_Add(unit);
+                add.Show();
+                Field(add, "txt_JGSY_NAME").Text = "办公室";
+                Field(add, "txt_BZS").Text = "2";
+                Click(add, "btSave_Click");
+            });
+            string unitBnsId = new BUSINESSService().ExistsByJgsyCode(UnitCode, false);
+            string unitNsjg = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", UnitCode, "12", unitBnsId).Rows.Cast<DataRow>())["JGSY_CODE"].ToString();
+            OnUiThread(() =>
+            {
+                frmYWGLNsjg edit = new frmYWGLNsjg(unit, unitNsjg, true, true, unitBnsId);
+                edit.Show();
+                Field(edit, "txt_JGSY_NAME").Text = "综合办公室";
+                Click(edit, "btSave_Click");
+            });
+            row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", UnitCode, "12", unitBnsId).Rows.Cast<DataRow>());
+            Assert.Equal("综合办公室", row["JGSY_NAME"]);
+            Assert.Equal("增加", row["变更类型"]);
         }
 
         [Fact]
