@@ -201,6 +201,21 @@ namespace OrgCertificate.Tests
             Assert.Equal(10, Convert.ToInt32(row["行政A"]));
             Assert.Equal(2, Convert.ToInt32(row["行政C"]));
             Assert.True(new BUSINESS_BZHZService().Exists(row["BZSYHZ_BZ_ID"].ToString()));
+
+            // Editing the form keeps the numbers it does not show (企业化管理, as a form received in an exchange holds them).
+            string id = row["BZSYHZ_BZ_ID"].ToString();
+            DBHelperOleDb.ExecuteSql("update BZSYHZ_BZ set BZ_QYHGL = 4, NSQ_QYHGL = 1 where BZSYHZ_BZ_ID = '" + id + "'");
+            messages = OnUiThread(() =>
+            {
+                frmHBD_Container form = new frmHBD_Container(true, id, "测试主管部门", true);
+                form.Show();
+                Assert.Equal("10", Field(form, "txt_BZ_XZ").Text);
+                Field(form, "txt_BZ_XZ").Text = "12";
+                Click(form, "btSave_Click");
+            });
+            Assert.Single(messages);
+            DataRow saved = DBHelperOleDb.Query("select BZ_XZ, BZ_QYHGL, NSQ_QYHGL from BZSYHZ_BZ where BZSYHZ_BZ_ID = '" + id + "'").Tables[0].Rows[0];
+            Assert.Equal(new object[] { 12, 4, 1 }, saved.ItemArray);
         }
 
         [Fact]
