@@ -71,7 +71,7 @@ namespace OrgCertificate.DataManage
             catch (Exception ex)
             {
                 MessageBoxShow.Error("初始化信息过程中出现异常".ToString());
-                LogAccess.LogAppException(string.Format("初始化【{0}】总体情况失败!原因是:{1}", this.JgsyTree.JGSY_NAME, ex.Message));
+                LogAccess.LogAppException(string.Format("初始化【{0}】总体情况失败!原因是:{1}", this.JgsyTree == null ? "" : this.JgsyTree.JGSY_NAME, ex.Message));
             }
             finally
             {
