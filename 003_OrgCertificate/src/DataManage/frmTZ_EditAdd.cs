@@ -604,10 +604,15 @@ namespace OrgCertificate.DataManage
                 {
                     string text = node.ParentNode.GetDisplayText(columnDBZ_BZCAPTION);
                     // The climb stops at a node captioned as an overall total. That node takes the
-                    // sum of this branch only, and nothing above it is recalculated.
+                    // sum over all of its children, and nothing above it is recalculated.
                     if (text == "核定领导职数总计" || text == "核定职数总计")
                     {
-                        node.ParentNode.SetValue(columnValue, nodeSum);
+                        int totalSum = 0;
+                        foreach (TreeListNode itemNode in node.ParentNode.Nodes)
+                        {
+                            totalSum += int.Parse(itemNode.GetDisplayText(columnValue));
+                        }
+                        node.ParentNode.SetValue(columnValue, totalSum);
                     }
                     else
                     {
