@@ -369,6 +369,7 @@ namespace OrgCertificate.DataManage
             catch
             {
                 MessageBoxShow.Error("导出人员过程中出错!");
+                throw;
             }
         }
 
@@ -432,6 +433,12 @@ namespace OrgCertificate.DataManage
         private void ExportComplete(object sender, EventArgs e)
         {
             InvokeSetControlEnable(true);
+            RunWorkerCompletedEventArgs completedArgs = e as RunWorkerCompletedEventArgs;
+            if (completedArgs != null && completedArgs.Error != null)
+            {
+                this.panelProgress.Visible = false;
+                return;
+            }
             this.setProgressPosition("导出完成", this.proBarExport.Properties.Maximum);
             MessageBoxShow.Info("导出完成");
             this.panelProgress.Visible = false;
