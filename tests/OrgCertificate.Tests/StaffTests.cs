@@ -142,6 +142,21 @@ namespace OrgCertificate.Tests
             System.Data.DataRow pending = DBHelperOleDb.Query("select CHANGE_TYPE,JIGUAN,BZ,BZJFXS,RYFL,CHANGE_CONTENT from T_RY_JBXX_DSH where ID='p2'").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal(new object[] { "2", "北京", "备注二", "1", "10" }, pending.ItemArray.Take(5));
             Assert.Equal("性别由\"男\"变为\"女\",身份证号由\"110101198506151230\"变为\"110101198506151222\",籍贯由\"河北\"变为\"北京\",备注由\"备注一\"变为\"备注二\"", pending["CHANGE_CONTENT"]);
+
+            // A government institution's person (JGSY_IFZFJG) holds a staffing type (编制类型, BZLX)
+            // in its own box: saving another change keeps it.
+            DBHelperOleDb.ExecuteSql("UPDATE JGSY_COMMON SET JGSY_IFZFJG = '1' WHERE JGSY_CODE = '" + UnitCode + "'");
+            new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "p3", JGSY_CODE = UnitCode, SZJG = UnitCode, XM = "李明", XB = "1", SFZH = "11010119860715123X", CSRQ = new DateTime(1986, 7, 15),
+                BZLX = "d5", RYFL = "10", ZBZT = "01", ZWJB = "1", JRDXHQD = "1", JRSJ = new DateTime(2010, 3, 1), RUBIANDJSJ = new DateTime(2010, 4, 1), GZLY = "1", JIGUAN = "河北", STATES = "1", XH = 3, YSBH_PKS = "" });
+            messages = OnUiThread(m =>
+            {
+                frmGONGWY_ZGBM form = new frmGONGWY_ZGBM("p3", true, "", unit, false, "");
+                form.Show();
+                Field<TextEdit>(form, "txt_JIGUAN").Text = "北京";
+                Field<SimpleButton>(form, "btnSave").PerformClick();
+            });
+            Assert.Equal(new[] { "人员修改成功,请在待审核信息中查看！" }, messages);
+            Assert.Equal("d5", DBHelperOleDb.GetSingle("select BZLX from T_RY_JBXX_DSH where ID='p3'"));
         }
 
         [Fact]
