@@ -978,7 +978,7 @@ namespace Mimeza.OrgCertificate.DAL
 		{
 			
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append("select JGSY_CODE,GEOCODE,N_NAME,N_NAME2,N_NAME_GFJC,N_NAME_XGJC,N_B_NAME,N_XTLB,N_GRADE,N_CLASS,N_TYPE,N_DOC_NO,N_ZZJGDM,N_A_OG2,N_R_OG2,N_A_XZ_ST,N_R_XZ_ST,N_A_GQ,N_R_GQ,N_A_JGQT,N_R_JGQT,N_A_LT_ST,N_R_LT_ST,N_A_L1_NU,N_R_L1_NU,N_A_L2_NU,N_R_L2_NU,N_BEIZHU,N_A_ZJ,N_R_ZJ,N_ZHOUZHUAN,N_JZBZ,N_JZRS,N_R_GWYDJS,JGSY_STATES,N_STANDBY1,N_STANDBY2,N_STANDBY3,N_STANDBY4,N_ZFNSJGLB,QTGZJGS,QTGZJGSYS,INCORPORATOR,N_A_LL,N_R_LL,N_A_JGSY,N_R_JGSY,N_A_QTSY,N_R_QTSY,DSH_ID,BNS_ID,N_A_ZF_GA,N_A_ZF_JCY,N_A_ZF_FY,N_A_ZF_SF,N_A_ZF_AQ,N_R_ZF_GA,N_R_ZF_JCY,N_R_ZF_FY,N_R_ZF_SF,N_R_ZF_AQ,N_A_QEBK,N_A_CEBT,N_A_JFZL,N_R_QEBK,N_R_CEBT,N_R_JFZL from [LO_NEXT_DSH] ");
+			strSql.Append("select JGSY_CODE,GEOCODE,N_NAME,N_NAME2,N_NAME_GFJC,N_NAME_XGJC,N_B_NAME,N_XTLB,N_GRADE,N_CLASS,N_TYPE,N_DOC_NO,N_ZZJGDM,N_A_OG2,N_R_OG2,N_A_XZ_ST,N_R_XZ_ST,N_A_GQ,N_R_GQ,N_A_JGQT,N_R_JGQT,N_A_LT_ST,N_R_LT_ST,N_A_L1_NU,N_R_L1_NU,N_A_L2_NU,N_R_L2_NU,N_BEIZHU,N_A_ZJ,N_R_ZJ,N_ZHOUZHUAN,N_JZBZ,N_JZRS,N_R_GWYDJS,JGSY_STATES,N_STANDBY1,N_STANDBY2,N_STANDBY3,N_STANDBY4,N_ZFNSJGLB,QTGZJGS,QTGZJGSYS,INCORPORATOR,N_A_LL,N_R_LL,N_A_JGSY,N_R_JGSY,N_A_QTSY,N_R_QTSY,DSH_ID,BNS_ID,CHANGE_TYPE,CHANGE_CONTENT,N_A_ZF_GA,N_A_ZF_JCY,N_A_ZF_FY,N_A_ZF_SF,N_A_ZF_AQ,N_R_ZF_GA,N_R_ZF_JCY,N_R_ZF_FY,N_R_ZF_SF,N_R_ZF_AQ,N_A_QEBK,N_A_CEBT,N_A_JFZL,N_R_QEBK,N_R_CEBT,N_R_JFZL from [LO_NEXT_DSH] ");
 			strSql.AppendFormat(" where jgsy_code='{0}' and bns_id='{1}'",SafeSql(JGSY_CODE),SafeSql(bns_id));
             LO_NEXT_DSH model = new LO_NEXT_DSH();
             DataSet ds = DBHelperOleDb.Query(strSql.ToString());
@@ -1187,6 +1187,14 @@ namespace Mimeza.OrgCertificate.DAL
 																if(ds.Tables[0].Rows[0]["BNS_ID"]!=null)
 				{
 					model.BNS_ID=ds.Tables[0].Rows[0]["BNS_ID"].ToString();
+				}
+				if(ds.Tables[0].Rows[0]["CHANGE_TYPE"]!=null)
+				{
+					model.CHANGE_TYPE=ds.Tables[0].Rows[0]["CHANGE_TYPE"].ToString();
+				}
+				if(ds.Tables[0].Rows[0]["CHANGE_CONTENT"]!=null)
+				{
+					model.CHANGE_CONTENT=ds.Tables[0].Rows[0]["CHANGE_CONTENT"].ToString();
 				}
                 				if (ds.Tables[0].Rows[0]["N_A_ZF_GA"].ToString() != "")
 				{
