@@ -72,6 +72,7 @@ namespace OrgCertificate.Tests
             });
             row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", DeptCode, "04", bnsId).Rows.Cast<DataRow>());
             Assert.Equal("综合办公室", row["JGSY_NAME"]);
+            Assert.Equal("增加", row["变更类型"]);
             Assert.Equal(bnsId, new BUSINESSService().ExistsByJgsyCode(DeptCode, false));
 
             // The same in a public institution: the edited addition stays an addition.
