@@ -32,7 +32,7 @@ namespace OrgCertificate.DataManage
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
             this.txt_Name = new DevExpress.XtraEditors.TextEdit();
             this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
-            this.IdNumber = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SFZH = new DevExpress.XtraEditors.TextEdit();
             this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
             this.txt_XB = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl46 = new DevExpress.XtraEditors.LabelControl();
@@ -44,11 +44,11 @@ namespace OrgCertificate.DataManage
             this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
             this.txt_FORMER = new DevExpress.XtraEditors.TextEdit();
             this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
-            this.PoliticalStatus = new DevExpress.XtraEditors.LookUpEdit();
+            this.txt_ZHZMM = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
             this.txt_RDSJ = new DevExpress.XtraEditors.DateEdit();
             this.labelControl21 = new DevExpress.XtraEditors.LabelControl();
-            this.WorkStartDate = new DevExpress.XtraEditors.DateEdit();
+            this.txt_CJGZSJ = new DevExpress.XtraEditors.DateEdit();
             this.picEditGWYPictrue = new DevExpress.XtraEditors.PictureEdit();
             this.btnBrowsePic = new DevExpress.XtraEditors.SimpleButton();
             this.btnDeletePic = new DevExpress.XtraEditors.SimpleButton();
@@ -57,41 +57,41 @@ namespace OrgCertificate.DataManage
             this.txt_SZJG = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl87 = new DevExpress.XtraEditors.LabelControl();
             this.label_BZJFXS = new DevExpress.XtraEditors.LabelControl();
-            this.StaffingType = new DevExpress.XtraEditors.TextEdit();
+            this.txt_BZLB = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_BZLB = new DevExpress.XtraEditors.SimpleButton();
-            this.StaffingCategoryLabel = new DevExpress.XtraEditors.LabelControl();
-            this.AllowanceCoefficientCaptionLabel = new DevExpress.XtraEditors.LabelControl();
+            this.lbl_bzlx = new DevExpress.XtraEditors.LabelControl();
+            this.lbl_bzjfxs = new DevExpress.XtraEditors.LabelControl();
             this.txt_bzjfxs = new DevExpress.XtraEditors.TextEdit();
-            this.SelectAllowanceCoefficientButton = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_bzjfxs = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
             this.txt_RYFL = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_RYFL = new DevExpress.XtraEditors.SimpleButton();
-            this.PublicAgencyPersonnelCategoryLabel = new DevExpress.XtraEditors.LabelControl();
-            this.PostCategoryLabel = new DevExpress.XtraEditors.LabelControl();
-            this.PublicAgencyPersonnelCategory = new DevExpress.XtraEditors.TextEdit();
-            this.PersonnelCategoryChangeButton = new DevExpress.XtraEditors.SimpleButton();
+            this.lbl_zfjgryfl = new DevExpress.XtraEditors.LabelControl();
+            this.lbl_GWLB = new DevExpress.XtraEditors.LabelControl();
+            this.txtZFJGRYFL = new DevExpress.XtraEditors.TextEdit();
+            this.btnZZRYFL = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.txt_RYZT = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_RYZT = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.LeaderPostName = new DevExpress.XtraEditors.TextEdit();
-            this.LldccLabel = new DevExpress.XtraEditors.LabelControl();
-            this.RankLevel = new DevExpress.XtraEditors.TextEdit();
+            this.txt_LDZWMC = new DevExpress.XtraEditors.TextEdit();
+            this.lldcc = new DevExpress.XtraEditors.LabelControl();
+            this.txt_zsjb = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_ZWCC = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.RankLevelTwo = new DevExpress.XtraEditors.TextEdit();
+            this.txt_zsjb2 = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_ZSJB2 = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
-            this.TechnicalPostLevel = new DevExpress.XtraEditors.TextEdit();
+            this.txt_zyjslfldzw = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_ZYJSLFlDZW = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
-            this.AdminPostLevel = new DevExpress.XtraEditors.TextEdit();
+            this.txt_xzzflfldzw = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_xzzflfldzw = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl28 = new DevExpress.XtraEditors.LabelControl();
             this.txt_ZC = new DevExpress.XtraEditors.TextEdit();
             this.btnSelectZC = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl29 = new DevExpress.XtraEditors.LabelControl();
-            this.EntryUnitNature = new DevExpress.XtraEditors.TextEdit();
+            this.txt_JRBDWXS = new DevExpress.XtraEditors.TextEdit();
             this.btnSelect_JRBDWXS = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl95 = new DevExpress.XtraEditors.LabelControl();
             this.txt_JRSJ = new DevExpress.XtraEditors.DateEdit();
@@ -104,17 +104,17 @@ namespace OrgCertificate.DataManage
             this.labelControl83 = new DevExpress.XtraEditors.LabelControl();
             this.txt_ZJLY = new DevExpress.XtraEditors.TextEdit();
             this.labelControl81 = new DevExpress.XtraEditors.LabelControl();
-            this.DocumentNumberA = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_HBDDH = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl74 = new DevExpress.XtraEditors.LabelControl();
-            this.DocumentNumberB = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txt_TZDH = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl73 = new DevExpress.XtraEditors.LabelControl();
-            this.IsCivilServantCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_IsGWY = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl69 = new DevExpress.XtraEditors.LabelControl();
-            this.IsContractStaffCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_IsGP = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl68 = new DevExpress.XtraEditors.LabelControl();
-            this.IsAdminStaffingCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.txtISDLXZBZ = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl54 = new DevExpress.XtraEditors.LabelControl();
-            this.IsCadreStaffingCheck = new DevExpress.XtraEditors.CheckEdit();
+            this.txtISDLJZBZ = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl41 = new DevExpress.XtraEditors.LabelControl();
             this.txt_xuexiao = new DevExpress.XtraEditors.TextEdit();
             this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
@@ -155,12 +155,12 @@ namespace OrgCertificate.DataManage
             this.labelControl43.Size = new System.Drawing.Size(130, 14);
             this.labelControl43.Text = "身份证号";
             // 
-            // IdNumber
+            // txt_SFZH
             // 
-            this.IdNumber.Location = new System.Drawing.Point(507, 30);
-            this.IdNumber.Name = "txt_SFZH";
-            this.IdNumber.Size = new System.Drawing.Size(180, 20);
-            this.IdNumber.TabIndex = 1;
+            this.txt_SFZH.Location = new System.Drawing.Point(507, 30);
+            this.txt_SFZH.Name = "txt_SFZH";
+            this.txt_SFZH.Size = new System.Drawing.Size(180, 20);
+            this.txt_SFZH.TabIndex = 1;
             // 
             // labelControl35
             // 
@@ -239,12 +239,12 @@ namespace OrgCertificate.DataManage
             this.labelControl26.Size = new System.Drawing.Size(130, 14);
             this.labelControl26.Text = "政治面貌";
             // 
-            // PoliticalStatus
+            // txt_ZHZMM
             // 
-            this.PoliticalStatus.Location = new System.Drawing.Point(507, 114);
-            this.PoliticalStatus.Name = "txt_ZHZMM";
-            this.PoliticalStatus.Size = new System.Drawing.Size(180, 20);
-            this.PoliticalStatus.TabIndex = 7;
+            this.txt_ZHZMM.Location = new System.Drawing.Point(507, 114);
+            this.txt_ZHZMM.Name = "txt_ZHZMM";
+            this.txt_ZHZMM.Size = new System.Drawing.Size(180, 20);
+            this.txt_ZHZMM.TabIndex = 7;
             // 
             // labelControl10
             // 
@@ -267,12 +267,12 @@ namespace OrgCertificate.DataManage
             this.labelControl21.Size = new System.Drawing.Size(130, 14);
             this.labelControl21.Text = "参加工作时间";
             // 
-            // WorkStartDate
+            // txt_CJGZSJ
             // 
-            this.WorkStartDate.Location = new System.Drawing.Point(507, 142);
-            this.WorkStartDate.Name = "txt_CJGZSJ";
-            this.WorkStartDate.Size = new System.Drawing.Size(180, 20);
-            this.WorkStartDate.TabIndex = 9;
+            this.txt_CJGZSJ.Location = new System.Drawing.Point(507, 142);
+            this.txt_CJGZSJ.Name = "txt_CJGZSJ";
+            this.txt_CJGZSJ.Size = new System.Drawing.Size(180, 20);
+            this.txt_CJGZSJ.TabIndex = 9;
             // 
             // picEditGWYPictrue
             // 
@@ -324,12 +324,12 @@ namespace OrgCertificate.DataManage
             this.label_BZJFXS.Text = "经费编制形式";
             this.label_BZJFXS.Visible = false;
             // 
-            // StaffingType
+            // txt_BZLB
             // 
-            this.StaffingType.Location = new System.Drawing.Point(507, 30);
-            this.StaffingType.Name = "txt_BZLB";
-            this.StaffingType.Size = new System.Drawing.Size(180, 20);
-            this.StaffingType.TabIndex = 11;
+            this.txt_BZLB.Location = new System.Drawing.Point(507, 30);
+            this.txt_BZLB.Name = "txt_BZLB";
+            this.txt_BZLB.Size = new System.Drawing.Size(180, 20);
+            this.txt_BZLB.TabIndex = 11;
             // 
             // btnSelect_BZLB
             // 
@@ -341,20 +341,20 @@ namespace OrgCertificate.DataManage
             this.btnSelect_BZLB.Text = "...";
             this.btnSelect_BZLB.Click += new System.EventHandler(this.btnSelect_Click);
             // 
-            // StaffingCategoryLabel
+            // lbl_bzlx
             // 
-            this.StaffingCategoryLabel.Location = new System.Drawing.Point(12, 61);
-            this.StaffingCategoryLabel.Name = "lbl_bzlx";
-            this.StaffingCategoryLabel.Size = new System.Drawing.Size(130, 14);
-            this.StaffingCategoryLabel.Text = "编制类型";
+            this.lbl_bzlx.Location = new System.Drawing.Point(12, 61);
+            this.lbl_bzlx.Name = "lbl_bzlx";
+            this.lbl_bzlx.Size = new System.Drawing.Size(130, 14);
+            this.lbl_bzlx.Text = "编制类型";
             // 
-            // AllowanceCoefficientCaptionLabel
+            // lbl_bzjfxs
             // 
-            this.AllowanceCoefficientCaptionLabel.Location = new System.Drawing.Point(12, 61);
-            this.AllowanceCoefficientCaptionLabel.Name = "lbl_bzjfxs";
-            this.AllowanceCoefficientCaptionLabel.Size = new System.Drawing.Size(130, 14);
-            this.AllowanceCoefficientCaptionLabel.Text = "经费编制形式";
-            this.AllowanceCoefficientCaptionLabel.Visible = false;
+            this.lbl_bzjfxs.Location = new System.Drawing.Point(12, 61);
+            this.lbl_bzjfxs.Name = "lbl_bzjfxs";
+            this.lbl_bzjfxs.Size = new System.Drawing.Size(130, 14);
+            this.lbl_bzjfxs.Text = "经费编制形式";
+            this.lbl_bzjfxs.Visible = false;
             // 
             // txt_bzjfxs
             // 
@@ -363,15 +363,15 @@ namespace OrgCertificate.DataManage
             this.txt_bzjfxs.Size = new System.Drawing.Size(180, 20);
             this.txt_bzjfxs.TabIndex = 13;
             // 
-            // SelectAllowanceCoefficientButton
+            // btn_bzjfxs
             // 
-            this.SelectAllowanceCoefficientButton.Location = new System.Drawing.Point(331, 56);
-            this.SelectAllowanceCoefficientButton.Name = "btn_bzjfxs";
-            this.SelectAllowanceCoefficientButton.Size = new System.Drawing.Size(28, 24);
-            this.SelectAllowanceCoefficientButton.TabIndex = 14;
-            this.SelectAllowanceCoefficientButton.Tag = "1,dt31,经费编制形式,txt_bzjfxs";
-            this.SelectAllowanceCoefficientButton.Text = "...";
-            this.SelectAllowanceCoefficientButton.Click += new System.EventHandler(this.btnSelect_Click);
+            this.btn_bzjfxs.Location = new System.Drawing.Point(331, 56);
+            this.btn_bzjfxs.Name = "btn_bzjfxs";
+            this.btn_bzjfxs.Size = new System.Drawing.Size(28, 24);
+            this.btn_bzjfxs.TabIndex = 14;
+            this.btn_bzjfxs.Tag = "1,dt31,经费编制形式,txt_bzjfxs";
+            this.btn_bzjfxs.Text = "...";
+            this.btn_bzjfxs.Click += new System.EventHandler(this.btnSelect_Click);
             // 
             // labelControl18
             // 
@@ -397,37 +397,37 @@ namespace OrgCertificate.DataManage
             this.btnSelect_RYFL.Text = "...";
             this.btnSelect_RYFL.Click += new System.EventHandler(this.btnSelect_RYFL_Click);
             // 
-            // PublicAgencyPersonnelCategoryLabel
+            // lbl_zfjgryfl
             // 
-            this.PublicAgencyPersonnelCategoryLabel.Location = new System.Drawing.Point(12, 89);
-            this.PublicAgencyPersonnelCategoryLabel.Name = "lbl_zfjgryfl";
-            this.PublicAgencyPersonnelCategoryLabel.Size = new System.Drawing.Size(130, 14);
-            this.PublicAgencyPersonnelCategoryLabel.Text = "政府机关人员分类";
+            this.lbl_zfjgryfl.Location = new System.Drawing.Point(12, 89);
+            this.lbl_zfjgryfl.Name = "lbl_zfjgryfl";
+            this.lbl_zfjgryfl.Size = new System.Drawing.Size(130, 14);
+            this.lbl_zfjgryfl.Text = "政府机关人员分类";
             // 
-            // PostCategoryLabel
+            // lbl_GWLB
             // 
-            this.PostCategoryLabel.Location = new System.Drawing.Point(12, 89);
-            this.PostCategoryLabel.Name = "lbl_GWLB";
-            this.PostCategoryLabel.Size = new System.Drawing.Size(130, 14);
-            this.PostCategoryLabel.Text = "岗位类别";
-            this.PostCategoryLabel.Visible = false;
+            this.lbl_GWLB.Location = new System.Drawing.Point(12, 89);
+            this.lbl_GWLB.Name = "lbl_GWLB";
+            this.lbl_GWLB.Size = new System.Drawing.Size(130, 14);
+            this.lbl_GWLB.Text = "岗位类别";
+            this.lbl_GWLB.Visible = false;
             // 
-            // PublicAgencyPersonnelCategory
+            // txtZFJGRYFL
             // 
-            this.PublicAgencyPersonnelCategory.Location = new System.Drawing.Point(147, 86);
-            this.PublicAgencyPersonnelCategory.Name = "txtZFJGRYFL";
-            this.PublicAgencyPersonnelCategory.Size = new System.Drawing.Size(180, 20);
-            this.PublicAgencyPersonnelCategory.TabIndex = 17;
+            this.txtZFJGRYFL.Location = new System.Drawing.Point(147, 86);
+            this.txtZFJGRYFL.Name = "txtZFJGRYFL";
+            this.txtZFJGRYFL.Size = new System.Drawing.Size(180, 20);
+            this.txtZFJGRYFL.TabIndex = 17;
             // 
-            // PersonnelCategoryChangeButton
+            // btnZZRYFL
             // 
-            this.PersonnelCategoryChangeButton.Location = new System.Drawing.Point(331, 84);
-            this.PersonnelCategoryChangeButton.Name = "btnZZRYFL";
-            this.PersonnelCategoryChangeButton.Size = new System.Drawing.Size(28, 24);
-            this.PersonnelCategoryChangeButton.TabIndex = 18;
-            this.PersonnelCategoryChangeButton.Tag = "3,50810,政府机关人员分类,txtZFJGRYFL";
-            this.PersonnelCategoryChangeButton.Text = "...";
-            this.PersonnelCategoryChangeButton.Click += new System.EventHandler(this.btnZZRYFL_Click);
+            this.btnZZRYFL.Location = new System.Drawing.Point(331, 84);
+            this.btnZZRYFL.Name = "btnZZRYFL";
+            this.btnZZRYFL.Size = new System.Drawing.Size(28, 24);
+            this.btnZZRYFL.TabIndex = 18;
+            this.btnZZRYFL.Tag = "3,50810,政府机关人员分类,txtZFJGRYFL";
+            this.btnZZRYFL.Text = "...";
+            this.btnZZRYFL.Click += new System.EventHandler(this.btnZZRYFL_Click);
             // 
             // labelControl8
             // 
@@ -460,26 +460,26 @@ namespace OrgCertificate.DataManage
             this.labelControl5.Size = new System.Drawing.Size(130, 14);
             this.labelControl5.Text = "领导职务名称";
             // 
-            // LeaderPostName
+            // txt_LDZWMC
             // 
-            this.LeaderPostName.Location = new System.Drawing.Point(147, 114);
-            this.LeaderPostName.Name = "txt_LDZWMC";
-            this.LeaderPostName.Size = new System.Drawing.Size(180, 20);
-            this.LeaderPostName.TabIndex = 21;
+            this.txt_LDZWMC.Location = new System.Drawing.Point(147, 114);
+            this.txt_LDZWMC.Name = "txt_LDZWMC";
+            this.txt_LDZWMC.Size = new System.Drawing.Size(180, 20);
+            this.txt_LDZWMC.TabIndex = 21;
             // 
-            // LldccLabel
+            // lldcc
             // 
-            this.LldccLabel.Location = new System.Drawing.Point(372, 117);
-            this.LldccLabel.Name = "lldcc";
-            this.LldccLabel.Size = new System.Drawing.Size(130, 14);
-            this.LldccLabel.Text = "领导职务层次";
+            this.lldcc.Location = new System.Drawing.Point(372, 117);
+            this.lldcc.Name = "lldcc";
+            this.lldcc.Size = new System.Drawing.Size(130, 14);
+            this.lldcc.Text = "领导职务层次";
             // 
-            // RankLevel
+            // txt_zsjb
             // 
-            this.RankLevel.Location = new System.Drawing.Point(507, 114);
-            this.RankLevel.Name = "txt_zsjb";
-            this.RankLevel.Size = new System.Drawing.Size(180, 20);
-            this.RankLevel.TabIndex = 22;
+            this.txt_zsjb.Location = new System.Drawing.Point(507, 114);
+            this.txt_zsjb.Name = "txt_zsjb";
+            this.txt_zsjb.Size = new System.Drawing.Size(180, 20);
+            this.txt_zsjb.TabIndex = 22;
             // 
             // btnSelect_ZWCC
             // 
@@ -498,12 +498,12 @@ namespace OrgCertificate.DataManage
             this.labelControl2.Size = new System.Drawing.Size(130, 14);
             this.labelControl2.Text = "非领导职务层次";
             // 
-            // RankLevelTwo
+            // txt_zsjb2
             // 
-            this.RankLevelTwo.Location = new System.Drawing.Point(147, 142);
-            this.RankLevelTwo.Name = "txt_zsjb2";
-            this.RankLevelTwo.Size = new System.Drawing.Size(180, 20);
-            this.RankLevelTwo.TabIndex = 24;
+            this.txt_zsjb2.Location = new System.Drawing.Point(147, 142);
+            this.txt_zsjb2.Name = "txt_zsjb2";
+            this.txt_zsjb2.Size = new System.Drawing.Size(180, 20);
+            this.txt_zsjb2.TabIndex = 24;
             // 
             // btnSelect_ZSJB2
             // 
@@ -522,12 +522,12 @@ namespace OrgCertificate.DataManage
             this.labelControl12.Size = new System.Drawing.Size(130, 14);
             this.labelControl12.Text = "专业技术人员非领导职务";
             // 
-            // TechnicalPostLevel
+            // txt_zyjslfldzw
             // 
-            this.TechnicalPostLevel.Location = new System.Drawing.Point(507, 142);
-            this.TechnicalPostLevel.Name = "txt_zyjslfldzw";
-            this.TechnicalPostLevel.Size = new System.Drawing.Size(180, 20);
-            this.TechnicalPostLevel.TabIndex = 26;
+            this.txt_zyjslfldzw.Location = new System.Drawing.Point(507, 142);
+            this.txt_zyjslfldzw.Name = "txt_zyjslfldzw";
+            this.txt_zyjslfldzw.Size = new System.Drawing.Size(180, 20);
+            this.txt_zyjslfldzw.TabIndex = 26;
             // 
             // btnSelect_ZYJSLFlDZW
             // 
@@ -546,12 +546,12 @@ namespace OrgCertificate.DataManage
             this.labelControl27.Size = new System.Drawing.Size(130, 14);
             this.labelControl27.Text = "行政执法人员非领导职务";
             // 
-            // AdminPostLevel
+            // txt_xzzflfldzw
             // 
-            this.AdminPostLevel.Location = new System.Drawing.Point(147, 170);
-            this.AdminPostLevel.Name = "txt_xzzflfldzw";
-            this.AdminPostLevel.Size = new System.Drawing.Size(180, 20);
-            this.AdminPostLevel.TabIndex = 28;
+            this.txt_xzzflfldzw.Location = new System.Drawing.Point(147, 170);
+            this.txt_xzzflfldzw.Name = "txt_xzzflfldzw";
+            this.txt_xzzflfldzw.Size = new System.Drawing.Size(180, 20);
+            this.txt_xzzflfldzw.TabIndex = 28;
             // 
             // btnSelect_xzzflfldzw
             // 
@@ -594,12 +594,12 @@ namespace OrgCertificate.DataManage
             this.labelControl29.Size = new System.Drawing.Size(130, 14);
             this.labelControl29.Text = "进入本单位形式";
             // 
-            // EntryUnitNature
+            // txt_JRBDWXS
             // 
-            this.EntryUnitNature.Location = new System.Drawing.Point(147, 198);
-            this.EntryUnitNature.Name = "txt_JRBDWXS";
-            this.EntryUnitNature.Size = new System.Drawing.Size(180, 20);
-            this.EntryUnitNature.TabIndex = 32;
+            this.txt_JRBDWXS.Location = new System.Drawing.Point(147, 198);
+            this.txt_JRBDWXS.Name = "txt_JRBDWXS";
+            this.txt_JRBDWXS.Size = new System.Drawing.Size(180, 20);
+            this.txt_JRBDWXS.TabIndex = 32;
             // 
             // btnSelect_JRBDWXS
             // 
@@ -688,12 +688,12 @@ namespace OrgCertificate.DataManage
             this.labelControl81.Size = new System.Drawing.Size(130, 14);
             this.labelControl81.Text = "核编单号";
             // 
-            // DocumentNumberA
+            // txt_HBDDH
             // 
-            this.DocumentNumberA.Location = new System.Drawing.Point(147, 282);
-            this.DocumentNumberA.Name = "txt_HBDDH";
-            this.DocumentNumberA.Size = new System.Drawing.Size(180, 20);
-            this.DocumentNumberA.TabIndex = 39;
+            this.txt_HBDDH.Location = new System.Drawing.Point(147, 282);
+            this.txt_HBDDH.Name = "txt_HBDDH";
+            this.txt_HBDDH.Size = new System.Drawing.Size(180, 20);
+            this.txt_HBDDH.TabIndex = 39;
             // 
             // labelControl74
             // 
@@ -702,12 +702,12 @@ namespace OrgCertificate.DataManage
             this.labelControl74.Size = new System.Drawing.Size(130, 14);
             this.labelControl74.Text = "通知单号";
             // 
-            // DocumentNumberB
+            // txt_TZDH
             // 
-            this.DocumentNumberB.Location = new System.Drawing.Point(507, 282);
-            this.DocumentNumberB.Name = "txt_TZDH";
-            this.DocumentNumberB.Size = new System.Drawing.Size(180, 20);
-            this.DocumentNumberB.TabIndex = 40;
+            this.txt_TZDH.Location = new System.Drawing.Point(507, 282);
+            this.txt_TZDH.Name = "txt_TZDH";
+            this.txt_TZDH.Size = new System.Drawing.Size(180, 20);
+            this.txt_TZDH.TabIndex = 40;
             // 
             // labelControl73
             // 
@@ -716,13 +716,13 @@ namespace OrgCertificate.DataManage
             this.labelControl73.Size = new System.Drawing.Size(130, 14);
             this.labelControl73.Text = "是否政府雇员";
             // 
-            // IsCivilServantCheck
+            // chk_IsGWY
             // 
-            this.IsCivilServantCheck.Location = new System.Drawing.Point(147, 310);
-            this.IsCivilServantCheck.Name = "chk_IsGWY";
-            this.IsCivilServantCheck.Properties.Caption = "";
-            this.IsCivilServantCheck.Size = new System.Drawing.Size(180, 20);
-            this.IsCivilServantCheck.TabIndex = 41;
+            this.chk_IsGWY.Location = new System.Drawing.Point(147, 310);
+            this.chk_IsGWY.Name = "chk_IsGWY";
+            this.chk_IsGWY.Properties.Caption = "";
+            this.chk_IsGWY.Size = new System.Drawing.Size(180, 20);
+            this.chk_IsGWY.TabIndex = 41;
             // 
             // labelControl69
             // 
@@ -731,13 +731,13 @@ namespace OrgCertificate.DataManage
             this.labelControl69.Size = new System.Drawing.Size(130, 14);
             this.labelControl69.Text = "是否公聘";
             // 
-            // IsContractStaffCheck
+            // chk_IsGP
             // 
-            this.IsContractStaffCheck.Location = new System.Drawing.Point(507, 310);
-            this.IsContractStaffCheck.Name = "chk_IsGP";
-            this.IsContractStaffCheck.Properties.Caption = "";
-            this.IsContractStaffCheck.Size = new System.Drawing.Size(180, 20);
-            this.IsContractStaffCheck.TabIndex = 42;
+            this.chk_IsGP.Location = new System.Drawing.Point(507, 310);
+            this.chk_IsGP.Name = "chk_IsGP";
+            this.chk_IsGP.Properties.Caption = "";
+            this.chk_IsGP.Size = new System.Drawing.Size(180, 20);
+            this.chk_IsGP.TabIndex = 42;
             // 
             // labelControl68
             // 
@@ -746,13 +746,13 @@ namespace OrgCertificate.DataManage
             this.labelControl68.Size = new System.Drawing.Size(130, 14);
             this.labelControl68.Text = "单列管理行政编制";
             // 
-            // IsAdminStaffingCheck
+            // txtISDLXZBZ
             // 
-            this.IsAdminStaffingCheck.Location = new System.Drawing.Point(147, 338);
-            this.IsAdminStaffingCheck.Name = "txtISDLXZBZ";
-            this.IsAdminStaffingCheck.Properties.Caption = "";
-            this.IsAdminStaffingCheck.Size = new System.Drawing.Size(180, 20);
-            this.IsAdminStaffingCheck.TabIndex = 43;
+            this.txtISDLXZBZ.Location = new System.Drawing.Point(147, 338);
+            this.txtISDLXZBZ.Name = "txtISDLXZBZ";
+            this.txtISDLXZBZ.Properties.Caption = "";
+            this.txtISDLXZBZ.Size = new System.Drawing.Size(180, 20);
+            this.txtISDLXZBZ.TabIndex = 43;
             // 
             // labelControl54
             // 
@@ -761,13 +761,13 @@ namespace OrgCertificate.DataManage
             this.labelControl54.Size = new System.Drawing.Size(130, 14);
             this.labelControl54.Text = "单列管理警务编制";
             // 
-            // IsCadreStaffingCheck
+            // txtISDLJZBZ
             // 
-            this.IsCadreStaffingCheck.Location = new System.Drawing.Point(507, 338);
-            this.IsCadreStaffingCheck.Name = "txtISDLJZBZ";
-            this.IsCadreStaffingCheck.Properties.Caption = "";
-            this.IsCadreStaffingCheck.Size = new System.Drawing.Size(180, 20);
-            this.IsCadreStaffingCheck.TabIndex = 44;
+            this.txtISDLJZBZ.Location = new System.Drawing.Point(507, 338);
+            this.txtISDLJZBZ.Name = "txtISDLJZBZ";
+            this.txtISDLJZBZ.Properties.Caption = "";
+            this.txtISDLJZBZ.Size = new System.Drawing.Size(180, 20);
+            this.txtISDLJZBZ.TabIndex = 44;
             // 
             // labelControl86
             // 
@@ -916,9 +916,9 @@ namespace OrgCertificate.DataManage
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             this.panelControl1.Controls.Add(this.simpleButton1);
             this.txt_Name.Validated += new System.EventHandler(this.txt_Name_Validated);
-            this.IdNumber.Validated += new System.EventHandler(this.txt_SFZH_Validated);
-            this.StaffingType.TextChanged += new System.EventHandler(this.txt_BZLB_TextChanged);
-            this.DocumentNumberB.TextChanged += new System.EventHandler(this.txt_TZDH_TextChanged);
+            this.txt_SFZH.Validated += new System.EventHandler(this.txt_SFZH_Validated);
+            this.txt_BZLB.TextChanged += new System.EventHandler(this.txt_BZLB_TextChanged);
+            this.txt_TZDH.TextChanged += new System.EventHandler(this.txt_TZDH_TextChanged);
             this.txt_RYFL.TextChanged += new System.EventHandler(this.txt_RYFL_TextChanged);
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
@@ -927,7 +927,7 @@ namespace OrgCertificate.DataManage
             this.groupControl1.Controls.Add(this.labelControl11);
             this.groupControl1.Controls.Add(this.txt_Name);
             this.groupControl1.Controls.Add(this.labelControl43);
-            this.groupControl1.Controls.Add(this.IdNumber);
+            this.groupControl1.Controls.Add(this.txt_SFZH);
             this.groupControl1.Controls.Add(this.labelControl35);
             this.groupControl1.Controls.Add(this.txt_XB);
             this.groupControl1.Controls.Add(this.labelControl46);
@@ -939,11 +939,11 @@ namespace OrgCertificate.DataManage
             this.groupControl1.Controls.Add(this.labelControl34);
             this.groupControl1.Controls.Add(this.txt_FORMER);
             this.groupControl1.Controls.Add(this.labelControl26);
-            this.groupControl1.Controls.Add(this.PoliticalStatus);
+            this.groupControl1.Controls.Add(this.txt_ZHZMM);
             this.groupControl1.Controls.Add(this.labelControl10);
             this.groupControl1.Controls.Add(this.txt_RDSJ);
             this.groupControl1.Controls.Add(this.labelControl21);
-            this.groupControl1.Controls.Add(this.WorkStartDate);
+            this.groupControl1.Controls.Add(this.txt_CJGZSJ);
             this.groupControl1.Controls.Add(this.picEditGWYPictrue);
             this.groupControl1.Controls.Add(this.btnBrowsePic);
             this.groupControl1.Controls.Add(this.btnDeletePic);
@@ -951,41 +951,41 @@ namespace OrgCertificate.DataManage
             this.groupControl2.Controls.Add(this.txt_SZJG);
             this.groupControl2.Controls.Add(this.labelControl87);
             this.groupControl2.Controls.Add(this.label_BZJFXS);
-            this.groupControl2.Controls.Add(this.StaffingType);
+            this.groupControl2.Controls.Add(this.txt_BZLB);
             this.groupControl2.Controls.Add(this.btnSelect_BZLB);
-            this.groupControl2.Controls.Add(this.StaffingCategoryLabel);
-            this.groupControl2.Controls.Add(this.AllowanceCoefficientCaptionLabel);
+            this.groupControl2.Controls.Add(this.lbl_bzlx);
+            this.groupControl2.Controls.Add(this.lbl_bzjfxs);
             this.groupControl2.Controls.Add(this.txt_bzjfxs);
-            this.groupControl2.Controls.Add(this.SelectAllowanceCoefficientButton);
+            this.groupControl2.Controls.Add(this.btn_bzjfxs);
             this.groupControl2.Controls.Add(this.labelControl18);
             this.groupControl2.Controls.Add(this.txt_RYFL);
             this.groupControl2.Controls.Add(this.btnSelect_RYFL);
-            this.groupControl2.Controls.Add(this.PublicAgencyPersonnelCategoryLabel);
-            this.groupControl2.Controls.Add(this.PostCategoryLabel);
-            this.groupControl2.Controls.Add(this.PublicAgencyPersonnelCategory);
-            this.groupControl2.Controls.Add(this.PersonnelCategoryChangeButton);
+            this.groupControl2.Controls.Add(this.lbl_zfjgryfl);
+            this.groupControl2.Controls.Add(this.lbl_GWLB);
+            this.groupControl2.Controls.Add(this.txtZFJGRYFL);
+            this.groupControl2.Controls.Add(this.btnZZRYFL);
             this.groupControl2.Controls.Add(this.labelControl8);
             this.groupControl2.Controls.Add(this.txt_RYZT);
             this.groupControl2.Controls.Add(this.btnSelect_RYZT);
             this.groupControl2.Controls.Add(this.labelControl5);
-            this.groupControl2.Controls.Add(this.LeaderPostName);
-            this.groupControl2.Controls.Add(this.LldccLabel);
-            this.groupControl2.Controls.Add(this.RankLevel);
+            this.groupControl2.Controls.Add(this.txt_LDZWMC);
+            this.groupControl2.Controls.Add(this.lldcc);
+            this.groupControl2.Controls.Add(this.txt_zsjb);
             this.groupControl2.Controls.Add(this.btnSelect_ZWCC);
             this.groupControl2.Controls.Add(this.labelControl2);
-            this.groupControl2.Controls.Add(this.RankLevelTwo);
+            this.groupControl2.Controls.Add(this.txt_zsjb2);
             this.groupControl2.Controls.Add(this.btnSelect_ZSJB2);
             this.groupControl2.Controls.Add(this.labelControl12);
-            this.groupControl2.Controls.Add(this.TechnicalPostLevel);
+            this.groupControl2.Controls.Add(this.txt_zyjslfldzw);
             this.groupControl2.Controls.Add(this.btnSelect_ZYJSLFlDZW);
             this.groupControl2.Controls.Add(this.labelControl27);
-            this.groupControl2.Controls.Add(this.AdminPostLevel);
+            this.groupControl2.Controls.Add(this.txt_xzzflfldzw);
             this.groupControl2.Controls.Add(this.btnSelect_xzzflfldzw);
             this.groupControl2.Controls.Add(this.labelControl28);
             this.groupControl2.Controls.Add(this.txt_ZC);
             this.groupControl2.Controls.Add(this.btnSelectZC);
             this.groupControl2.Controls.Add(this.labelControl29);
-            this.groupControl2.Controls.Add(this.EntryUnitNature);
+            this.groupControl2.Controls.Add(this.txt_JRBDWXS);
             this.groupControl2.Controls.Add(this.btnSelect_JRBDWXS);
             this.groupControl2.Controls.Add(this.labelControl95);
             this.groupControl2.Controls.Add(this.txt_JRSJ);
@@ -998,17 +998,17 @@ namespace OrgCertificate.DataManage
             this.groupControl2.Controls.Add(this.labelControl83);
             this.groupControl2.Controls.Add(this.txt_ZJLY);
             this.groupControl2.Controls.Add(this.labelControl81);
-            this.groupControl2.Controls.Add(this.DocumentNumberA);
+            this.groupControl2.Controls.Add(this.txt_HBDDH);
             this.groupControl2.Controls.Add(this.labelControl74);
-            this.groupControl2.Controls.Add(this.DocumentNumberB);
+            this.groupControl2.Controls.Add(this.txt_TZDH);
             this.groupControl2.Controls.Add(this.labelControl73);
-            this.groupControl2.Controls.Add(this.IsCivilServantCheck);
+            this.groupControl2.Controls.Add(this.chk_IsGWY);
             this.groupControl2.Controls.Add(this.labelControl69);
-            this.groupControl2.Controls.Add(this.IsContractStaffCheck);
+            this.groupControl2.Controls.Add(this.chk_IsGP);
             this.groupControl2.Controls.Add(this.labelControl68);
-            this.groupControl2.Controls.Add(this.IsAdminStaffingCheck);
+            this.groupControl2.Controls.Add(this.txtISDLXZBZ);
             this.groupControl2.Controls.Add(this.labelControl54);
-            this.groupControl2.Controls.Add(this.IsCadreStaffingCheck);
+            this.groupControl2.Controls.Add(this.txtISDLJZBZ);
             this.groupControl2.Controls.Add(this.labelControl86);
             this.groupControl3.Controls.Add(this.labelControl41);
             this.groupControl3.Controls.Add(this.txt_xuexiao);
@@ -1056,7 +1056,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.SimpleButton btnDeletePic;
         private DevExpress.XtraEditors.SimpleButton btnBrowsePic;
         private DevExpress.XtraEditors.LabelControl labelControl26;
-        private DevExpress.XtraEditors.DateEdit WorkStartDate;
+        private DevExpress.XtraEditors.DateEdit txt_CJGZSJ;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.LabelControl labelControl21;
         private DevExpress.XtraEditors.LabelControl labelControl40;
@@ -1066,9 +1066,9 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.TextEdit txt_FORMER;
         private DevExpress.XtraEditors.LookUpEdit txt_MZ;
         private DevExpress.XtraEditors.PictureEdit picEditGWYPictrue;
-        private DevExpress.XtraEditors.TextEdit IdNumber;
+        private DevExpress.XtraEditors.TextEdit txt_SFZH;
         private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.LookUpEdit PoliticalStatus;
+        private DevExpress.XtraEditors.LookUpEdit txt_ZHZMM;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LookUpEdit txt_XB;
@@ -1089,8 +1089,8 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.LabelControl labelControl95;
         private DevExpress.XtraEditors.LabelControl labelControl93;
         private DevExpress.XtraEditors.LabelControl labelControl90;
-        private DevExpress.XtraEditors.CheckEdit IsCivilServantCheck;
-        private DevExpress.XtraEditors.CheckEdit IsContractStaffCheck;
+        private DevExpress.XtraEditors.CheckEdit chk_IsGWY;
+        private DevExpress.XtraEditors.CheckEdit chk_IsGP;
         private DevExpress.XtraEditors.LabelControl labelControl88;
         private DevExpress.XtraEditors.LabelControl labelControl87;
         private DevExpress.XtraEditors.LabelControl labelControl86;
@@ -1098,7 +1098,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.LabelControl labelControl83;
         private DevExpress.XtraEditors.DateEdit txt_RuBianDJSJ;
         private DevExpress.XtraEditors.TextEdit txt_RYFL;
-        private DevExpress.XtraEditors.TextEdit StaffingType;
+        private DevExpress.XtraEditors.TextEdit txt_BZLB;
         private DevExpress.XtraEditors.DateEdit txt_RenXianZhiSJ;
         private DevExpress.XtraEditors.LookUpEdit txt_SZJG;
         private DevExpress.XtraEditors.LabelControl labelControl81;
@@ -1109,41 +1109,41 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.LabelControl labelControl54;
         private DevExpress.XtraEditors.LabelControl labelControl41;
         private DevExpress.XtraEditors.LabelControl labelControl37;
-        private DevExpress.XtraEditors.TextEdit RankLevel;
+        private DevExpress.XtraEditors.TextEdit txt_zsjb;
         private DevExpress.XtraEditors.TextEdit txt_ZJLY;
-        private DevExpress.XtraEditors.TextEdit RankLevelTwo;
+        private DevExpress.XtraEditors.TextEdit txt_zsjb2;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.SimpleButton btnClose;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private DevExpress.XtraEditors.LabelControl labelControl25;
-        private DevExpress.XtraEditors.TextEdit PublicAgencyPersonnelCategory;
-        private DevExpress.XtraEditors.LabelControl PublicAgencyPersonnelCategoryLabel;
-        private DevExpress.XtraEditors.SimpleButton PersonnelCategoryChangeButton;
+        private DevExpress.XtraEditors.TextEdit txtZFJGRYFL;
+        private DevExpress.XtraEditors.LabelControl lbl_zfjgryfl;
+        private DevExpress.XtraEditors.SimpleButton btnZZRYFL;
         private DevExpress.XtraEditors.LookUpEdit lookUpGZLY;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.TextEdit txt_zhuanye;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.SimpleButton btnSelect_JRBDWXS;
         private DevExpress.XtraEditors.LabelControl labelControl13;
-        private DevExpress.XtraEditors.TextEdit EntryUnitNature;
+        private DevExpress.XtraEditors.TextEdit txt_JRBDWXS;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.TextEdit LeaderPostName;
+        private DevExpress.XtraEditors.TextEdit txt_LDZWMC;
         private DevExpress.XtraEditors.TextEdit txt_ZC;
         private DevExpress.XtraEditors.LabelControl labelControl16;
         private DevExpress.XtraEditors.SimpleButton btnSelect_RYZT;
         private DevExpress.XtraEditors.LabelControl labelControl15;
         private DevExpress.XtraEditors.TextEdit txt_RYZT;
         private DevExpress.XtraEditors.LabelControl label_BZJFXS;
-        private DevExpress.XtraEditors.LabelControl PostCategoryLabel;
+        private DevExpress.XtraEditors.LabelControl lbl_GWLB;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.CheckEdit IsAdminStaffingCheck;
-        private DevExpress.XtraEditors.CheckEdit IsCadreStaffingCheck;
+        private DevExpress.XtraEditors.CheckEdit txtISDLXZBZ;
+        private DevExpress.XtraEditors.CheckEdit txtISDLJZBZ;
         private DevExpress.XtraEditors.LabelControl labelControl14;
         private DevExpress.XtraEditors.LabelControl labelControl19;
-        private DevExpress.XtraEditors.ComboBoxEdit DocumentNumberA;
-        private DevExpress.XtraEditors.ComboBoxEdit DocumentNumberB;
+        private DevExpress.XtraEditors.ComboBoxEdit txt_HBDDH;
+        private DevExpress.XtraEditors.ComboBoxEdit txt_TZDH;
         private DevExpress.XtraEditors.LabelControl labelControl24;
-        private DevExpress.XtraEditors.LabelControl LldccLabel;
+        private DevExpress.XtraEditors.LabelControl lldcc;
         private DevExpress.XtraEditors.SimpleButton btnSelectZC;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
@@ -1151,14 +1151,14 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.SimpleButton btnSelect_ZYJSLFlDZW;
         private DevExpress.XtraEditors.LabelControl labelControl22;
         private DevExpress.XtraEditors.LabelControl labelControl23;
-        private DevExpress.XtraEditors.TextEdit TechnicalPostLevel;
-        private DevExpress.XtraEditors.TextEdit AdminPostLevel;
-        private DevExpress.XtraEditors.LabelControl AllowanceCoefficientCaptionLabel;
-        private DevExpress.XtraEditors.SimpleButton SelectAllowanceCoefficientButton;
+        private DevExpress.XtraEditors.TextEdit txt_zyjslfldzw;
+        private DevExpress.XtraEditors.TextEdit txt_xzzflfldzw;
+        private DevExpress.XtraEditors.LabelControl lbl_bzjfxs;
+        private DevExpress.XtraEditors.SimpleButton btn_bzjfxs;
         private DevExpress.XtraEditors.TextEdit txt_bzjfxs;
-        private DevExpress.XtraEditors.LabelControl StaffingCategoryLabel;
+        private DevExpress.XtraEditors.LabelControl lbl_bzlx;
         private Mimeza.OrgCertificate.Model.T_RY_JBXX personBasicInfo;
-        private bool isPublicInstitution;
+        private bool isSYDW;
         private byte[] imgBytes;
         private Mimeza.OrgCertificate.Model.JGSYTree jgsyTree;
     }

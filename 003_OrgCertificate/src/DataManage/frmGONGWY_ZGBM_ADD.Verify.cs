@@ -148,12 +148,12 @@ namespace OrgCertificate.DataManage
                     txtControl = txt_CSNY;
                 }
             }
-            if (string.IsNullOrWhiteSpace(IdNumber.Text))
+            if (string.IsNullOrWhiteSpace(txt_SFZH.Text))
             {
                 sb.Append("【身份证号】\r");
                 if (txtControl == null)
                 {
-                    txtControl = IdNumber;
+                    txtControl = txt_SFZH;
                 }
             }
             if (string.IsNullOrWhiteSpace(txt_SZJG.Text) || txt_SZJG.Text == "请选择" )
@@ -164,38 +164,38 @@ namespace OrgCertificate.DataManage
                     txtControl = txt_SZJG;
                 }
             }
-            // For public institutions the StaffingType box is reported as 编制经费形式, otherwise as
+            // For public institutions the txt_BZLB box is reported as 编制经费形式, otherwise as
             // 编制类型, matching how it is saved. When isZfsy or isQztt applies, exactly one of the
-            // two boxes must be chosen. Otherwise StaffingType alone is required.
-            if (isPublicInstitution)
+            // two boxes must be chosen. Otherwise txt_BZLB alone is required.
+            if (isSYDW)
             {
                 if (isZfsy)
                 {
-                    if ((string.IsNullOrWhiteSpace(StaffingType.Text) || StaffingType.Text == "请选择") && (string.IsNullOrWhiteSpace(txt_bzjfxs.Text) || txt_bzjfxs.Text == "请选择"))
+                    if ((string.IsNullOrWhiteSpace(txt_BZLB.Text) || txt_BZLB.Text == "请选择") && (string.IsNullOrWhiteSpace(txt_bzjfxs.Text) || txt_bzjfxs.Text == "请选择"))
                     {
                         sb.Append("【编制类型】和【编制经费形式】不能同时为空\r");
                         if (txtControl == null)
                         {
-                            txtControl = StaffingType;
+                            txtControl = txt_BZLB;
                         }
                     }
-                    else if (!string.IsNullOrWhiteSpace(StaffingType.Text) && StaffingType.Text != "请选择" && !string.IsNullOrWhiteSpace(txt_bzjfxs.Text) && txt_bzjfxs.Text != "请选择")
+                    else if (!string.IsNullOrWhiteSpace(txt_BZLB.Text) && txt_BZLB.Text != "请选择" && !string.IsNullOrWhiteSpace(txt_bzjfxs.Text) && txt_bzjfxs.Text != "请选择")
                     {
                         sb.Append("【编制类型】和【编制经费形式】只能选择一个\r");
                         if (txtControl == null)
                         {
-                            txtControl = StaffingType;
+                            txtControl = txt_BZLB;
                         }
                     }
                 }
                 else
                 {
-                    if (string.IsNullOrWhiteSpace(StaffingType.Text) || StaffingType.Text == "请选择")
+                    if (string.IsNullOrWhiteSpace(txt_BZLB.Text) || txt_BZLB.Text == "请选择")
                     {
                         sb.Append("【编制经费形式】\r");
                         if (txtControl == null)
                         {
-                            txtControl = StaffingType;
+                            txtControl = txt_BZLB;
                         }
                     }
                 }
@@ -204,31 +204,31 @@ namespace OrgCertificate.DataManage
             {
                 if (isQztt)
                 {
-                    if ((string.IsNullOrWhiteSpace(StaffingType.Text) || StaffingType.Text == "请选择") && (string.IsNullOrWhiteSpace(txt_bzjfxs.Text) || txt_bzjfxs.Text == "请选择"))
+                    if ((string.IsNullOrWhiteSpace(txt_BZLB.Text) || txt_BZLB.Text == "请选择") && (string.IsNullOrWhiteSpace(txt_bzjfxs.Text) || txt_bzjfxs.Text == "请选择"))
                     {
                         sb.Append("【编制类型】和【编制经费形式】不能同时为空\r");
                         if (txtControl == null)
                         {
-                            txtControl = StaffingType;
+                            txtControl = txt_BZLB;
                         }
                     }
-                    else if (!string.IsNullOrWhiteSpace(StaffingType.Text) && StaffingType.Text != "请选择" && !string.IsNullOrWhiteSpace(txt_bzjfxs.Text) && txt_bzjfxs.Text != "请选择")
+                    else if (!string.IsNullOrWhiteSpace(txt_BZLB.Text) && txt_BZLB.Text != "请选择" && !string.IsNullOrWhiteSpace(txt_bzjfxs.Text) && txt_bzjfxs.Text != "请选择")
                     {
                         sb.Append("【编制类型】和【编制经费形式】只能选择一个\r");
                         if (txtControl == null)
                         {
-                            txtControl = StaffingType;
+                            txtControl = txt_BZLB;
                         }
                     }
                 }
                 else
                 {
-                    if (string.IsNullOrWhiteSpace(StaffingType.Text) || StaffingType.Text == "请选择")
+                    if (string.IsNullOrWhiteSpace(txt_BZLB.Text) || txt_BZLB.Text == "请选择")
                     {
                         sb.Append("【编制类型】\r");
                         if (txtControl == null)
                         {
-                            txtControl = StaffingType;
+                            txtControl = txt_BZLB;
                         }
                     }
                 }
@@ -266,22 +266,22 @@ namespace OrgCertificate.DataManage
                     txtControl = txt_RuBianDJSJ;
                 }
             }
-            if (string.IsNullOrWhiteSpace(EntryUnitNature.Text))
+            if (string.IsNullOrWhiteSpace(txt_JRBDWXS.Text))
             {
                 sb.Append("【进入本单位形式】\r");
                 if (txtControl == null)
                 {
-                    txtControl = EntryUnitNature;
+                    txtControl = txt_JRBDWXS;
                 }
             }
-            if (isPublicInstitution)
+            if (isSYDW)
             {
-                if (string.IsNullOrWhiteSpace(PublicAgencyPersonnelCategory.Text) || PublicAgencyPersonnelCategory.Text=="请选择" )
+                if (string.IsNullOrWhiteSpace(txtZFJGRYFL.Text) || txtZFJGRYFL.Text=="请选择" )
                 {
                     sb.Append("【岗位分类】\r");
                     if (txtControl == null)
                     {
-                        txtControl = PublicAgencyPersonnelCategory;
+                        txtControl = txtZFJGRYFL;
                     }
                 }
             }
@@ -336,19 +336,19 @@ namespace OrgCertificate.DataManage
         /// <param name="e"></param>
         private void txt_SFZH_Validated(object sender, EventArgs e)
         {
-            if (IdNumber.Text.Length > 0)
+            if (txt_SFZH.Text.Length > 0)
             {
                 string msg = string.Empty;
-                msg = Mimeza.OrgCertificate.Tools.ValidateMethod.ValidateSFZH(IdNumber.Text.Trim());
+                msg = Mimeza.OrgCertificate.Tools.ValidateMethod.ValidateSFZH(txt_SFZH.Text.Trim());
                 if (msg.Length > 0)
                 {
                     MessageBoxShow.Info(msg);
-                    IdNumber.Focus();
+                    txt_SFZH.Focus();
                 }
                 else
                 {
-                    string ss = IdNumber.Text;
-                    if (IdNumber.Text != "")
+                    string ss = txt_SFZH.Text;
+                    if (txt_SFZH.Text != "")
                     {
                         if (ss.Length == 18)
                             txt_CSNY.EditValue = DateTime.Parse(ss.Substring(6, 4) + "-" + ss.Substring(10, 2) + "-" + ss.Substring(12, 2));
@@ -373,7 +373,7 @@ namespace OrgCertificate.DataManage
         {
             // Staffing tag "b" is allowed only with person-category tag "12". Both Tags must be
             // set before this is called.
-            if (StaffingType.Tag.ToString() == "b")
+            if (txt_BZLB.Tag.ToString() == "b")
             {
                 if (txt_RYFL.Tag.ToString() != "12")//机关工
                 {
@@ -394,27 +394,27 @@ namespace OrgCertificate.DataManage
         {
             String ErrorCode = string.Empty;
             // Tag "11" (non-leader) needs at least one non-leader level and no leader level. Tag
-            // "12" (service staff) needs both RankLevel and RankLevelTwo empty. Any other tag
-            // needs RankLevel. Only one message is returned.
+            // "12" (service staff) needs both txt_zsjb and txt_zsjb2 empty. Any other tag
+            // needs txt_zsjb. Only one message is returned.
             if (txt_RYFL.Tag.ToString() == "11")//非领导人员               
             {
-                if (RankLevelTwo.Text == "" && TechnicalPostLevel.Text == "" && AdminPostLevel.Text == "")                
+                if (txt_zsjb2.Text == "" && txt_zyjslfldzw.Text == "" && txt_xzzflfldzw.Text == "")                
                     ErrorCode = "人员分类选非领导人员的，其非领导职务层次必填！";                    
                 else
                 {
-                    if (RankLevel.Text != "")
+                    if (txt_zsjb.Text != "")
                         ErrorCode = "人员分类是非领导人员，领导职务必不填";
                 }
             }
             else
                 if (txt_RYFL.Tag.ToString() == "12")//工勤
                 {
-                    if (RankLevelTwo.Text != "" || RankLevel.Text != "")                    
+                    if (txt_zsjb2.Text != "" || txt_zsjb.Text != "")                    
                         ErrorCode = "人员分类选机关工勤人员，则领导职务层次和非领导职务必不填！";                        
                 }
                 else
                 {
-                    if (RankLevel.Text == "")
+                    if (txt_zsjb.Text == "")
                         ErrorCode = "人员分类选择领导，则领导职务层次必填!";
 
                 }
@@ -429,24 +429,24 @@ namespace OrgCertificate.DataManage
         {
             if (txt_RYFL.Text.ToString().Contains("非领导人员"))
             {
-                RankLevel.Text = "";
-                RankLevel.Tag = "";
+                txt_zsjb.Text = "";
+                txt_zsjb.Tag = "";
                 btnSelect_ZWCC.Enabled = false;
-                LldccLabel.Visible = false;
+                lldcc.Visible = false;
                 btnSelect_ZSJB2.Enabled = true;
                 btnSelect_ZYJSLFlDZW.Enabled = true;
                 btnSelect_xzzflfldzw.Enabled = true;
             }
             else if (txt_RYFL.Text.ToString().Contains("机关工勤人员"))
                 {
-                    RankLevel.Text = "";
-                    RankLevel.Tag = "";
+                    txt_zsjb.Text = "";
+                    txt_zsjb.Tag = "";
                     btnSelect_ZWCC.Enabled = false;
-                    LldccLabel.Visible = false;
-                    TechnicalPostLevel.Text = "";
-                    TechnicalPostLevel.Tag = "";
-                    AdminPostLevel.Text = "";
-                    AdminPostLevel.Tag = "";
+                    lldcc.Visible = false;
+                    txt_zyjslfldzw.Text = "";
+                    txt_zyjslfldzw.Tag = "";
+                    txt_xzzflfldzw.Text = "";
+                    txt_xzzflfldzw.Tag = "";
                     btnSelect_ZSJB2.Enabled = false;
                     btnSelect_ZYJSLFlDZW.Enabled = false;
                     btnSelect_xzzflfldzw.Enabled = false;
@@ -454,11 +454,11 @@ namespace OrgCertificate.DataManage
                 else
                 {
                     btnSelect_ZWCC.Enabled = true;
-                    LldccLabel.Visible = true;
-                    TechnicalPostLevel.Text = "";
-                    TechnicalPostLevel.Tag = "";
-                    AdminPostLevel.Text = "";
-                    AdminPostLevel.Tag = "";
+                    lldcc.Visible = true;
+                    txt_zyjslfldzw.Text = "";
+                    txt_zyjslfldzw.Tag = "";
+                    txt_xzzflfldzw.Text = "";
+                    txt_xzzflfldzw.Tag = "";
                     btnSelect_ZSJB2.Enabled = false;
                     btnSelect_ZYJSLFlDZW.Enabled = false;
                     btnSelect_xzzflfldzw.Enabled = false;
@@ -471,26 +471,26 @@ namespace OrgCertificate.DataManage
 
         private void txt_BZLB_TextChanged(object sender, EventArgs e)
         {
-            List<string> list = new BZSYHZ_BZService().GetTZDH(StaffingType.Tag.ToString(), jgsyTree.JGSY_CODE);
-            DocumentNumberB.Text = "";
-            LookUpEditAndComboBoxBinding.BindComboBox(DocumentNumberB, list);
-            // DocumentNumberB must be rebound first, because the DocumentNumberA list is queried
-            // from DocumentNumberB's current text.
-            List<string> listHBDH = new BZSYHZ_BZService().GetHBDH(DocumentNumberB.Text.ToString(), StaffingType.Tag.ToString());
-            DocumentNumberA.Text = "";
-            LookUpEditAndComboBoxBinding.BindComboBox(DocumentNumberA, listHBDH);
+            List<string> list = new BZSYHZ_BZService().GetTZDH(txt_BZLB.Tag.ToString(), jgsyTree.JGSY_CODE);
+            txt_TZDH.Text = "";
+            LookUpEditAndComboBoxBinding.BindComboBox(txt_TZDH, list);
+            // txt_TZDH must be rebound first, because the txt_HBDDH list is queried
+            // from txt_TZDH's current text.
+            List<string> listHBDH = new BZSYHZ_BZService().GetHBDH(txt_TZDH.Text.ToString(), txt_BZLB.Tag.ToString());
+            txt_HBDDH.Text = "";
+            LookUpEditAndComboBoxBinding.BindComboBox(txt_HBDDH, listHBDH);
 
         }
 
         /// <summary>
-        /// Changing DocumentNumberB reloads DocumentNumberA and clears it, so A always comes from
+        /// Changing txt_TZDH reloads txt_HBDDH and clears it, so A always comes from
         /// the current B.
         /// </summary>
         private void txt_TZDH_TextChanged(object sender, EventArgs e)
         {
-            List<string> listHBDH = new BZSYHZ_BZService().GetHBDH(DocumentNumberB.Text.ToString(), StaffingType.Tag.ToString());
-            DocumentNumberA.Text = "";
-            LookUpEditAndComboBoxBinding.BindComboBox(DocumentNumberA, listHBDH);
+            List<string> listHBDH = new BZSYHZ_BZService().GetHBDH(txt_TZDH.Text.ToString(), txt_BZLB.Tag.ToString());
+            txt_HBDDH.Text = "";
+            LookUpEditAndComboBoxBinding.BindComboBox(txt_HBDDH, listHBDH);
 
         }
 
@@ -509,7 +509,7 @@ namespace OrgCertificate.DataManage
             {
                 // A non-empty result is a message saying the ID number already exists. Saving
                 // stops before any other rule is checked.
-                string isExist = new OrgCertificate.CommonCtrl.CheckData().IsExistSfzh("", IdNumber.Text.Trim(), "新增实有");
+                string isExist = new OrgCertificate.CommonCtrl.CheckData().IsExistSfzh("", txt_SFZH.Text.Trim(), "新增实有");
                 if (isExist.Length > 0)
                 {
                     MessageBoxShow.Info(isExist);
@@ -529,7 +529,7 @@ namespace OrgCertificate.DataManage
                     return;
                 }
                 //验证性别与身份证号是否匹配
-                string str111 = Mimeza.OrgCertificate.Tools.ValidateMethod.IsMathSfzhSex(IdNumber.Text.Trim(), txt_XB.Text.Trim());
+                string str111 = Mimeza.OrgCertificate.Tools.ValidateMethod.IsMathSfzhSex(txt_SFZH.Text.Trim(), txt_XB.Text.Trim());
 
                 if (str111.Length > 0)
                 {
@@ -551,33 +551,33 @@ namespace OrgCertificate.DataManage
                     // throws and ends in the failure branch below.
                     model.GEOCODE = jgsyTree.JGSY_CODE.Substring(0, 6);
                     model.XM = txt_Name.Text;
-                    model.SFZH = IdNumber.Text;
+                    model.SFZH = txt_SFZH.Text;
                     model.XB = txt_XB.EditValue.ToString();
                     model.DWLX = jgsyTree.JGSY_TYPE;
                     if (txt_CSNY.EditValue != null && txt_CSNY.EditValue.ToString() != "")
                         model.CSRQ = DateTime.Parse(txt_CSNY.Text);
                     model.MZ = txt_MZ.EditValue == null ? "" : txt_MZ.EditValue.ToString();
                     model.JIGUAN = txt_JIGUAN.Text;
-                    model.DP = PoliticalStatus.EditValue == null ? "" : PoliticalStatus.EditValue.ToString();
+                    model.DP = txt_ZHZMM.EditValue == null ? "" : txt_ZHZMM.EditValue.ToString();
                     if (txt_RDSJ.EditValue != null && txt_RDSJ.EditValue.ToString() != "")
                         model.RDSJ = DateTime.Parse(txt_RDSJ.EditValue.ToString());
-                    if (WorkStartDate.EditValue != null && WorkStartDate.EditValue.ToString() != "")
-                        model.CJGZSJ = DateTime.Parse(WorkStartDate.Text);
+                    if (txt_CJGZSJ.EditValue != null && txt_CJGZSJ.EditValue.ToString() != "")
+                        model.CJGZSJ = DateTime.Parse(txt_CJGZSJ.Text);
                     model.RY_OLDNAMES = txt_FORMER.Text;
                     model.SZJG = txt_SZJG.EditValue.ToString();
 
                     // The two staffing boxes swap meaning with the unit kind. In public
-                    // institutions StaffingType carries the funding form (BZJFXS) and txt_bzjfxs
+                    // institutions txt_BZLB carries the funding form (BZJFXS) and txt_bzjfxs
                     // the staffing type (BZLX). Otherwise it is the reverse. The category box also
                     // feeds GWLB or ZFJGRYFL accordingly.
-                    if (isPublicInstitution)
+                    if (isSYDW)
                     {
                         if (isZfsy)
                         {
                             model.BZLX = txt_bzjfxs.Tag == null ? "" : txt_bzjfxs.Tag.ToString();
                         }
-                        model.BZJFXS = StaffingType.Tag == null ? "" : StaffingType.Tag.ToString();
-                        model.GWLB = PublicAgencyPersonnelCategory.Tag == null ? "" : PublicAgencyPersonnelCategory.Tag.ToString();
+                        model.BZJFXS = txt_BZLB.Tag == null ? "" : txt_BZLB.Tag.ToString();
+                        model.GWLB = txtZFJGRYFL.Tag == null ? "" : txtZFJGRYFL.Tag.ToString();
                     }
                     else
                     {
@@ -585,12 +585,12 @@ namespace OrgCertificate.DataManage
                         {
                             model.BZJFXS = txt_bzjfxs.Tag == null ? "" : txt_bzjfxs.Tag.ToString();
                         }
-                        model.BZLX = StaffingType.Tag == null ? "" : StaffingType.Tag.ToString();
-                        model.ZFJGRYFL = PublicAgencyPersonnelCategory.Tag == null ? "" : PublicAgencyPersonnelCategory.Tag.ToString();
+                        model.BZLX = txt_BZLB.Tag == null ? "" : txt_BZLB.Tag.ToString();
+                        model.ZFJGRYFL = txtZFJGRYFL.Tag == null ? "" : txtZFJGRYFL.Tag.ToString();
                     }               
                     model.RYFL = txt_RYFL.Tag == null ? "" : txt_RYFL.Tag.ToString();
                     model.ZBZT = txt_RYZT.Tag == null ? "" : txt_RYZT.Tag.ToString();
-                    model.ZW = LeaderPostName.Text;
+                    model.ZW = txt_LDZWMC.Text;
                     model.ZYJSZG = txt_ZC.Tag == null ? "" : txt_ZC.Tag.ToString();
 
                     // Status tags "05", "06" and "11" give STATES "2". Every other status gives
@@ -604,13 +604,13 @@ namespace OrgCertificate.DataManage
                     {
                         model.STATES = "1";
                     }
-                    model.ZWJB = RankLevel.Tag == null ? "" : RankLevel.Tag.ToString();
-                    model.ZWJB2 = RankLevelTwo.Tag == null ? "" : RankLevelTwo.Tag.ToString();
-                    model.KDBH = DocumentNumberA.Text;
-                    model.ZYJSFLDZW = TechnicalPostLevel.Tag == null ? "" : TechnicalPostLevel.Tag.ToString();
-                    model.XZZFFLDZW = AdminPostLevel.Tag == null ? "" : AdminPostLevel.Tag.ToString();
+                    model.ZWJB = txt_zsjb.Tag == null ? "" : txt_zsjb.Tag.ToString();
+                    model.ZWJB2 = txt_zsjb2.Tag == null ? "" : txt_zsjb2.Tag.ToString();
+                    model.KDBH = txt_HBDDH.Text;
+                    model.ZYJSFLDZW = txt_zyjslfldzw.Tag == null ? "" : txt_zyjslfldzw.Tag.ToString();
+                    model.XZZFFLDZW = txt_xzzflfldzw.Tag == null ? "" : txt_xzzflfldzw.Tag.ToString();
                     model.ZJLY = txt_ZJLY.Text;
-                    model.JRDXHQD = EntryUnitNature.Tag == null ? "" : EntryUnitNature.Tag.ToString();
+                    model.JRDXHQD = txt_JRBDWXS.Tag == null ? "" : txt_JRBDWXS.Tag.ToString();
                     if (txt_JRSJ.EditValue != null && txt_JRSJ.EditValue.ToString() != "")
                         model.JRSJ = DateTime.Parse(txt_JRSJ.Text);
                     if (txt_RuBianDJSJ.EditValue != null && txt_RuBianDJSJ.EditValue.ToString() != "")
@@ -618,12 +618,12 @@ namespace OrgCertificate.DataManage
                     model.GZLY = lookUpGZLY.EditValue == null ? "" : lookUpGZLY.EditValue.ToString();
                     if (txt_RenXianZhiSJ.EditValue != null && txt_RenXianZhiSJ.EditValue.ToString() != "")
                         model.RENXIANZHISJ = DateTime.Parse(txt_RenXianZhiSJ.Text);
-                    model.ISGWY = IsCivilServantCheck.Checked ? "1" : "0";
-                    model.ISGP = IsCivilServantCheck.Checked ? "1" : "0";
-                    model.ISDLGLXZBZ = IsAdminStaffingCheck.Checked ? "1" : "0";
-                    model.ISDLGLJZBZ = IsCadreStaffingCheck.Checked ? "1" : "0";
-                    model.RYBZSYKH = DocumentNumberA.Text.ToString();
-                    model.TZDH = DocumentNumberB.Text.ToString();
+                    model.ISGWY = chk_IsGWY.Checked ? "1" : "0";
+                    model.ISGP = chk_IsGWY.Checked ? "1" : "0";
+                    model.ISDLGLXZBZ = txtISDLXZBZ.Checked ? "1" : "0";
+                    model.ISDLGLJZBZ = txtISDLJZBZ.Checked ? "1" : "0";
+                    model.RYBZSYKH = txt_HBDDH.Text.ToString();
+                    model.TZDH = txt_TZDH.Text.ToString();
                     model.BYXX = txt_xuexiao.Text;
                     if (txt_BYSJ.EditValue != null && txt_BYSJ.EditValue.ToString() != "")
                         model.BYSJ = DateTime.Parse(txt_BYSJ.Text);
@@ -666,7 +666,7 @@ namespace OrgCertificate.DataManage
 
                     model.YSBH_PKS = pksh_id;
 
-                    // A non-empty DocumentNumberA is flagged with state "1" before the record is
+                    // A non-empty txt_HBDDH is flagged with state "1" before the record is
                     // added.
                     if (model.RYBZSYKH != "")
                         new BZSYHZ_BZService().UpdataHBDHState(model.RYBZSYKH, "1");
@@ -687,7 +687,7 @@ namespace OrgCertificate.DataManage
                         if (MessageBoxShow.Confirm("新增人员成功！") == DialogResult.OK)
                         {
                             txt_Name.Text = "";
-                            IdNumber.Text = "";
+                            txt_SFZH.Text = "";
                             txt_CSNY.EditValue = null;
 
                             this.Visible = true;

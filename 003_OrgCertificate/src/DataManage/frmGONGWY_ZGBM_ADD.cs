@@ -34,7 +34,7 @@ namespace OrgCertificate.DataManage
         public frmGONGWY_ZGBM_ADD(JGSYTree jgsyTreeTemp, string bns_id)
         {
             InitializeComponent();
-            isPublicInstitution = jgsyTreeTemp.IsSYDWOrSYDWNS;
+            isSYDW = jgsyTreeTemp.IsSYDWOrSYDWNS;
             jgsyTree = jgsyTreeTemp;
             currentBns_id = bns_id;
             // Initialization is deferred to Load so the designer-created controls exist before
@@ -53,15 +53,15 @@ namespace OrgCertificate.DataManage
                 isZfsy = new JGSY_COMMONService().Iszfjg(jgsyTree.JGSY_CODE);
                 IniatialList();
                 SetEditCtrlEnable();
-                if (isPublicInstitution)
+                if (isSYDW)
                 {
                     // Expects at least one row. An empty table throws and only the generic
                     // initialization error is shown.
                     DataTable dt = new SYService().Getjfxs(jgsyTree.JGSY_CODE).Tables[0];
                     // Tag holds the code and Text the display name. Saving reads Tag only when
                     // Text is non-empty.
-                    StaffingType.Tag = dt.Rows[0]["jfxs"].ToString();
-                    StaffingType.Text = dt.Rows[0]["txt_jfxs"].ToString();
+                    txt_BZLB.Tag = dt.Rows[0]["jfxs"].ToString();
+                    txt_BZLB.Text = dt.Rows[0]["txt_jfxs"].ToString();
                 }
             }
             catch
@@ -82,7 +82,7 @@ namespace OrgCertificate.DataManage
 
                 LookUpEditAndComboBoxBinding.BindList(txt_MZ, Global.listMZ, "CODE_CHIN_NAME", "CODE_VALUE");
 
-                LookUpEditAndComboBoxBinding.BindList(PoliticalStatus, Global.listZZMM, "CODE_CHIN_NAME", "CODE_VALUE");
+                LookUpEditAndComboBoxBinding.BindList(txt_ZHZMM, Global.listZZMM, "CODE_CHIN_NAME", "CODE_VALUE");
 
                 LookUpEditAndComboBoxBinding.BindList(txt_XL, Global.listXL, "CODE_CHIN_NAME", "CODE_VALUE");
 
@@ -195,46 +195,46 @@ namespace OrgCertificate.DataManage
             // Public institutions show the allowance picker only for isZfsy, and other
             // organizations only for isQztt. These are the same conditions under which the save
             // reads txt_bzjfxs.
-            if (isPublicInstitution)//事业单位
+            if (isSYDW)//事业单位
             {
 
                 labelControl87.Visible = false;
-                PublicAgencyPersonnelCategoryLabel.Visible = false;
+                lbl_zfjgryfl.Visible = false;
                 //控制占编档案中的编制类型的显示模式
                 label_BZJFXS.Visible = true;
-                PostCategoryLabel.Visible = true;
+                lbl_GWLB.Visible = true;
                 labelControl86.Visible = true;
 
-                StaffingCategoryLabel.Visible = false;
-                AllowanceCoefficientCaptionLabel.Visible = false;
+                lbl_bzlx.Visible = false;
+                lbl_bzjfxs.Visible = false;
                 txt_bzjfxs.Visible = false;
-                SelectAllowanceCoefficientButton.Visible = false;
+                btn_bzjfxs.Visible = false;
                 if (isZfsy)
                 {
-                    StaffingCategoryLabel.Visible = true;
+                    lbl_bzlx.Visible = true;
                     txt_bzjfxs.Visible = true;
-                    SelectAllowanceCoefficientButton.Visible = true;
+                    btn_bzjfxs.Visible = true;
                 }
             }
             else
             {
-                AllowanceCoefficientCaptionLabel.Visible = false;
+                lbl_bzjfxs.Visible = false;
                 txt_bzjfxs.Visible = false;
-                SelectAllowanceCoefficientButton.Visible = false;
+                btn_bzjfxs.Visible = false;
                 labelControl87.Visible = true;
                 //控制占编档案中的编制类型的显示模式
                 label_BZJFXS.Visible = false;
-                PostCategoryLabel.Visible = false;
+                lbl_GWLB.Visible = false;
                 labelControl86.Visible = false;
-                StaffingCategoryLabel.Visible = false;
+                lbl_bzlx.Visible = false;
 
             
-              PublicAgencyPersonnelCategoryLabel.Visible = true;
+              lbl_zfjgryfl.Visible = true;
               if (isQztt)
               {
-                AllowanceCoefficientCaptionLabel.Visible = true;
+                lbl_bzjfxs.Visible = true;
                 txt_bzjfxs.Visible = true;
-                SelectAllowanceCoefficientButton.Visible = true;
+                btn_bzjfxs.Visible = true;
               }
 
             }
@@ -247,7 +247,7 @@ namespace OrgCertificate.DataManage
             btnSelect_JRBDWXS.Visible = true;
             btnSelect_BZLB.Visible = true;
             btnSelect_RYZT.Visible = true;
-            PersonnelCategoryChangeButton.Visible = true;
+            btnZZRYFL.Visible = true;
 
             btnDeletePic.Visible = true;
             btnBrowsePic.Visible = true;
@@ -256,27 +256,27 @@ namespace OrgCertificate.DataManage
 
             #region 设置相关编辑控件为文可编辑状态
             txt_Name.Properties.ReadOnly = false;
-            IdNumber.Properties.ReadOnly = false;
+            txt_SFZH.Properties.ReadOnly = false;
             txt_XB.Properties.ReadOnly = false;
             txt_CSNY.Properties.ReadOnly = false;
             txt_MZ.Properties.ReadOnly = false;
             txt_JIGUAN.Properties.ReadOnly = false;
-            PoliticalStatus.Properties.ReadOnly = false;
+            txt_ZHZMM.Properties.ReadOnly = false;
             txt_RDSJ.Properties.ReadOnly = false;
-            WorkStartDate.Properties.ReadOnly = false;
+            txt_CJGZSJ.Properties.ReadOnly = false;
             txt_FORMER.Properties.ReadOnly = false;
             txt_SZJG.Properties.ReadOnly = false;
-            LeaderPostName.Properties.ReadOnly = false;
+            txt_LDZWMC.Properties.ReadOnly = false;
             txt_JRSJ.Properties.ReadOnly = false;
             txt_RuBianDJSJ.Properties.ReadOnly = false;
 
             //基本信息
             lookUpGZLY.Properties.ReadOnly = false;
             txt_RenXianZhiSJ.Properties.ReadOnly = false;
-            IsCivilServantCheck.Properties.ReadOnly = false;
-            IsContractStaffCheck.Properties.ReadOnly = false;
-            IsAdminStaffingCheck.Properties.ReadOnly = false;
-            IsCadreStaffingCheck.Properties.ReadOnly = false;
+            chk_IsGWY.Properties.ReadOnly = false;
+            chk_IsGP.Properties.ReadOnly = false;
+            txtISDLXZBZ.Properties.ReadOnly = false;
+            txtISDLJZBZ.Properties.ReadOnly = false;
 
             //学历学位控件
             txt_xuexiao.Properties.ReadOnly = false;
@@ -305,7 +305,7 @@ namespace OrgCertificate.DataManage
                 #region 新增时身份证验证
                 // An empty string means the ID number passed. Any other text is the message to
                 // show.
-                string sfzhValiStr = new CommonCtrl.CheckData().IsExistSfzh("", IdNumber.Text.Trim(), "新增实有");
+                string sfzhValiStr = new CommonCtrl.CheckData().IsExistSfzh("", txt_SFZH.Text.Trim(), "新增实有");
                 if (sfzhValiStr.Length > 0)
                 {
                     MessageBoxShow.Info(sfzhValiStr);
@@ -333,7 +333,7 @@ namespace OrgCertificate.DataManage
                 #region 身份证与性别验证
                 // Checks that the ID number agrees with the selected sex. An empty string means
                 // they match.
-                string strSFZHSex = ValidateMethod.IsMathSfzhSex(IdNumber.Text.Trim(), txt_XB.Text.Trim());
+                string strSFZHSex = ValidateMethod.IsMathSfzhSex(txt_SFZH.Text.Trim(), txt_XB.Text.Trim());
                 if (strSFZHSex.Length > 0)
                 {
                     MessageBoxShow.Info(strSFZHSex);
@@ -362,7 +362,7 @@ namespace OrgCertificate.DataManage
                     //机构所归属的行政区划
                     model.GEOCODE = jgsyTree.JGSY_CODE.Substring(0, 6);
                     model.XM = txt_Name.Text;//姓名
-                    model.SFZH = IdNumber.Text;//身份证号码
+                    model.SFZH = txt_SFZH.Text;//身份证号码
                     model.XB = txt_XB.EditValue.ToString();//性别
 
                     //单位类型
@@ -376,33 +376,33 @@ namespace OrgCertificate.DataManage
                     }
                     model.MZ = (txt_MZ.EditValue == null ? "" : txt_MZ.EditValue.ToString());//民族
                     model.JIGUAN = txt_JIGUAN.Text;//籍贯
-                    model.DP = (PoliticalStatus.EditValue == null ? "" : PoliticalStatus.EditValue.ToString());//政治面貌
+                    model.DP = (txt_ZHZMM.EditValue == null ? "" : txt_ZHZMM.EditValue.ToString());//政治面貌
                     if (txt_RDSJ.EditValue != null && txt_RDSJ.EditValue.ToString() != "")
                     {
                         model.RDSJ = DateTime.Parse(txt_RDSJ.EditValue.ToString());
                     }
-                    if (WorkStartDate.EditValue != null && WorkStartDate.EditValue.ToString() != "")
+                    if (txt_CJGZSJ.EditValue != null && txt_CJGZSJ.EditValue.ToString() != "")
                     {
-                        model.CJGZSJ = DateTime.Parse(WorkStartDate.Text);
+                        model.CJGZSJ = DateTime.Parse(txt_CJGZSJ.Text);
                     }
                     model.RY_OLDNAMES = txt_FORMER.Text;//曾用名
 
                     model.SZJG = txt_SZJG.EditValue.ToString();//所在机构 [机构代码]
 
                     //编制类型
-                    if (isPublicInstitution)
+                    if (isSYDW)
                     {
                         if (isZfsy)
                         {
                             // The code is taken from Tag only when Text is non-empty, so clearing
                             // the text alone drops the value. For public institutions this picker
-                            // fills BZLX and StaffingType fills BZJFXS; for other organizations
+                            // fills BZLX and txt_BZLB fills BZJFXS; for other organizations
                             // the roles swap. The visibility rules in SetEditCtrlEnable must keep
                             // matching this.
                             model.BZLX = txt_bzjfxs.Text != "" ? (txt_bzjfxs.Tag == null ? "" : txt_bzjfxs.Tag.ToString()) : "";
                         }
-                        model.BZJFXS = (StaffingType.Text != "") ? (StaffingType.Tag == null ? "" : StaffingType.Tag.ToString()) : "";//编制形式
-                        model.GWLB = PublicAgencyPersonnelCategory.Tag == null ? "" : PublicAgencyPersonnelCategory.Tag.ToString();
+                        model.BZJFXS = (txt_BZLB.Text != "") ? (txt_BZLB.Tag == null ? "" : txt_BZLB.Tag.ToString()) : "";//编制形式
+                        model.GWLB = txtZFJGRYFL.Tag == null ? "" : txtZFJGRYFL.Tag.ToString();
                     }
                     else
                     {
@@ -410,13 +410,13 @@ namespace OrgCertificate.DataManage
                         {
                             model.BZJFXS = (txt_bzjfxs.Text != "") ? (txt_bzjfxs.Tag == null ? "" : txt_bzjfxs.Tag.ToString()) : "";//编制形式
                         }
-                        model.BZLX = (StaffingType.Text != "") ? (StaffingType.Tag == null ? "" : StaffingType.Tag.ToString()) : "";//编制类型
-                        model.ZFJGRYFL = PublicAgencyPersonnelCategory.Tag == null ? "" : PublicAgencyPersonnelCategory.Tag.ToString();
+                        model.BZLX = (txt_BZLB.Text != "") ? (txt_BZLB.Tag == null ? "" : txt_BZLB.Tag.ToString()) : "";//编制类型
+                        model.ZFJGRYFL = txtZFJGRYFL.Tag == null ? "" : txtZFJGRYFL.Tag.ToString();
 
                     }
                     model.RYFL = txt_RYFL.Tag == null ? "" : txt_RYFL.Tag.ToString();//人员分类
                     model.ZBZT = txt_RYZT.Tag == null ? "" : txt_RYZT.Tag.ToString();//编制状态
-                    model.ZW = LeaderPostName.Text;//领导职务名称
+                    model.ZW = txt_LDZWMC.Text;//领导职务名称
                     model.ZYJSZG = txt_ZC.Tag == null ? "" : txt_ZC.Tag.ToString();//主要技术职称
 
                     //人员状态
@@ -425,15 +425,15 @@ namespace OrgCertificate.DataManage
                     else
                         model.STATES = "1";
 
-                    model.ZWJB = ((RankLevel.Tag == null) ? "" : RankLevel.Tag.ToString());//职务级别
+                    model.ZWJB = ((txt_zsjb.Tag == null) ? "" : txt_zsjb.Tag.ToString());//职务级别
 
-                    model.ZWJB2 = ((RankLevelTwo.Tag == null) ? "" : RankLevelTwo.Tag.ToString());//职务级别2
-                    model.ZYJSFLDZW = (TechnicalPostLevel.Tag == null ? "" : TechnicalPostLevel.Tag.ToString());
-                    model.XZZFFLDZW = (AdminPostLevel.Tag == null ? "" : AdminPostLevel.Tag.ToString());
-                    model.KDBH = DocumentNumberA.Text;
+                    model.ZWJB2 = ((txt_zsjb2.Tag == null) ? "" : txt_zsjb2.Tag.ToString());//职务级别2
+                    model.ZYJSFLDZW = (txt_zyjslfldzw.Tag == null ? "" : txt_zyjslfldzw.Tag.ToString());
+                    model.XZZFFLDZW = (txt_xzzflfldzw.Tag == null ? "" : txt_xzzflfldzw.Tag.ToString());
+                    model.KDBH = txt_HBDDH.Text;
                     model.ZJLY = txt_ZJLY.Text;//职级来源
 
-                    model.JRDXHQD = (EntryUnitNature.Tag == null ? "" : EntryUnitNature.Tag.ToString());
+                    model.JRDXHQD = (txt_JRBDWXS.Tag == null ? "" : txt_JRBDWXS.Tag.ToString());
                     if (txt_JRSJ.EditValue != null && txt_JRSJ.EditValue.ToString() != "")
                         model.JRSJ = DateTime.Parse(txt_JRSJ.Text);//入编时间
                     if (txt_RuBianDJSJ.EditValue != null && txt_RuBianDJSJ.EditValue.ToString() != "")
@@ -441,14 +441,14 @@ namespace OrgCertificate.DataManage
                     model.GZLY = (lookUpGZLY.EditValue == null ? "" : lookUpGZLY.EditValue.ToString());//工资来源
                     if (txt_RenXianZhiSJ.EditValue != null && txt_RenXianZhiSJ.EditValue.ToString() != "")
                         model.RENXIANZHISJ = DateTime.Parse(txt_RenXianZhiSJ.Text);
-                    model.ISGWY = (IsCivilServantCheck.Checked) ? "1" : "0";//是否公务员
-                    model.ISGP = (IsContractStaffCheck.Checked) ? "1" : "0";
-                    model.ISDLGLXZBZ = (IsAdminStaffingCheck.Checked) ? "1" : "0";
-                    model.ISDLGLJZBZ = (IsCadreStaffingCheck.Checked) ? "1" : "0";
+                    model.ISGWY = (chk_IsGWY.Checked) ? "1" : "0";//是否公务员
+                    model.ISGP = (chk_IsGP.Checked) ? "1" : "0";
+                    model.ISDLGLXZBZ = (txtISDLXZBZ.Checked) ? "1" : "0";
+                    model.ISDLGLJZBZ = (txtISDLJZBZ.Checked) ? "1" : "0";
 
-                    // RYBZSYKH and KDBH both come from DocumentNumberA.
-                    model.RYBZSYKH = DocumentNumberA.Text.ToString();
-                    model.TZDH = DocumentNumberB.Text.ToString();
+                    // RYBZSYKH and KDBH both come from txt_HBDDH.
+                    model.RYBZSYKH = txt_HBDDH.Text.ToString();
+                    model.TZDH = txt_TZDH.Text.ToString();
                     model.BYXX = txt_xuexiao.Text;//毕业学校
                     if (txt_BYSJ.EditValue != null && txt_BYSJ.EditValue.ToString() != "")
                         model.BYSJ = DateTime.Parse(txt_BYSJ.Text);//毕业时间
@@ -568,7 +568,7 @@ namespace OrgCertificate.DataManage
             }
             if (arrTollTip[3] == "txt_bzjfxs")
             {
-                if (isPublicInstitution)
+                if (isSYDW)
                 {
                     // Public institutions use a different code list and caption for this picker
                     // than other organizations.
@@ -587,7 +587,7 @@ namespace OrgCertificate.DataManage
             }
             if (arrTollTip[3] == "txt_BZLB")
             {
-                if (isPublicInstitution)
+                if (isSYDW)
                 {
                     arrTollTip[1] = "dt31";
                     arrTollTip[2] = "经费编制形式";
@@ -606,7 +606,7 @@ namespace OrgCertificate.DataManage
             }
             else if (arrTollTip[3] == "txtZFJGRYFL")
             {
-                if (isPublicInstitution)
+                if (isSYDW)
                 {
                     arrTollTip[1] = "dt30";
                     arrTollTip[2] = "岗位分类";
