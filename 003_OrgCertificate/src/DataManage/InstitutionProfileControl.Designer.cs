@@ -34,15 +34,15 @@ namespace OrgCertificate.DataManage {
             this.ContactPhoneBox = new DevExpress.XtraEditors.TextEdit();
             this.PostalCodeBox = new DevExpress.XtraEditors.TextEdit();
             this.LatestAdjustDocNoBox = new DevExpress.XtraEditors.TextEdit();
-            this.CurrentShortNameEdit = new DevExpress.XtraEditors.TextEdit();
+            this.txt_XGJC = new DevExpress.XtraEditors.TextEdit();
             this.txtXZZZRS = new DevExpress.XtraEditors.TextEdit();
             this.AdminStaffApprovedEdit = new DevExpress.XtraEditors.TextEdit();
             this.txt_SYNSJGS = new DevExpress.XtraEditors.TextEdit();
             this.ApprovedInternalOrgCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.txt_BMLDZZRS = new DevExpress.XtraEditors.TextEdit();
-            this.AdminPublicCountBox = new DevExpress.XtraEditors.TextEdit();
-            this.PublicOtherWorkOrgCountBox = new DevExpress.XtraEditors.TextEdit();
-            this.FormerShortNameEdit = new DevExpress.XtraEditors.TextEdit();
+            this.txtXZSY = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SYQTGZJGS = new DevExpress.XtraEditors.TextEdit();
+            this.txt_GFJC = new DevExpress.XtraEditors.TextEdit();
             this.DeptLeaderApprovedCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.InternalOrgLeaderApprovedCountEdit = new DevExpress.XtraEditors.TextEdit();
             this.OrgFullNameBox = new DevExpress.XtraEditors.TextEdit();
@@ -152,15 +152,15 @@ namespace OrgCertificate.DataManage {
             ((System.ComponentModel.ISupportInitialize)(this.ContactPhoneBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PostalCodeBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LatestAdjustDocNoBox.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CurrentShortNameEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_XGJC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtXZZZRS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.AdminStaffApprovedEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_SYNSJGS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ApprovedInternalOrgCountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_BMLDZZRS.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.AdminPublicCountBox.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PublicOtherWorkOrgCountBox.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FormerShortNameEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtXZSY.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SYQTGZJGS.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GFJC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DeptLeaderApprovedCountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.InternalOrgLeaderApprovedCountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.OrgFullNameBox.Properties)).BeginInit();
@@ -429,15 +429,15 @@ namespace OrgCertificate.DataManage {
             this.layoutControl1.Controls.Add(this.ContactPhoneBox);
             this.layoutControl1.Controls.Add(this.PostalCodeBox);
             this.layoutControl1.Controls.Add(this.LatestAdjustDocNoBox);
-            this.layoutControl1.Controls.Add(this.CurrentShortNameEdit);
+            this.layoutControl1.Controls.Add(this.txt_XGJC);
             this.layoutControl1.Controls.Add(this.txtXZZZRS);
             this.layoutControl1.Controls.Add(this.AdminStaffApprovedEdit);
             this.layoutControl1.Controls.Add(this.txt_SYNSJGS);
             this.layoutControl1.Controls.Add(this.ApprovedInternalOrgCountEdit);
             this.layoutControl1.Controls.Add(this.txt_BMLDZZRS);
-            this.layoutControl1.Controls.Add(this.AdminPublicCountBox);
-            this.layoutControl1.Controls.Add(this.PublicOtherWorkOrgCountBox);
-            this.layoutControl1.Controls.Add(this.FormerShortNameEdit);
+            this.layoutControl1.Controls.Add(this.txtXZSY);
+            this.layoutControl1.Controls.Add(this.txt_SYQTGZJGS);
+            this.layoutControl1.Controls.Add(this.txt_GFJC);
             this.layoutControl1.Controls.Add(this.DeptLeaderApprovedCountEdit);
             this.layoutControl1.Controls.Add(this.InternalOrgLeaderApprovedCountEdit);
             this.layoutControl1.Controls.Add(this.OrgFullNameBox);
@@ -605,14 +605,14 @@ namespace OrgCertificate.DataManage {
             this.LatestAdjustDocNoBox.TabIndex = 19;
             this.LatestAdjustDocNoBox.Validated += new System.EventHandler(this.txt_ZXTZWH_Validated);
             // 
-            // CurrentShortNameEdit
+            // txt_XGJC
             // 
-            this.CurrentShortNameEdit.Location = new System.Drawing.Point(606, 71);
-            this.CurrentShortNameEdit.Name = "txt_XGJC";
-            this.CurrentShortNameEdit.Properties.ReadOnly = true;
-            this.CurrentShortNameEdit.Size = new System.Drawing.Size(359, 20);
-            this.CurrentShortNameEdit.StyleController = this.layoutControl1;
-            this.CurrentShortNameEdit.TabIndex = 19;
+            this.txt_XGJC.Location = new System.Drawing.Point(606, 71);
+            this.txt_XGJC.Name = "txt_XGJC";
+            this.txt_XGJC.Properties.ReadOnly = true;
+            this.txt_XGJC.Size = new System.Drawing.Size(359, 20);
+            this.txt_XGJC.StyleController = this.layoutControl1;
+            this.txt_XGJC.TabIndex = 19;
             // 
             // txtXZZZRS
             // 
@@ -685,42 +685,42 @@ namespace OrgCertificate.DataManage {
             this.txt_BMLDZZRS.TabIndex = 22;
             this.txt_BMLDZZRS.Tag = "N24_SY";
             // 
-            // AdminPublicCountBox
+            // txtXZSY
             // 
-            this.AdminPublicCountBox.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.AdminPublicCountBox.Location = new System.Drawing.Point(606, 326);
-            this.AdminPublicCountBox.Name = "txtXZSY";
-            this.AdminPublicCountBox.Properties.Appearance.Options.UseTextOptions = true;
-            this.AdminPublicCountBox.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.AdminPublicCountBox.Properties.ReadOnly = true;
-            this.AdminPublicCountBox.Size = new System.Drawing.Size(360, 20);
-            this.AdminPublicCountBox.StyleController = this.layoutControl1;
-            this.AdminPublicCountBox.TabIndex = 24;
-            this.AdminPublicCountBox.Tag = "N3_SY";
+            this.txtXZSY.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txtXZSY.Location = new System.Drawing.Point(606, 326);
+            this.txtXZSY.Name = "txtXZSY";
+            this.txtXZSY.Properties.Appearance.Options.UseTextOptions = true;
+            this.txtXZSY.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txtXZSY.Properties.ReadOnly = true;
+            this.txtXZSY.Size = new System.Drawing.Size(360, 20);
+            this.txtXZSY.StyleController = this.layoutControl1;
+            this.txtXZSY.TabIndex = 24;
+            this.txtXZSY.Tag = "N3_SY";
             // 
-            // PublicOtherWorkOrgCountBox
+            // txt_SYQTGZJGS
             // 
-            this.PublicOtherWorkOrgCountBox.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.PublicOtherWorkOrgCountBox.Location = new System.Drawing.Point(606, 282);
-            this.PublicOtherWorkOrgCountBox.Name = "txt_SYQTGZJGS";
-            this.PublicOtherWorkOrgCountBox.Properties.Appearance.Options.UseTextOptions = true;
-            this.PublicOtherWorkOrgCountBox.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.PublicOtherWorkOrgCountBox.Properties.ReadOnly = true;
-            this.PublicOtherWorkOrgCountBox.Size = new System.Drawing.Size(360, 20);
-            this.PublicOtherWorkOrgCountBox.StyleController = this.layoutControl1;
-            this.PublicOtherWorkOrgCountBox.TabIndex = 20;
-            this.PublicOtherWorkOrgCountBox.Tag = "N22_SY";
+            this.txt_SYQTGZJGS.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txt_SYQTGZJGS.Location = new System.Drawing.Point(606, 282);
+            this.txt_SYQTGZJGS.Name = "txt_SYQTGZJGS";
+            this.txt_SYQTGZJGS.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SYQTGZJGS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_SYQTGZJGS.Properties.ReadOnly = true;
+            this.txt_SYQTGZJGS.Size = new System.Drawing.Size(360, 20);
+            this.txt_SYQTGZJGS.StyleController = this.layoutControl1;
+            this.txt_SYQTGZJGS.TabIndex = 20;
+            this.txt_SYQTGZJGS.Tag = "N22_SY";
             // 
-            // FormerShortNameEdit
+            // txt_GFJC
             // 
-            this.FormerShortNameEdit.EditValue = "";
-            this.FormerShortNameEdit.Location = new System.Drawing.Point(123, 46);
-            this.FormerShortNameEdit.Name = "txt_GFJC";
-            this.FormerShortNameEdit.Properties.MaxLength = 250;
-            this.FormerShortNameEdit.Properties.ReadOnly = true;
-            this.FormerShortNameEdit.Size = new System.Drawing.Size(347, 20);
-            this.FormerShortNameEdit.StyleController = this.layoutControl1;
-            this.FormerShortNameEdit.TabIndex = 3;
+            this.txt_GFJC.EditValue = "";
+            this.txt_GFJC.Location = new System.Drawing.Point(123, 46);
+            this.txt_GFJC.Name = "txt_GFJC";
+            this.txt_GFJC.Properties.MaxLength = 250;
+            this.txt_GFJC.Properties.ReadOnly = true;
+            this.txt_GFJC.Size = new System.Drawing.Size(347, 20);
+            this.txt_GFJC.StyleController = this.layoutControl1;
+            this.txt_GFJC.TabIndex = 3;
             // 
             // DeptLeaderApprovedCountEdit
             // 
@@ -948,7 +948,7 @@ namespace OrgCertificate.DataManage {
             // 
             this.layoutControlItem2.AppearanceItemCaption.Options.UseTextOptions = true;
             this.layoutControlItem2.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.layoutControlItem2.Control = this.FormerShortNameEdit;
+            this.layoutControlItem2.Control = this.txt_GFJC;
             this.layoutControlItem2.CustomizationFormText = "layoutControlItem2";
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 22);
             this.layoutControlItem2.Name = "layoutControlItem2";
@@ -1034,7 +1034,7 @@ namespace OrgCertificate.DataManage {
             // 
             // layoutControlItem15
             // 
-            this.layoutControlItem15.Control = this.CurrentShortNameEdit;
+            this.layoutControlItem15.Control = this.txt_XGJC;
             this.layoutControlItem15.CustomizationFormText = "layoutControlItem15";
             this.layoutControlItem15.Location = new System.Drawing.Point(482, 46);
             this.layoutControlItem15.Name = "layoutControlItem15";
@@ -1447,7 +1447,7 @@ namespace OrgCertificate.DataManage {
             // 
             this.layoutControlItem27.AppearanceItemCaption.Options.UseTextOptions = true;
             this.layoutControlItem27.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.layoutControlItem27.Control = this.PublicOtherWorkOrgCountBox;
+            this.layoutControlItem27.Control = this.txt_SYQTGZJGS;
             this.layoutControlItem27.CustomizationFormText = "layoutControlItem27";
             this.layoutControlItem27.Location = new System.Drawing.Point(483, 22);
             this.layoutControlItem27.Name = "layoutControlItem27";
@@ -1473,7 +1473,7 @@ namespace OrgCertificate.DataManage {
             // 
             this.layoutControlItem29.AppearanceItemCaption.Options.UseTextOptions = true;
             this.layoutControlItem29.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.layoutControlItem29.Control = this.AdminPublicCountBox;
+            this.layoutControlItem29.Control = this.txtXZSY;
             this.layoutControlItem29.CustomizationFormText = "layoutControlItem29";
             this.layoutControlItem29.Location = new System.Drawing.Point(483, 66);
             this.layoutControlItem29.Name = "layoutControlItem29";
@@ -1776,15 +1776,15 @@ namespace OrgCertificate.DataManage {
             ((System.ComponentModel.ISupportInitialize)(this.ContactPhoneBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PostalCodeBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LatestAdjustDocNoBox.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CurrentShortNameEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_XGJC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtXZZZRS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AdminStaffApprovedEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_SYNSJGS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ApprovedInternalOrgCountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_BMLDZZRS.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.AdminPublicCountBox.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PublicOtherWorkOrgCountBox.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FormerShortNameEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtXZSY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SYQTGZJGS.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GFJC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DeptLeaderApprovedCountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.InternalOrgLeaderApprovedCountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.OrgFullNameBox.Properties)).EndInit();

@@ -246,8 +246,8 @@ namespace OrgCertificate.DataManage
 
                 this.txt_TYSHXYDM.Text = jgsydshCommon.UNIFY_CODE;
                 this.OtherFullNameBox.EditValue = localdsh.L_NAME2;
-                this.FormerShortNameEdit.EditValue = localdsh.L_NAME_GFJC;
-                this.CurrentShortNameEdit.EditValue = localdsh.L_NAME_XGJC;
+                this.txt_GFJC.EditValue = localdsh.L_NAME_GFJC;
+                this.txt_XGJC.EditValue = localdsh.L_NAME_XGJC;
 
                 // L_GRADE is passed to the lookup as a string, unlike the other values, which are
                 // assigned as stored.
@@ -269,13 +269,13 @@ namespace OrgCertificate.DataManage
                 this.txt_SYNSJGS.EditValue = localdsh.L_R_OG2;//剩余内设机构数
 
                 this.ApprovedOtherOrgCountBox.EditValue = localdsh.QTGZJGS;//其他工作机构数
-                this.PublicOtherWorkOrgCountBox.EditValue = localdsh.QTGZJGSYS;//剩余其他工作机构数
+                this.txt_SYQTGZJGS.EditValue = localdsh.QTGZJGSYS;//剩余其他工作机构数
 
                 this.DeptLeaderApprovedCountEdit.EditValue = localdsh.L_A_L1_NU;//部门领导职数
                 this.txt_BMLDZZRS.EditValue = localdsh.L_R_L1_NU;//剩余部门领导职数
 
                 this.InternalOrgLeaderApprovedCountEdit.EditValue = localdsh.L_A_L2_NU;//内设机构领导职数
-                this.AdminPublicCountBox.EditValue = localdsh.L_R_L2_NU;//剩余内设机构领导职数
+                this.txtXZSY.EditValue = localdsh.L_R_L2_NU;//剩余内设机构领导职数
 
                 this.AdminStaffApprovedEdit.EditValue = localdsh.L_A_XZ_ST;//行政编制数
                 this.txtXZZZRS.EditValue = localdsh.L_R_XZ_ST;//剩余行政编制数
@@ -319,8 +319,8 @@ namespace OrgCertificate.DataManage
                 // Only an empty string is shown as "无". A null name passes through unchanged. The
                 // pending branch shows names exactly as stored.
                 this.OtherFullNameBox.EditValue = local.L_NAME2 == "" ? "无" : local.L_NAME2;
-                this.FormerShortNameEdit.EditValue = local.L_NAME_GFJC == "" ? "无" : local.L_NAME_GFJC;
-                this.CurrentShortNameEdit.EditValue = local.L_NAME_XGJC == "" ? "无" : local.L_NAME_XGJC;
+                this.txt_GFJC.EditValue = local.L_NAME_GFJC == "" ? "无" : local.L_NAME_GFJC;
+                this.txt_XGJC.EditValue = local.L_NAME_XGJC == "" ? "无" : local.L_NAME_XGJC;
 
                 this.OrgLevelLookUp.EditValue = local.L_GRADE.ToString();
                 this.OrgNatureLookUp.EditValue = local.L_TYPE;
@@ -340,13 +340,13 @@ namespace OrgCertificate.DataManage
                 this.txt_SYNSJGS.EditValue = local.L_R_OG2;//剩余内设机构数
 
                 this.ApprovedOtherOrgCountBox.EditValue = local.QTGZJGS;//其他工作机构数
-                this.PublicOtherWorkOrgCountBox.EditValue = local.QTGZJGSYS;//剩余其他工作机构数
+                this.txt_SYQTGZJGS.EditValue = local.QTGZJGSYS;//剩余其他工作机构数
 
                 this.DeptLeaderApprovedCountEdit.EditValue = local.L_A_L1_NU;//部门领导职数
                 this.txt_BMLDZZRS.EditValue = local.L_R_L1_NU;//剩余部门领导职数
 
                 this.InternalOrgLeaderApprovedCountEdit.EditValue = local.L_A_L2_NU;//内设机构领导职数
-                this.AdminPublicCountBox.EditValue = local.L_R_L2_NU;//剩余内设机构领导职数
+                this.txtXZSY.EditValue = local.L_R_L2_NU;//剩余内设机构领导职数
 
                 this.AdminStaffApprovedEdit.EditValue = local.L_A_XZ_ST;//行政编制数
                 this.txtXZZZRS.EditValue = local.L_R_XZ_ST;//剩余行政编制数
@@ -389,8 +389,8 @@ namespace OrgCertificate.DataManage
             this.txt_TYSHXYDM.Properties.ReadOnly = isReadOnly;
 
             this.OtherFullNameBox.Properties.ReadOnly = isReadOnly;
-            this.FormerShortNameEdit.Properties.ReadOnly = isReadOnly;
-            this.CurrentShortNameEdit.Properties.ReadOnly = isReadOnly;
+            this.txt_GFJC.Properties.ReadOnly = isReadOnly;
+            this.txt_XGJC.Properties.ReadOnly = isReadOnly;
 
             this.OrgLevelLookUp.Properties.ReadOnly = isReadOnly;
             this.OrgNatureLookUp.Properties.ReadOnly = isReadOnly;
@@ -409,13 +409,13 @@ namespace OrgCertificate.DataManage
             this.txt_SYNSJGS.Properties.ReadOnly = isReadOnly;
 
             this.ApprovedOtherOrgCountBox.Properties.ReadOnly = isReadOnly;
-            this.PublicOtherWorkOrgCountBox.Properties.ReadOnly = isReadOnly;
+            this.txt_SYQTGZJGS.Properties.ReadOnly = isReadOnly;
 
             this.DeptLeaderApprovedCountEdit.Properties.ReadOnly = isReadOnly;
             this.txt_BMLDZZRS.Properties.ReadOnly = isReadOnly;
 
             this.InternalOrgLeaderApprovedCountEdit.Properties.ReadOnly = isReadOnly;
-            this.AdminPublicCountBox.Properties.ReadOnly = isReadOnly;
+            this.txtXZSY.Properties.ReadOnly = isReadOnly;
 
             this.AdminStaffApprovedEdit.Properties.ReadOnly = isReadOnly;
             this.txtXZZZRS.Properties.ReadOnly = isReadOnly;

@@ -113,8 +113,8 @@ namespace OrgCertificate.DataManage
                         if (txt_JGBH.EditValue != null) localDSH_model.L_NAME = OrgFullNameBox.EditValue.ToString();
                         if (OtherFullNameBox.EditValue != null) localDSH_model.L_NAME2 = OtherFullNameBox.EditValue.ToString();
 
-                        if (FormerShortNameEdit.EditValue != null) localDSH_model.L_NAME_GFJC = FormerShortNameEdit.EditValue.ToString();
-                        if (CurrentShortNameEdit.EditValue != null) localDSH_model.L_NAME_XGJC = CurrentShortNameEdit.EditValue.ToString();
+                        if (txt_GFJC.EditValue != null) localDSH_model.L_NAME_GFJC = txt_GFJC.EditValue.ToString();
+                        if (txt_XGJC.EditValue != null) localDSH_model.L_NAME_XGJC = txt_XGJC.EditValue.ToString();
 
                         if (OrgLevelLookUp.EditValue != null) localDSH_model.L_GRADE = OrgLevelLookUp.EditValue.ToString();
                         if (OrgNatureLookUp.EditValue != null) localDSH_model.L_TYPE = OrgNatureLookUp.EditValue.ToString();
@@ -137,12 +137,12 @@ namespace OrgCertificate.DataManage
                         localDSH_model.L_R_OG2 = txt_SYNSJGS.Text.Trim() == "" ? 0 : int.Parse(txt_SYNSJGS.Text.Trim());
 
                         localDSH_model.QTGZJGS = ApprovedOtherOrgCountBox.Text.Trim() == "" ? 0 : int.Parse(ApprovedOtherOrgCountBox.Text.Trim());
-                        localDSH_model.QTGZJGSYS = PublicOtherWorkOrgCountBox.Text.Trim() == "" ? 0 : int.Parse(PublicOtherWorkOrgCountBox.Text.Trim());
+                        localDSH_model.QTGZJGSYS = txt_SYQTGZJGS.Text.Trim() == "" ? 0 : int.Parse(txt_SYQTGZJGS.Text.Trim());
 
                         localDSH_model.L_A_L1_NU = DeptLeaderApprovedCountEdit.Text.Trim() == "" ? 0 : int.Parse(DeptLeaderApprovedCountEdit.Text.Trim());
                         localDSH_model.L_R_L1_NU = txt_BMLDZZRS.Text.Trim() == "" ? 0 : int.Parse(txt_BMLDZZRS.Text.Trim());
                         localDSH_model.L_A_L2_NU = InternalOrgLeaderApprovedCountEdit.Text.Trim() == "" ? 0 : int.Parse(InternalOrgLeaderApprovedCountEdit.Text.Trim());
-                        localDSH_model.L_R_L2_NU = AdminPublicCountBox.Text.Trim() == "" ? 0 : int.Parse(AdminPublicCountBox.Text.Trim());
+                        localDSH_model.L_R_L2_NU = txtXZSY.Text.Trim() == "" ? 0 : int.Parse(txtXZSY.Text.Trim());
                         localDSH_model.L_A_XZ_ST = AdminStaffApprovedEdit.Text.Trim() == "" ? 0 : int.Parse(AdminStaffApprovedEdit.Text.Trim());
                         localDSH_model.L_R_XZ_ST = txtXZZZRS.Text.Trim() == "" ? 0 : int.Parse(txtXZZZRS.Text.Trim());
 
@@ -433,10 +433,10 @@ namespace OrgCertificate.DataManage
             Control focusControl = null; //如果出错，取得焦点的控件
             StringBuilder errorString = new StringBuilder();
             if (string.IsNullOrWhiteSpace(OrgFullNameBox.Text)) { errorString.Append("【机构全称】\r"); if (focusControl == null) { focusControl = this.OrgFullNameBox; } }
-            if (string.IsNullOrWhiteSpace(FormerShortNameEdit.Text)) { errorString.Append("【规范简称】\r"); if (focusControl == null) { focusControl = this.FormerShortNameEdit; } }
+            if (string.IsNullOrWhiteSpace(txt_GFJC.Text)) { errorString.Append("【规范简称】\r"); if (focusControl == null) { focusControl = this.txt_GFJC; } }
             if (string.IsNullOrWhiteSpace(OtherFullNameBox.Text)) { errorString.Append("【其他全称】\r"); if (focusControl == null) { focusControl = this.OtherFullNameBox; } }
             if (string.IsNullOrWhiteSpace(OrgLevelLookUp.Text)) { errorString.Append("【机构级别】\r"); if (focusControl == null) { focusControl = this.OrgLevelLookUp; } }
-            if (string.IsNullOrWhiteSpace(CurrentShortNameEdit.Text)) { errorString.Append("【习惯简称】\r"); if (focusControl == null) { focusControl = this.CurrentShortNameEdit; } }
+            if (string.IsNullOrWhiteSpace(txt_XGJC.Text)) { errorString.Append("【习惯简称】\r"); if (focusControl == null) { focusControl = this.txt_XGJC; } }
             if (string.IsNullOrWhiteSpace(OrgCodeBox.Text)) { errorString.Append("【组织机构代码】\r"); if (focusControl == null) { focusControl = this.OrgCodeBox; } }
             if (string.IsNullOrWhiteSpace(txt_FDDBR.Text)) { errorString.Append("【法定代表人】\r"); if (focusControl == null) { focusControl = this.txt_FDDBR; } }
             if (string.IsNullOrWhiteSpace(txt_JGBM.Text)) { errorString.Append("【机构编码】\r"); if (focusControl == null) { focusControl = this.txt_JGBM; } }

@@ -18,15 +18,15 @@ namespace OrgCertificate.DataManage
         #region 控件声明
         private DevExpress.XtraEditors.TextEdit txt_FDDBR;
         private DevExpress.XtraEditors.TextEdit OtherFullNameBox;
-        private DevExpress.XtraEditors.TextEdit FormerShortNameEdit;
+        private DevExpress.XtraEditors.TextEdit txt_GFJC;
         private DevExpress.XtraEditors.TextEdit OrgFullNameBox;
         private DevExpress.XtraEditors.TextEdit txt_SYNSJGS;
         private DevExpress.XtraEditors.TextEdit DeptLeaderApprovedCountEdit;
         private DevExpress.XtraEditors.TextEdit ApprovedOtherOrgCountBox;
         private DevExpress.XtraEditors.TextEdit InternalOrgLeaderApprovedCountEdit;
         private DevExpress.XtraEditors.TextEdit txt_BMLDZZRS;
-        private DevExpress.XtraEditors.TextEdit PublicOtherWorkOrgCountBox;
-        private DevExpress.XtraEditors.TextEdit AdminPublicCountBox;
+        private DevExpress.XtraEditors.TextEdit txt_SYQTGZJGS;
+        private DevExpress.XtraEditors.TextEdit txtXZSY;
         private DevExpress.XtraEditors.TextEdit ApprovedInternalOrgCountEdit;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -49,7 +49,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem22;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem23;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem25;
-        private DevExpress.XtraEditors.TextEdit CurrentShortNameEdit;
+        private DevExpress.XtraEditors.TextEdit txt_XGJC;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
