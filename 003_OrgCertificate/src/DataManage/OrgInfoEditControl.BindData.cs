@@ -48,8 +48,8 @@ namespace OrgCertificate.DataManage
                     txtPZWH.Text = PendingNextOrgInfo.N_DOC_NO;
                     txt_PiZhunNeiSheJiGouShu.EditValue = PendingNextOrgInfo.N_A_OG2;
                     txt_ShiYouNeiSheJiGouShu.EditValue = PendingNextOrgInfo.N_R_OG2;
-                    approvedOtherStaffCount.EditValue = PendingNextOrgInfo.QTGZJGS;
-                    inUseOtherStaffCount.EditValue = PendingNextOrgInfo.QTGZJGSYS;
+                    pzQTGZS.EditValue = PendingNextOrgInfo.QTGZJGS;
+                    syQTGZS.EditValue = PendingNextOrgInfo.QTGZJGSYS;
                     approvedDeptLeaderCount.EditValue = PendingNextOrgInfo.N_A_L1_NU;
                     inUseDeptLeaderCount.EditValue = PendingNextOrgInfo.N_R_L1_NU;
                     approvedSecondLevelLeaderCount.EditValue = PendingNextOrgInfo.N_A_L2_NU;
@@ -166,8 +166,8 @@ namespace OrgCertificate.DataManage
                     txtPZWH.Text = NextOrgInfo.N_DOC_NO;
                     txt_PiZhunNeiSheJiGouShu.EditValue = NextOrgInfo.N_A_OG2;
                     txt_ShiYouNeiSheJiGouShu.EditValue = NextOrgInfo.N_R_OG2;
-                    approvedOtherStaffCount.EditValue = NextOrgInfo.QTGZJGS;
-                    inUseOtherStaffCount.EditValue = NextOrgInfo.QTGZJGSYS;
+                    pzQTGZS.EditValue = NextOrgInfo.QTGZJGS;
+                    syQTGZS.EditValue = NextOrgInfo.QTGZJGSYS;
                     approvedDeptLeaderCount.EditValue = NextOrgInfo.N_A_L1_NU;
                     inUseDeptLeaderCount.EditValue = NextOrgInfo.N_R_L1_NU;
                     approvedSecondLevelLeaderCount.EditValue = NextOrgInfo.N_A_L2_NU;
@@ -261,8 +261,8 @@ namespace OrgCertificate.DataManage
             txt_TYSHXYDM.Properties.ReadOnly = isReadOnly;
             txt_PiZhunNeiSheJiGouShu.Properties.ReadOnly = isReadOnly;
             txt_ShiYouNeiSheJiGouShu.Properties.ReadOnly = isReadOnly;
-            approvedOtherStaffCount.Properties.ReadOnly = isReadOnly;
-            inUseOtherStaffCount.Properties.ReadOnly = isReadOnly;
+            pzQTGZS.Properties.ReadOnly = isReadOnly;
+            syQTGZS.Properties.ReadOnly = isReadOnly;
             approvedDeptLeaderCount.Properties.ReadOnly = isReadOnly;
             inUseDeptLeaderCount.Properties.ReadOnly = isReadOnly;
             approvedSecondLevelLeaderCount.Properties.ReadOnly = isReadOnly;

@@ -34,10 +34,10 @@ namespace OrgCertificate.DataManage
             this.txtQTQC = new DevExpress.XtraEditors.TextEdit();
             this.txtJGBM = new DevExpress.XtraEditors.TextEdit();
             this.inUseSecondLevelLeaderCount = new DevExpress.XtraEditors.TextEdit();
-            this.inUseOtherStaffCount = new DevExpress.XtraEditors.TextEdit();
+            this.syQTGZS = new DevExpress.XtraEditors.TextEdit();
             this.txtGFJC = new DevExpress.XtraEditors.TextEdit();
             this.approvedSecondLevelLeaderCount = new DevExpress.XtraEditors.TextEdit();
-            this.approvedOtherStaffCount = new DevExpress.XtraEditors.TextEdit();
+            this.pzQTGZS = new DevExpress.XtraEditors.TextEdit();
             this.txtJGQC = new DevExpress.XtraEditors.TextEdit();
             this.txtXGJC = new DevExpress.XtraEditors.TextEdit();
             this.txtJGJB = new DevExpress.XtraEditors.LookUpEdit();
@@ -136,10 +136,10 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.txtQTQC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtJGBM.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.inUseSecondLevelLeaderCount.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.inUseOtherStaffCount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.syQTGZS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGFJC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.approvedSecondLevelLeaderCount.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.approvedOtherStaffCount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pzQTGZS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtJGQC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtXGJC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtJGJB.Properties)).BeginInit();
@@ -257,10 +257,10 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.Controls.Add(this.txtQTQC);
             this.layoutControl1.Controls.Add(this.txtJGBM);
             this.layoutControl1.Controls.Add(this.inUseSecondLevelLeaderCount);
-            this.layoutControl1.Controls.Add(this.inUseOtherStaffCount);
+            this.layoutControl1.Controls.Add(this.syQTGZS);
             this.layoutControl1.Controls.Add(this.txtGFJC);
             this.layoutControl1.Controls.Add(this.approvedSecondLevelLeaderCount);
-            this.layoutControl1.Controls.Add(this.approvedOtherStaffCount);
+            this.layoutControl1.Controls.Add(this.pzQTGZS);
             this.layoutControl1.Controls.Add(this.txtJGQC);
             this.layoutControl1.Controls.Add(this.txtXGJC);
             this.layoutControl1.Controls.Add(this.txtJGJB);
@@ -549,18 +549,18 @@ namespace OrgCertificate.DataManage
             this.inUseSecondLevelLeaderCount.TabIndex = 24;
             this.inUseSecondLevelLeaderCount.Tag = "N3_SY";
             // 
-            // inUseOtherStaffCount
+            // syQTGZS
             // 
-            this.inUseOtherStaffCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.inUseOtherStaffCount.Location = new System.Drawing.Point(574, 240);
-            this.inUseOtherStaffCount.Name = "syQTGZS";
-            this.inUseOtherStaffCount.Properties.Appearance.Options.UseTextOptions = true;
-            this.inUseOtherStaffCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.inUseOtherStaffCount.Properties.ReadOnly = true;
-            this.inUseOtherStaffCount.Size = new System.Drawing.Size(292, 20);
-            this.inUseOtherStaffCount.StyleController = this.layoutControl1;
-            this.inUseOtherStaffCount.TabIndex = 20;
-            this.inUseOtherStaffCount.Tag = "N22_SY";
+            this.syQTGZS.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.syQTGZS.Location = new System.Drawing.Point(574, 240);
+            this.syQTGZS.Name = "syQTGZS";
+            this.syQTGZS.Properties.Appearance.Options.UseTextOptions = true;
+            this.syQTGZS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.syQTGZS.Properties.ReadOnly = true;
+            this.syQTGZS.Size = new System.Drawing.Size(292, 20);
+            this.syQTGZS.StyleController = this.layoutControl1;
+            this.syQTGZS.TabIndex = 20;
+            this.syQTGZS.Tag = "N22_SY";
             // 
             // txtGFJC
             // 
@@ -587,19 +587,19 @@ namespace OrgCertificate.DataManage
             this.approvedSecondLevelLeaderCount.TabIndex = 23;
             this.approvedSecondLevelLeaderCount.Tag = "N3_BZ";
             // 
-            // approvedOtherStaffCount
+            // pzQTGZS
             // 
-            this.approvedOtherStaffCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.approvedOtherStaffCount.Location = new System.Drawing.Point(147, 240);
-            this.approvedOtherStaffCount.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.approvedOtherStaffCount.Name = "pzQTGZS";
-            this.approvedOtherStaffCount.Properties.Appearance.Options.UseTextOptions = true;
-            this.approvedOtherStaffCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.approvedOtherStaffCount.Properties.ReadOnly = true;
-            this.approvedOtherStaffCount.Size = new System.Drawing.Size(271, 20);
-            this.approvedOtherStaffCount.StyleController = this.layoutControl1;
-            this.approvedOtherStaffCount.TabIndex = 19;
-            this.approvedOtherStaffCount.Tag = "N22_BZ";
+            this.pzQTGZS.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.pzQTGZS.Location = new System.Drawing.Point(147, 240);
+            this.pzQTGZS.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.pzQTGZS.Name = "pzQTGZS";
+            this.pzQTGZS.Properties.Appearance.Options.UseTextOptions = true;
+            this.pzQTGZS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.pzQTGZS.Properties.ReadOnly = true;
+            this.pzQTGZS.Size = new System.Drawing.Size(271, 20);
+            this.pzQTGZS.StyleController = this.layoutControl1;
+            this.pzQTGZS.TabIndex = 19;
+            this.pzQTGZS.Tag = "N22_BZ";
             // 
             // txtJGQC
             // 
@@ -1135,7 +1135,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem16
             // 
-            this.layoutControlItem16.Control = this.approvedOtherStaffCount;
+            this.layoutControlItem16.Control = this.pzQTGZS;
             this.layoutControlItem16.CustomizationFormText = "批准其他工作机构数";
             this.layoutControlItem16.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem16.Name = "layoutControlItem16";
@@ -1157,7 +1157,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem23
             // 
-            this.layoutControlItem23.Control = this.inUseOtherStaffCount;
+            this.layoutControlItem23.Control = this.syQTGZS;
             this.layoutControlItem23.CustomizationFormText = "实有其他工作机构数";
             this.layoutControlItem23.Location = new System.Drawing.Point(427, 24);
             this.layoutControlItem23.Name = "layoutControlItem23";
@@ -1531,10 +1531,10 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.txtQTQC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtJGBM.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.inUseSecondLevelLeaderCount.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.inUseOtherStaffCount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.syQTGZS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGFJC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.approvedSecondLevelLeaderCount.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.approvedOtherStaffCount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pzQTGZS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtJGQC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtXGJC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtJGJB.Properties)).EndInit();

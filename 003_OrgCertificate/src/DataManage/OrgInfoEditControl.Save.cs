@@ -94,8 +94,8 @@ namespace OrgCertificate.DataManage
                         // and the whole save is reported as failed.
                         model2.N_A_OG2 = txt_PiZhunNeiSheJiGouShu.Text.Trim() == "" ? 0 : int.Parse(txt_PiZhunNeiSheJiGouShu.Text.Trim());
                         model2.N_R_OG2 = txt_ShiYouNeiSheJiGouShu.Text.Trim() == "" ? 0 : int.Parse(txt_ShiYouNeiSheJiGouShu.Text.Trim());
-                        model2.QTGZJGS = approvedOtherStaffCount.Text.Trim() == "" ? 0 : int.Parse(approvedOtherStaffCount.Text.Trim());
-                        model2.QTGZJGSYS = inUseOtherStaffCount.Text.Trim() == "" ? 0 : int.Parse(inUseOtherStaffCount.Text.Trim());
+                        model2.QTGZJGS = pzQTGZS.Text.Trim() == "" ? 0 : int.Parse(pzQTGZS.Text.Trim());
+                        model2.QTGZJGSYS = syQTGZS.Text.Trim() == "" ? 0 : int.Parse(syQTGZS.Text.Trim());
                         model2.N_A_L1_NU = approvedDeptLeaderCount.Text.Trim() == "" ? 0 : int.Parse(approvedDeptLeaderCount.Text.Trim());
                         model2.N_R_L1_NU = inUseDeptLeaderCount.Text.Trim() == "" ? 0 : int.Parse(inUseDeptLeaderCount.Text.Trim());
                         model2.N_A_L2_NU = approvedSecondLevelLeaderCount.Text.Trim() == "" ? 0 : int.Parse(approvedSecondLevelLeaderCount.Text.Trim());

@@ -61,9 +61,9 @@ namespace OrgCertificate.DataManage
         private TextEdit txtJGBM;
         private TextEdit txtGFJC;
         private TextEdit txtQTQC;
-        private TextEdit approvedOtherStaffCount;
+        private TextEdit pzQTGZS;
         private TextEdit approvedSecondLevelLeaderCount;
-        private TextEdit inUseOtherStaffCount;
+        private TextEdit syQTGZS;
         private TextEdit inUseSecondLevelLeaderCount;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;
