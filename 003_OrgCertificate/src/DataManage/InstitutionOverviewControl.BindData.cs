@@ -35,7 +35,7 @@ namespace OrgCertificate.DataManage
                 UnitFullName.EditValue = sydsh.MC;
                 OtherFullName.EditValue = sydsh.DEMC;
                 ShortName.EditValue = sydsh.MC_GFJC;
-                SuperiorFullName.Text = sydsh.MC_XGJC;
+                txt_XGJC.Text = sydsh.MC_XGJC;
                 OrgAttribute.EditValue = sydsh.JGSX;
                 SupervisorCode.EditValue = sydsh.ZGBM;
                 txt_XTLB.EditValue = sydsh.XTLB;
@@ -48,16 +48,16 @@ namespace OrgCertificate.DataManage
                 // The box is checked only when IF_CG is exactly 1; every other value clears it.
                 if (sydsh.IF_CG == 1)
                 {
-                    IsEntrustedManagement.Checked = true;
+                    IsCivilServantLawManaged.Checked = true;
                 }
                 else
                 {
-                    IsEntrustedManagement.Checked = false;
+                    IsCivilServantLawManaged.Checked = false;
                 }
                 txt_JFXS.EditValue = sydsh.JFXS;
-                OrgCreditCode.EditValue = sydsh.S_ZZJGDM;
+                txt_ZZJGDM.EditValue = sydsh.S_ZZJGDM;
                 ApprovalDocNumber.EditValue = sydsh.JGBZWH;
-                CancelNoticeNumber.EditValue = sydsh.JGBZWH_NEW;
+                txt_ZXTZWH.EditValue = sydsh.JGBZWH_NEW;
                 if (sydsh.CLSJ.HasValue)
                 {
                     // The date is given to the editor as yyyy-MM-dd text, dropping the time. If
@@ -73,11 +73,11 @@ namespace OrgCertificate.DataManage
                 // it.
                 if (jgsyCommondsh.JGSY_IFTS == "1")
                 {
-                    IsNonProfitInstitution.Checked = true;
+                    IsNonRealNameOrg.Checked = true;
                 }
                 else
                 {
-                    IsNonProfitInstitution.Checked = false;
+                    IsNonRealNameOrg.Checked = false;
                 }
                 ApprovedInternalOrgCount.EditValue = sydsh.S_A_NSJG;
                 txt_SYNSJGS.EditValue = sydsh.S_R_NSJG;
@@ -85,9 +85,9 @@ namespace OrgCertificate.DataManage
                 OtherWorkOrgCount.EditValue = sydsh.QTGZJGSYS;
                 txt_SYBZS.EditValue = sydsh.BZRS;
                 txt_SYRY.EditValue = sydsh.SYRY;
-                // The disposed quota is the sum of the five ZF_*_BZ columns; for example 3 + 2 + 0
+                // The 政法专项编制数 is the sum of the five ZF_*_BZ columns; for example 3 + 2 + 0
                 // + 1 + 4 gives 10. The line below sums the matching ZF_*_ZZ columns the same way.
-                DisposedQuotaCount.EditValue = sydsh.ZF_GA_BZ + sydsh.ZF_JCY_BZ + sydsh.ZF_FY_BZ + sydsh.ZF_SF_BZ + sydsh.ZF_AQ_BZ;
+                txt_ZFZXBZS.EditValue = sydsh.ZF_GA_BZ + sydsh.ZF_JCY_BZ + sydsh.ZF_FY_BZ + sydsh.ZF_SF_BZ + sydsh.ZF_AQ_BZ;
                 txt_ZFSYRY.EditValue = sydsh.ZF_GA_ZZ + sydsh.ZF_JCY_ZZ + sydsh.ZF_FY_ZZ + sydsh.ZF_SF_ZZ + sydsh.ZF_AQ_ZZ;
                 LeaderPostCount.EditValue = sydsh.LDGBZS;
                 txt_DWLDSYRS.EditValue = sydsh.R_LDGBZS;
@@ -95,10 +95,10 @@ namespace OrgCertificate.DataManage
                 PostalCode.EditValue = pendingContactInfo.LXFS_YZBM;
                 txt_LXR.EditValue = pendingContactInfo.LXFS_LXR;
                 ContactPhone.EditValue = pendingContactInfo.LXFS_LXDH;
-                ChineseName1.EditValue = pendingContactInfo.LXFS_ZWYM1;
-                ChineseName2.EditValue = pendingContactInfo.LXFS_ZWYM2;
-                EnglishName1.EditValue = pendingContactInfo.LXFS_YWYM1;
-                EnglishName2.EditValue = pendingContactInfo.LXFS_YWYM2;
+                txt_ZWYM1.EditValue = pendingContactInfo.LXFS_ZWYM1;
+                txt_ZWYM2.EditValue = pendingContactInfo.LXFS_ZWYM2;
+                txt_YWYM1.EditValue = pendingContactInfo.LXFS_YWYM1;
+                txt_YWYM2.EditValue = pendingContactInfo.LXFS_YWYM2;
                 Remarks.EditValue = pendingContactInfo.LXFS_BZ;
             }
             #endregion
@@ -123,7 +123,7 @@ namespace OrgCertificate.DataManage
                     UnitFullName.EditValue = institutionInfo.MC == "" ? "无" : institutionInfo.MC;
                     OtherFullName.EditValue = institutionInfo.DEMC == "" ? "无" : institutionInfo.DEMC;
                     ShortName.EditValue = institutionInfo.MC_GFJC == "" ? "无" : institutionInfo.MC_GFJC;
-                    SuperiorFullName.Text = institutionInfo.MC_XGJC == "" ? "无" : institutionInfo.MC_XGJC;
+                    txt_XGJC.Text = institutionInfo.MC_XGJC == "" ? "无" : institutionInfo.MC_XGJC;
                     OrgAttribute.EditValue = institutionInfo.JGSX;
                     SupervisorCode.EditValue = institutionInfo.ZGBM;
                     txt_XTLB.EditValue = institutionInfo.XTLB;
@@ -133,16 +133,16 @@ namespace OrgCertificate.DataManage
                     txt_JGGG.EditValue = institutionInfo.JGGG;
                     if (institutionInfo.IF_CG == 1)
                     {
-                        IsEntrustedManagement.Checked = true;
+                        IsCivilServantLawManaged.Checked = true;
                     }
                     else
                     {
-                        IsEntrustedManagement.Checked = false;
+                        IsCivilServantLawManaged.Checked = false;
                     }
                     txt_JFXS.EditValue = institutionInfo.JFXS;
-                    OrgCreditCode.EditValue = institutionInfo.S_ZZJGDM;
+                    txt_ZZJGDM.EditValue = institutionInfo.S_ZZJGDM;
                     ApprovalDocNumber.EditValue = institutionInfo.JGBZWH;
-                    CancelNoticeNumber.EditValue = institutionInfo.JGBZWH_NEW;
+                    txt_ZXTZWH.EditValue = institutionInfo.JGBZWH_NEW;
                     if (institutionInfo.CLSJ.HasValue)
                     {
                         EstablishmentDate.EditValue = DateTime.Parse(institutionInfo.CLSJ.ToString()).ToString("yyyy-MM-dd");
@@ -153,11 +153,11 @@ namespace OrgCertificate.DataManage
                     BankAccount.EditValue = institutionInfo.BANKACCOUNTS;
                     if (jgsyCommon.JGSY_IFTS == "1")
                     {
-                        IsNonProfitInstitution.Checked = true;
+                        IsNonRealNameOrg.Checked = true;
                     }
                     else
                     {
-                        IsNonProfitInstitution.Checked = false;
+                        IsNonRealNameOrg.Checked = false;
                     }
                     ApprovedInternalOrgCount.EditValue = institutionInfo.S_A_NSJG;
                     txt_SYNSJGS.EditValue = institutionInfo.S_R_NSJG;
@@ -165,7 +165,7 @@ namespace OrgCertificate.DataManage
                     OtherWorkOrgCount.EditValue = institutionInfo.QTGZJGSYS;
                     txt_SYBZS.EditValue = institutionInfo.BZRS;
                     txt_SYRY.EditValue = institutionInfo.SYRY;
-                    DisposedQuotaCount.EditValue = institutionInfo.ZF_GA_BZ + institutionInfo.ZF_JCY_BZ + institutionInfo.ZF_FY_BZ + institutionInfo.ZF_SF_BZ + institutionInfo.ZF_AQ_BZ;
+                    txt_ZFZXBZS.EditValue = institutionInfo.ZF_GA_BZ + institutionInfo.ZF_JCY_BZ + institutionInfo.ZF_FY_BZ + institutionInfo.ZF_SF_BZ + institutionInfo.ZF_AQ_BZ;
                     txt_ZFSYRY.EditValue = institutionInfo.ZF_GA_ZZ + institutionInfo.ZF_JCY_ZZ + institutionInfo.ZF_FY_ZZ + institutionInfo.ZF_SF_ZZ + institutionInfo.ZF_AQ_ZZ;
                     LeaderPostCount.EditValue = institutionInfo.LDGBZS;
                     txt_DWLDSYRS.EditValue = institutionInfo.R_LDGBZS;
@@ -178,10 +178,10 @@ namespace OrgCertificate.DataManage
                     PostalCode.EditValue = contactInfo.LXFS_YZBM;
                     txt_LXR.EditValue = contactInfo.LXFS_LXR;
                     ContactPhone.EditValue = contactInfo.LXFS_LXDH;
-                    ChineseName1.EditValue = contactInfo.LXFS_ZWYM1;
-                    ChineseName2.EditValue = contactInfo.LXFS_ZWYM2;
-                    EnglishName1.EditValue = contactInfo.LXFS_YWYM1;
-                    EnglishName2.EditValue = contactInfo.LXFS_YWYM2;
+                    txt_ZWYM1.EditValue = contactInfo.LXFS_ZWYM1;
+                    txt_ZWYM2.EditValue = contactInfo.LXFS_ZWYM2;
+                    txt_YWYM1.EditValue = contactInfo.LXFS_YWYM1;
+                    txt_YWYM2.EditValue = contactInfo.LXFS_YWYM2;
                     Remarks.EditValue = contactInfo.LXFS_BZ;
                 }
             }
@@ -199,26 +199,26 @@ namespace OrgCertificate.DataManage
             UnitFullName.Properties.ReadOnly =
              OtherFullName.Properties.ReadOnly =
              ShortName.Properties.ReadOnly =
-             SuperiorFullName.Properties.ReadOnly =
+             txt_XGJC.Properties.ReadOnly =
              OrgAttribute.Properties.ReadOnly =
              SupervisorCode.Properties.ReadOnly =
-             OrgCreditCode.Properties.ReadOnly =
+             txt_ZZJGDM.Properties.ReadOnly =
              txt_HYLB.Properties.ReadOnly =
              txt_SYDWLB.Properties.ReadOnly =
              txt_JGGG.Properties.ReadOnly =
-             IsEntrustedManagement.Properties.ReadOnly =
+             IsCivilServantLawManaged.Properties.ReadOnly =
              txt_JFXS.Properties.ReadOnly =
-             CancelNoticeNumber.Properties.ReadOnly =
+             txt_ZXTZWH.Properties.ReadOnly =
              ApprovalDocNumber.Properties.ReadOnly =
-             CancelNoticeNumber.Properties.ReadOnly =
+             txt_ZXTZWH.Properties.ReadOnly =
              EstablishmentDate.Properties.ReadOnly =
              txt_FRZSH.Properties.ReadOnly =
              txt_FDDBR.Properties.ReadOnly =
              txt_KHYH.Properties.ReadOnly =
              BankAccount.Properties.ReadOnly =
              BankAccount.Properties.ReadOnly =
-             IsEntrustedManagement.Properties.ReadOnly =
-             IsNonProfitInstitution.Properties.ReadOnly =
+             IsCivilServantLawManaged.Properties.ReadOnly =
+             IsNonRealNameOrg.Properties.ReadOnly =
              txt_TYSHXYDM.Properties.ReadOnly =
              ApprovedInternalOrgCount.Properties.ReadOnly =
              txt_SYNSJGS.Properties.ReadOnly =
@@ -226,7 +226,7 @@ namespace OrgCertificate.DataManage
              OtherWorkOrgCount.Properties.ReadOnly =
              txt_SYBZS.Properties.ReadOnly =
              txt_SYRY.Properties.ReadOnly =
-             DisposedQuotaCount.Properties.ReadOnly =
+             txt_ZFZXBZS.Properties.ReadOnly =
              txt_ZFSYRY.Properties.ReadOnly =
              LeaderPostCount.Properties.ReadOnly =
              txt_DWLDSYRS.Properties.ReadOnly =
@@ -234,10 +234,10 @@ namespace OrgCertificate.DataManage
              PostalCode.Properties.ReadOnly =
              txt_LXR.Properties.ReadOnly =
              ContactPhone.Properties.ReadOnly =
-             ChineseName1.Properties.ReadOnly =
-             ChineseName2.Properties.ReadOnly =
-             EnglishName1.Properties.ReadOnly =
-             EnglishName2.Properties.ReadOnly =
+             txt_ZWYM1.Properties.ReadOnly =
+             txt_ZWYM2.Properties.ReadOnly =
+             txt_YWYM1.Properties.ReadOnly =
+             txt_YWYM2.Properties.ReadOnly =
              Remarks.Properties.ReadOnly = isReadOnly;
         }
     }

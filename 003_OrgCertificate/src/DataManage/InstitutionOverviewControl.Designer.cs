@@ -35,23 +35,23 @@ namespace OrgCertificate.DataManage
 			xtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
 			layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 			txt_ZFSYRY = new DevExpress.XtraEditors.TextEdit();
-			DisposedQuotaCount = new DevExpress.XtraEditors.TextEdit();
+			txt_ZFZXBZS = new DevExpress.XtraEditors.TextEdit();
 			txt_TYSHXYDM = new DevExpress.XtraEditors.TextEdit();
 			Remarks = new DevExpress.XtraEditors.MemoEdit();
 			txt_KHYH = new DevExpress.XtraEditors.TextEdit();
 			txt_FRZSH = new DevExpress.XtraEditors.TextEdit();
-			CancelNoticeNumber = new DevExpress.XtraEditors.TextEdit();
+			txt_ZXTZWH = new DevExpress.XtraEditors.TextEdit();
 			BankAccount = new DevExpress.XtraEditors.TextEdit();
 			txt_FDDBR = new DevExpress.XtraEditors.TextEdit();
-			EnglishName2 = new DevExpress.XtraEditors.TextEdit();
-			EnglishName1 = new DevExpress.XtraEditors.TextEdit();
-			ChineseName2 = new DevExpress.XtraEditors.TextEdit();
-			ChineseName1 = new DevExpress.XtraEditors.TextEdit();
+			txt_YWYM2 = new DevExpress.XtraEditors.TextEdit();
+			txt_YWYM1 = new DevExpress.XtraEditors.TextEdit();
+			txt_ZWYM2 = new DevExpress.XtraEditors.TextEdit();
+			txt_ZWYM1 = new DevExpress.XtraEditors.TextEdit();
 			txt_LXR = new DevExpress.XtraEditors.TextEdit();
 			MailingAddress = new DevExpress.XtraEditors.TextEdit();
-			OrgCreditCode = new DevExpress.XtraEditors.TextEdit();
+			txt_ZZJGDM = new DevExpress.XtraEditors.TextEdit();
 			SupervisorCode = new DevExpress.XtraEditors.TextEdit();
-			SuperiorFullName = new DevExpress.XtraEditors.TextEdit();
+			txt_XGJC = new DevExpress.XtraEditors.TextEdit();
 			ContactPhone = new DevExpress.XtraEditors.TextEdit();
 			PostalCode = new DevExpress.XtraEditors.TextEdit();
 			ApprovalDocNumber = new DevExpress.XtraEditors.TextEdit();
@@ -72,8 +72,8 @@ namespace OrgCertificate.DataManage
 			txt_XTLB = new DevExpress.XtraEditors.LookUpEdit();
 			txt_SYDWLB = new DevExpress.XtraEditors.LookUpEdit();
 			txt_JFXS = new DevExpress.XtraEditors.LookUpEdit();
-			IsNonProfitInstitution = new DevExpress.XtraEditors.CheckEdit();
-			IsEntrustedManagement = new DevExpress.XtraEditors.CheckEdit();
+			IsNonRealNameOrg = new DevExpress.XtraEditors.CheckEdit();
+			IsCivilServantLawManaged = new DevExpress.XtraEditors.CheckEdit();
 			txt_HYLB = new DevExpress.XtraEditors.ButtonEdit();
 			EstablishmentDate = new DevExpress.XtraEditors.DateEdit();
 			layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -168,23 +168,23 @@ namespace OrgCertificate.DataManage
 			((System.ComponentModel.ISupportInitialize)(layoutControl1)).BeginInit();
 			layoutControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(txt_ZFSYRY.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(DisposedQuotaCount.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZFZXBZS.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_TYSHXYDM.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(Remarks.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_KHYH.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_FRZSH.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(CancelNoticeNumber.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZXTZWH.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(BankAccount.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_FDDBR.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(EnglishName2.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(EnglishName1.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(ChineseName2.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(ChineseName1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_YWYM2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_YWYM1.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZWYM2.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZWYM1.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_LXR.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(MailingAddress.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(OrgCreditCode.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZZJGDM.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(SupervisorCode.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(SuperiorFullName.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(txt_XGJC.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(ContactPhone.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(PostalCode.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(ApprovalDocNumber.Properties)).BeginInit();
@@ -205,8 +205,8 @@ namespace OrgCertificate.DataManage
 			((System.ComponentModel.ISupportInitialize)(txt_XTLB.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_SYDWLB.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_JFXS.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(IsNonProfitInstitution.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(IsEntrustedManagement.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(IsNonRealNameOrg.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(IsCivilServantLawManaged.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(txt_HYLB.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(EstablishmentDate.Properties.VistaTimeProperties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(EstablishmentDate.Properties)).BeginInit();
@@ -446,23 +446,23 @@ namespace OrgCertificate.DataManage
 			// 
 			layoutControl1.AllowCustomizationMenu = false;
 			layoutControl1.Controls.Add(txt_ZFSYRY);
-			layoutControl1.Controls.Add(DisposedQuotaCount);
+			layoutControl1.Controls.Add(txt_ZFZXBZS);
 			layoutControl1.Controls.Add(txt_TYSHXYDM);
 			layoutControl1.Controls.Add(Remarks);
 			layoutControl1.Controls.Add(txt_KHYH);
 			layoutControl1.Controls.Add(txt_FRZSH);
-			layoutControl1.Controls.Add(CancelNoticeNumber);
+			layoutControl1.Controls.Add(txt_ZXTZWH);
 			layoutControl1.Controls.Add(BankAccount);
 			layoutControl1.Controls.Add(txt_FDDBR);
-			layoutControl1.Controls.Add(EnglishName2);
-			layoutControl1.Controls.Add(EnglishName1);
-			layoutControl1.Controls.Add(ChineseName2);
-			layoutControl1.Controls.Add(ChineseName1);
+			layoutControl1.Controls.Add(txt_YWYM2);
+			layoutControl1.Controls.Add(txt_YWYM1);
+			layoutControl1.Controls.Add(txt_ZWYM2);
+			layoutControl1.Controls.Add(txt_ZWYM1);
 			layoutControl1.Controls.Add(txt_LXR);
 			layoutControl1.Controls.Add(MailingAddress);
-			layoutControl1.Controls.Add(OrgCreditCode);
+			layoutControl1.Controls.Add(txt_ZZJGDM);
 			layoutControl1.Controls.Add(SupervisorCode);
-			layoutControl1.Controls.Add(SuperiorFullName);
+			layoutControl1.Controls.Add(txt_XGJC);
 			layoutControl1.Controls.Add(ContactPhone);
 			layoutControl1.Controls.Add(PostalCode);
 			layoutControl1.Controls.Add(ApprovalDocNumber);
@@ -483,8 +483,8 @@ namespace OrgCertificate.DataManage
 			layoutControl1.Controls.Add(txt_XTLB);
 			layoutControl1.Controls.Add(txt_SYDWLB);
 			layoutControl1.Controls.Add(txt_JFXS);
-			layoutControl1.Controls.Add(IsNonProfitInstitution);
-			layoutControl1.Controls.Add(IsEntrustedManagement);
+			layoutControl1.Controls.Add(IsNonRealNameOrg);
+			layoutControl1.Controls.Add(IsCivilServantLawManaged);
 			layoutControl1.Controls.Add(txt_HYLB);
 			layoutControl1.Controls.Add(EstablishmentDate);
 			layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -509,17 +509,17 @@ namespace OrgCertificate.DataManage
 			txt_ZFSYRY.StyleController = layoutControl1;
 			txt_ZFSYRY.TabIndex = 81;
 			// 
-			// DisposedQuotaCount
+			// txt_ZFZXBZS
 			// 
-			DisposedQuotaCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			DisposedQuotaCount.Location = new System.Drawing.Point(124, 400);
-			DisposedQuotaCount.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-			DisposedQuotaCount.Name = "DisposedQuotaCount";
-			DisposedQuotaCount.Properties.Appearance.Options.UseTextOptions = true;
-			DisposedQuotaCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-			DisposedQuotaCount.Size = new System.Drawing.Size(288, 20);
-			DisposedQuotaCount.StyleController = layoutControl1;
-			DisposedQuotaCount.TabIndex = 80;
+			txt_ZFZXBZS.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			txt_ZFZXBZS.Location = new System.Drawing.Point(124, 400);
+			txt_ZFZXBZS.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+			txt_ZFZXBZS.Name = "DisposedQuotaCount";
+			txt_ZFZXBZS.Properties.Appearance.Options.UseTextOptions = true;
+			txt_ZFZXBZS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+			txt_ZFZXBZS.Size = new System.Drawing.Size(288, 20);
+			txt_ZFZXBZS.StyleController = layoutControl1;
+			txt_ZFZXBZS.TabIndex = 80;
 			// 
 			// txt_TYSHXYDM
 			// 
@@ -562,16 +562,16 @@ namespace OrgCertificate.DataManage
 			txt_FRZSH.TabIndex = 75;
 			txt_FRZSH.Validated += new System.EventHandler(txt_FRZSH_Validated);
 			// 
-			// CancelNoticeNumber
+			// txt_ZXTZWH
 			// 
-			CancelNoticeNumber.Location = new System.Drawing.Point(550, 163);
-			CancelNoticeNumber.Name = "CancelNoticeNumber";
-			CancelNoticeNumber.Properties.MaxLength = 75;
-			CancelNoticeNumber.Properties.ReadOnly = true;
-			CancelNoticeNumber.Size = new System.Drawing.Size(298, 20);
-			CancelNoticeNumber.StyleController = layoutControl1;
-			CancelNoticeNumber.TabIndex = 74;
-			CancelNoticeNumber.Validated += new System.EventHandler(txt_ZXTZWH_Validated);
+			txt_ZXTZWH.Location = new System.Drawing.Point(550, 163);
+			txt_ZXTZWH.Name = "CancelNoticeNumber";
+			txt_ZXTZWH.Properties.MaxLength = 75;
+			txt_ZXTZWH.Properties.ReadOnly = true;
+			txt_ZXTZWH.Size = new System.Drawing.Size(298, 20);
+			txt_ZXTZWH.StyleController = layoutControl1;
+			txt_ZXTZWH.TabIndex = 74;
+			txt_ZXTZWH.Validated += new System.EventHandler(txt_ZXTZWH_Validated);
 			// 
 			// BankAccount
 			// 
@@ -594,45 +594,45 @@ namespace OrgCertificate.DataManage
 			txt_FDDBR.TabIndex = 72;
 			txt_FDDBR.Validated += new System.EventHandler(txt_FDDBR_Validated);
 			// 
-			// EnglishName2
+			// txt_YWYM2
 			// 
-			EnglishName2.Location = new System.Drawing.Point(124, 592);
-			EnglishName2.Name = "EnglishName2";
-			EnglishName2.Properties.MaxLength = 50;
-			EnglishName2.Properties.ReadOnly = true;
-			EnglishName2.Size = new System.Drawing.Size(724, 20);
-			EnglishName2.StyleController = layoutControl1;
-			EnglishName2.TabIndex = 69;
+			txt_YWYM2.Location = new System.Drawing.Point(124, 592);
+			txt_YWYM2.Name = "EnglishName2";
+			txt_YWYM2.Properties.MaxLength = 50;
+			txt_YWYM2.Properties.ReadOnly = true;
+			txt_YWYM2.Size = new System.Drawing.Size(724, 20);
+			txt_YWYM2.StyleController = layoutControl1;
+			txt_YWYM2.TabIndex = 69;
 			// 
-			// EnglishName1
+			// txt_YWYM1
 			// 
-			EnglishName1.Location = new System.Drawing.Point(124, 568);
-			EnglishName1.Name = "EnglishName1";
-			EnglishName1.Properties.MaxLength = 50;
-			EnglishName1.Properties.ReadOnly = true;
-			EnglishName1.Size = new System.Drawing.Size(724, 20);
-			EnglishName1.StyleController = layoutControl1;
-			EnglishName1.TabIndex = 68;
+			txt_YWYM1.Location = new System.Drawing.Point(124, 568);
+			txt_YWYM1.Name = "EnglishName1";
+			txt_YWYM1.Properties.MaxLength = 50;
+			txt_YWYM1.Properties.ReadOnly = true;
+			txt_YWYM1.Size = new System.Drawing.Size(724, 20);
+			txt_YWYM1.StyleController = layoutControl1;
+			txt_YWYM1.TabIndex = 68;
 			// 
-			// ChineseName2
+			// txt_ZWYM2
 			// 
-			ChineseName2.Location = new System.Drawing.Point(124, 544);
-			ChineseName2.Name = "ChineseName2";
-			ChineseName2.Properties.MaxLength = 100;
-			ChineseName2.Properties.ReadOnly = true;
-			ChineseName2.Size = new System.Drawing.Size(724, 20);
-			ChineseName2.StyleController = layoutControl1;
-			ChineseName2.TabIndex = 67;
+			txt_ZWYM2.Location = new System.Drawing.Point(124, 544);
+			txt_ZWYM2.Name = "ChineseName2";
+			txt_ZWYM2.Properties.MaxLength = 100;
+			txt_ZWYM2.Properties.ReadOnly = true;
+			txt_ZWYM2.Size = new System.Drawing.Size(724, 20);
+			txt_ZWYM2.StyleController = layoutControl1;
+			txt_ZWYM2.TabIndex = 67;
 			// 
-			// ChineseName1
+			// txt_ZWYM1
 			// 
-			ChineseName1.Location = new System.Drawing.Point(124, 520);
-			ChineseName1.Name = "ChineseName1";
-			ChineseName1.Properties.MaxLength = 100;
-			ChineseName1.Properties.ReadOnly = true;
-			ChineseName1.Size = new System.Drawing.Size(724, 20);
-			ChineseName1.StyleController = layoutControl1;
-			ChineseName1.TabIndex = 66;
+			txt_ZWYM1.Location = new System.Drawing.Point(124, 520);
+			txt_ZWYM1.Name = "ChineseName1";
+			txt_ZWYM1.Properties.MaxLength = 100;
+			txt_ZWYM1.Properties.ReadOnly = true;
+			txt_ZWYM1.Size = new System.Drawing.Size(724, 20);
+			txt_ZWYM1.StyleController = layoutControl1;
+			txt_ZWYM1.TabIndex = 66;
 			// 
 			// txt_LXR
 			// 
@@ -654,15 +654,15 @@ namespace OrgCertificate.DataManage
 			MailingAddress.StyleController = layoutControl1;
 			MailingAddress.TabIndex = 64;
 			// 
-			// OrgCreditCode
+			// txt_ZZJGDM
 			// 
-			OrgCreditCode.Location = new System.Drawing.Point(550, 139);
-			OrgCreditCode.Name = "OrgCreditCode";
-			OrgCreditCode.Properties.ReadOnly = true;
-			OrgCreditCode.Size = new System.Drawing.Size(298, 20);
-			OrgCreditCode.StyleController = layoutControl1;
-			OrgCreditCode.TabIndex = 63;
-			OrgCreditCode.Validated += new System.EventHandler(txt_ZZJGDM_Validated);
+			txt_ZZJGDM.Location = new System.Drawing.Point(550, 139);
+			txt_ZZJGDM.Name = "OrgCreditCode";
+			txt_ZZJGDM.Properties.ReadOnly = true;
+			txt_ZZJGDM.Size = new System.Drawing.Size(298, 20);
+			txt_ZZJGDM.StyleController = layoutControl1;
+			txt_ZZJGDM.TabIndex = 63;
+			txt_ZZJGDM.Validated += new System.EventHandler(txt_ZZJGDM_Validated);
 			// 
 			// SupervisorCode
 			// 
@@ -673,15 +673,15 @@ namespace OrgCertificate.DataManage
 			SupervisorCode.StyleController = layoutControl1;
 			SupervisorCode.TabIndex = 62;
 			// 
-			// SuperiorFullName
+			// txt_XGJC
 			// 
-			SuperiorFullName.Location = new System.Drawing.Point(124, 69);
-			SuperiorFullName.Name = "SuperiorFullName";
-			SuperiorFullName.Properties.MaxLength = 250;
-			SuperiorFullName.Properties.ReadOnly = true;
-			SuperiorFullName.Size = new System.Drawing.Size(289, 20);
-			SuperiorFullName.StyleController = layoutControl1;
-			SuperiorFullName.TabIndex = 61;
+			txt_XGJC.Location = new System.Drawing.Point(124, 69);
+			txt_XGJC.Name = "SuperiorFullName";
+			txt_XGJC.Properties.MaxLength = 250;
+			txt_XGJC.Properties.ReadOnly = true;
+			txt_XGJC.Size = new System.Drawing.Size(289, 20);
+			txt_XGJC.StyleController = layoutControl1;
+			txt_XGJC.TabIndex = 61;
 			// 
 			// ContactPhone
 			// 
@@ -937,27 +937,27 @@ namespace OrgCertificate.DataManage
 			txt_JFXS.StyleController = layoutControl1;
 			txt_JFXS.TabIndex = 19;
 			// 
-			// IsNonProfitInstitution
+			// IsNonRealNameOrg
 			// 
-			IsNonProfitInstitution.EditValue = null;
-			IsNonProfitInstitution.Location = new System.Drawing.Point(439, 258);
-			IsNonProfitInstitution.Name = "IsNonProfitInstitution";
-			IsNonProfitInstitution.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
-			IsNonProfitInstitution.Properties.Caption = "是否非实名制机构";
-			IsNonProfitInstitution.Size = new System.Drawing.Size(409, 19);
-			IsNonProfitInstitution.StyleController = layoutControl1;
-			IsNonProfitInstitution.TabIndex = 77;
+			IsNonRealNameOrg.EditValue = null;
+			IsNonRealNameOrg.Location = new System.Drawing.Point(439, 258);
+			IsNonRealNameOrg.Name = "IsNonProfitInstitution";
+			IsNonRealNameOrg.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
+			IsNonRealNameOrg.Properties.Caption = "是否非实名制机构";
+			IsNonRealNameOrg.Size = new System.Drawing.Size(409, 19);
+			IsNonRealNameOrg.StyleController = layoutControl1;
+			IsNonRealNameOrg.TabIndex = 77;
 			// 
-			// IsEntrustedManagement
+			// IsCivilServantLawManaged
 			// 
-			IsEntrustedManagement.EditValue = null;
-			IsEntrustedManagement.Location = new System.Drawing.Point(439, 235);
-			IsEntrustedManagement.Name = "IsEntrustedManagement";
-			IsEntrustedManagement.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
-			IsEntrustedManagement.Properties.Caption = "是否参照公务员法管理";
-			IsEntrustedManagement.Size = new System.Drawing.Size(409, 19);
-			IsEntrustedManagement.StyleController = layoutControl1;
-			IsEntrustedManagement.TabIndex = 79;
+			IsCivilServantLawManaged.EditValue = null;
+			IsCivilServantLawManaged.Location = new System.Drawing.Point(439, 235);
+			IsCivilServantLawManaged.Name = "IsEntrustedManagement";
+			IsCivilServantLawManaged.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
+			IsCivilServantLawManaged.Properties.Caption = "是否参照公务员法管理";
+			IsCivilServantLawManaged.Size = new System.Drawing.Size(409, 19);
+			IsCivilServantLawManaged.StyleController = layoutControl1;
+			IsCivilServantLawManaged.TabIndex = 79;
 			// 
 			// txt_HYLB
 			// 
@@ -1197,7 +1197,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem44
 			// 
-			layoutControlItem44.Control = SuperiorFullName;
+			layoutControlItem44.Control = txt_XGJC;
 			layoutControlItem44.CustomizationFormText = "机构级别";
 			layoutControlItem44.Location = new System.Drawing.Point(0, 44);
 			layoutControlItem44.Name = "layoutControlItem44";
@@ -1217,7 +1217,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem3
 			// 
-			layoutControlItem3.Control = OrgCreditCode;
+			layoutControlItem3.Control = txt_ZZJGDM;
 			layoutControlItem3.CustomizationFormText = "批准文号";
 			layoutControlItem3.Location = new System.Drawing.Point(426, 114);
 			layoutControlItem3.Name = "layoutControlItem3";
@@ -1257,7 +1257,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem42
 			// 
-			layoutControlItem42.Control = CancelNoticeNumber;
+			layoutControlItem42.Control = txt_ZXTZWH;
 			layoutControlItem42.CustomizationFormText = "单位设立时间";
 			layoutControlItem42.Location = new System.Drawing.Point(426, 138);
 			layoutControlItem42.Name = "layoutControlItem42";
@@ -1287,7 +1287,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem25
 			// 
-			layoutControlItem25.Control = IsNonProfitInstitution;
+			layoutControlItem25.Control = IsNonRealNameOrg;
 			layoutControlItem25.CustomizationFormText = "是否开发区机构";
 			layoutControlItem25.Location = new System.Drawing.Point(426, 233);
 			layoutControlItem25.Name = "layoutControlItem25";
@@ -1299,7 +1299,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem6
 			// 
-			layoutControlItem6.Control = IsEntrustedManagement;
+			layoutControlItem6.Control = IsCivilServantLawManaged;
 			layoutControlItem6.CustomizationFormText = "layoutControlItem6";
 			layoutControlItem6.Location = new System.Drawing.Point(426, 210);
 			layoutControlItem6.Name = "layoutControlItem6";
@@ -1819,7 +1819,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem33
 			// 
-			layoutControlItem33.Control = DisposedQuotaCount;
+			layoutControlItem33.Control = txt_ZFZXBZS;
 			layoutControlItem33.CustomizationFormText = "layoutControlItem33";
 			layoutControlItem33.Location = new System.Drawing.Point(0, 66);
 			layoutControlItem33.Name = "layoutControlItem33";
@@ -1912,7 +1912,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem16
 			// 
-			layoutControlItem16.Control = ChineseName1;
+			layoutControlItem16.Control = txt_ZWYM1;
 			layoutControlItem16.CustomizationFormText = "中文域名1";
 			layoutControlItem16.Location = new System.Drawing.Point(0, 48);
 			layoutControlItem16.Name = "layoutControlItem16";
@@ -1922,7 +1922,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem19
 			// 
-			layoutControlItem19.Control = ChineseName2;
+			layoutControlItem19.Control = txt_ZWYM2;
 			layoutControlItem19.CustomizationFormText = "中文域名2";
 			layoutControlItem19.Location = new System.Drawing.Point(0, 72);
 			layoutControlItem19.Name = "layoutControlItem19";
@@ -1932,7 +1932,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem26
 			// 
-			layoutControlItem26.Control = EnglishName1;
+			layoutControlItem26.Control = txt_YWYM1;
 			layoutControlItem26.CustomizationFormText = "英文域名1";
 			layoutControlItem26.Location = new System.Drawing.Point(0, 96);
 			layoutControlItem26.Name = "layoutControlItem26";
@@ -1942,7 +1942,7 @@ namespace OrgCertificate.DataManage
 			// 
 			// layoutControlItem32
 			// 
-			layoutControlItem32.Control = EnglishName2;
+			layoutControlItem32.Control = txt_YWYM2;
 			layoutControlItem32.CustomizationFormText = "英文域名2";
 			layoutControlItem32.Location = new System.Drawing.Point(0, 120);
 			layoutControlItem32.Name = "layoutControlItem32";
@@ -2019,23 +2019,23 @@ namespace OrgCertificate.DataManage
 			((System.ComponentModel.ISupportInitialize)(layoutControl1)).EndInit();
 			layoutControl1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(txt_ZFSYRY.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(DisposedQuotaCount.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZFZXBZS.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_TYSHXYDM.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(Remarks.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_KHYH.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_FRZSH.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(CancelNoticeNumber.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZXTZWH.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(BankAccount.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_FDDBR.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(EnglishName2.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(EnglishName1.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(ChineseName2.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(ChineseName1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_YWYM2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_YWYM1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZWYM2.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZWYM1.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_LXR.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(MailingAddress.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(OrgCreditCode.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_ZZJGDM.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(SupervisorCode.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(SuperiorFullName.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(txt_XGJC.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(ContactPhone.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(PostalCode.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(ApprovalDocNumber.Properties)).EndInit();
@@ -2056,8 +2056,8 @@ namespace OrgCertificate.DataManage
 			((System.ComponentModel.ISupportInitialize)(txt_XTLB.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_SYDWLB.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_JFXS.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(IsNonProfitInstitution.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(IsEntrustedManagement.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(IsNonRealNameOrg.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(IsCivilServantLawManaged.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(txt_HYLB.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(EstablishmentDate.Properties.VistaTimeProperties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(EstablishmentDate.Properties)).EndInit();

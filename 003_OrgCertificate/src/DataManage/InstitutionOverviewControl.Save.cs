@@ -79,7 +79,7 @@ namespace OrgCertificate.DataManage
                         JGSY_COMMON_Dsh.JGSY_SYSTEM_CODE = txt_XTLB.EditValue.ToString();
                         // The checkbox is stored as the string "1" or "0" here, while IF_CG below
                         // uses the integers 1 and 0.
-                        if (IsNonProfitInstitution.Checked)
+                        if (IsNonRealNameOrg.Checked)
                         {
                             JGSY_COMMON_Dsh.JGSY_IFTS = "1";
                         }
@@ -114,13 +114,13 @@ namespace OrgCertificate.DataManage
                         {
                             SY_Dsh.MC_GFJC = ShortName.EditValue.ToString();   //规范简称
                         }
-                        if (OrgCreditCode.EditValue != null)
+                        if (txt_ZZJGDM.EditValue != null)
                         {
-                             SY_Dsh.S_ZZJGDM = OrgCreditCode.EditValue.ToString();  //组织机构码
+                             SY_Dsh.S_ZZJGDM = txt_ZZJGDM.EditValue.ToString();  //组织机构码
                         }
-                        if (SuperiorFullName.EditValue != null)
+                        if (txt_XGJC.EditValue != null)
                         {
-                            SY_Dsh.MC_XGJC = SuperiorFullName.EditValue.ToString();   //习惯简称
+                            SY_Dsh.MC_XGJC = txt_XGJC.EditValue.ToString();   //习惯简称
                         }
                         if (OrgAttribute.EditValue != null)
                         {
@@ -148,7 +148,7 @@ namespace OrgCertificate.DataManage
                         {
                             SY_Dsh.JGGG = txt_JGGG.EditValue.ToString();    //机构规格
                         }
-                        if (IsEntrustedManagement.Checked)
+                        if (IsCivilServantLawManaged.Checked)
                         {
                             SY_Dsh.IF_CG = 1;
                         }
@@ -164,9 +164,9 @@ namespace OrgCertificate.DataManage
                         {
                             SY_Dsh.JGBZWH = ApprovalDocNumber.EditValue.ToString();  //机构成立批准文号
                         }
-                        if (CancelNoticeNumber.EditValue != null)
+                        if (txt_ZXTZWH.EditValue != null)
                         {
-                            SY_Dsh.JGBZWH_NEW = CancelNoticeNumber.EditValue.ToString();      //最新调整文号   
+                            SY_Dsh.JGBZWH_NEW = txt_ZXTZWH.EditValue.ToString();      //最新调整文号   
                         }
                         if (EstablishmentDate.EditValue != null)
                         {
@@ -209,10 +209,10 @@ namespace OrgCertificate.DataManage
                         LXFS_Dsh.LXFS_YZBM = PostalCode.Text;                    //邮政编码
                         LXFS_Dsh.LXFS_LXR = txt_LXR.Text;                    //联系人
                         LXFS_Dsh.LXFS_LXDH = ContactPhone.Text;                    //联系电话
-                        LXFS_Dsh.LXFS_ZWYM1 = ChineseName1.Text;                  //单位网站中文域名1
-                        LXFS_Dsh.LXFS_ZWYM2 = ChineseName2.Text;                  //单位网站中文域名2
-                        LXFS_Dsh.LXFS_YWYM1 = EnglishName1.Text;                  //单位网站英文域名1
-                        LXFS_Dsh.LXFS_YWYM2 = EnglishName2.Text;                  //单位网站英文域名2
+                        LXFS_Dsh.LXFS_ZWYM1 = txt_ZWYM1.Text;                  //单位网站中文域名1
+                        LXFS_Dsh.LXFS_ZWYM2 = txt_ZWYM2.Text;                  //单位网站中文域名2
+                        LXFS_Dsh.LXFS_YWYM1 = txt_YWYM1.Text;                  //单位网站英文域名1
+                        LXFS_Dsh.LXFS_YWYM2 = txt_YWYM2.Text;                  //单位网站英文域名2
                         LXFS_Dsh.LXFS_BZ = Remarks.Text;                       //备注 
                         #endregion
 
@@ -389,13 +389,13 @@ namespace OrgCertificate.DataManage
             {
                 // The organisation code is checked only when non-empty. The save path checks it
                 // regardless.
-                if (OrgCreditCode.Text.Length > 0)
+                if (txt_ZZJGDM.Text.Length > 0)
                 {
-                    string strMessage = ValidateMethod.ValidateZZJGDM(OrgCreditCode.Text);
+                    string strMessage = ValidateMethod.ValidateZZJGDM(txt_ZZJGDM.Text);
                     if (strMessage.Length > 0)
                     {
                         MessageBoxShow.Info(strMessage);
-                        OrgCreditCode.Focus();
+                        txt_ZZJGDM.Focus();
                     }
                 }
             }
@@ -413,11 +413,11 @@ namespace OrgCertificate.DataManage
             {
                 string strMessage = string.Empty;
 
-                strMessage = ValidateMethod.ValidateZXTZWH(CancelNoticeNumber.Text.Trim());
+                strMessage = ValidateMethod.ValidateZXTZWH(txt_ZXTZWH.Text.Trim());
                 if (strMessage.Length > 0)
                 {
                     MessageBoxShow.Info(strMessage);
-                    CancelNoticeNumber.Focus();
+                    txt_ZXTZWH.Focus();
                 }
             }
         #endregion
@@ -509,10 +509,10 @@ namespace OrgCertificate.DataManage
                 validateInfo.Append("【事业单位类别】\r");
                 von = von ?? txt_SYDWLB;
             }
-            if (string.IsNullOrWhiteSpace(CancelNoticeNumber.Text))
+            if (string.IsNullOrWhiteSpace(txt_ZXTZWH.Text))
             {
                 validateInfo.Append("【最新调整文号】\r");
-                von = von ?? CancelNoticeNumber;
+                von = von ?? txt_ZXTZWH;
             }
             if (string.IsNullOrWhiteSpace(txt_FRZSH.Text))
             {
@@ -534,15 +534,15 @@ namespace OrgCertificate.DataManage
                 validateInfo.Append("【规范简称】\r");
                 von = von ?? ShortName;
             }
-            if (string.IsNullOrWhiteSpace(SuperiorFullName.Text))
+            if (string.IsNullOrWhiteSpace(txt_XGJC.Text))
             {
                 validateInfo.Append("【习惯简称】\r");
-                von = von ?? SuperiorFullName;
+                von = von ?? txt_XGJC;
             }
-            if (string.IsNullOrWhiteSpace(OrgCreditCode.Text))
+            if (string.IsNullOrWhiteSpace(txt_ZZJGDM.Text))
             {
                 validateInfo.Append("【组织机构代码】\r");
-                von = von ?? OrgCreditCode;
+                von = von ?? txt_ZZJGDM;
             }
             if (string.IsNullOrWhiteSpace(txt_FDDBR.Text))
             {
@@ -582,11 +582,11 @@ namespace OrgCertificate.DataManage
             if (msg.Length > 0)
                 strMessage += msg + "\r";
 
-            msg = ValidateMethod.ValidateZZJGDM(OrgCreditCode.Text);
+            msg = ValidateMethod.ValidateZZJGDM(txt_ZZJGDM.Text);
             if (msg.Length > 0)
                 strMessage += msg + "\r";
 
-            msg = ValidateMethod.ValidateZXTZWH(CancelNoticeNumber.Text.Trim());
+            msg = ValidateMethod.ValidateZXTZWH(txt_ZXTZWH.Text.Trim());
             if (msg.Length > 0)
                 strMessage += msg + "\r";
 
