@@ -35,12 +35,12 @@ namespace OrgCertificate.DataManage
                 // Any SFSKFQ other than "1", including null, leaves the box unchecked.
                 if (jgsydshCommon.SFSKFQ == "1")
                 {
-                    this.isSubsidiaryOrg.Checked = true;
-                    this.isSubsidiaryOrg.CheckState = CheckState.Checked;
+                    this.txt_SFKFQJG.Checked = true;
+                    this.txt_SFKFQJG.CheckState = CheckState.Checked;
                 }
                 else
                 {
-                    this.isSubsidiaryOrg.Checked = false;
+                    this.txt_SFKFQJG.Checked = false;
                 }
                 // Only the pending branch fills txt_TYSHXYDM. In the approved branch it keeps
                 // whatever it held before.
@@ -48,8 +48,8 @@ namespace OrgCertificate.DataManage
 
                 // Pending names are shown as stored, with no "无" substitution.
                 this.otherFullName.EditValue = localdsh.L_NAME2;
-                this.abbreviatedName.EditValue = localdsh.L_NAME_GFJC;
-                this.relatedShortName.EditValue = localdsh.L_NAME_XGJC;
+                this.txt_GFJC.EditValue = localdsh.L_NAME_GFJC;
+                this.txt_XGJC.EditValue = localdsh.L_NAME_XGJC;
                 this.orgLevel.EditValue  = localdsh.L_GRADE.ToString();
                 this.orgNature.EditValue = localdsh.L_TYPE;
                 this.orgCodeNumber.EditValue = localdsh.L_ZZJGDM;
@@ -57,90 +57,90 @@ namespace OrgCertificate.DataManage
                 this.txt_JGLB.EditValue = localdsh.L_CLASS;
                 this.txt_JGBM.EditValue = localdsh.L_JGBM;
                 this.lookUpEdit_LSDW.EditValue = localdsh.L_B_NAME;
-                this.centralCoordDocNo.Text = localdsh.L_DOC_NO_NEW;
+                this.txt_ZXTZWH.Text = localdsh.L_DOC_NO_NEW;
                 this.approvalDocNo.Text = localdsh.L_DOC_NO;
                 this.approvedInnerOrgCount.EditValue = localdsh.L_A_OG2;
                 this.txt_SYNSJGS.EditValue = localdsh.L_R_OG2;
                 this.approvedOtherOrgCount.EditValue = localdsh.QTGZJGS;
-                this.publicOtherSalaryOrgCount.EditValue = localdsh.QTGZJGSYS;
+                this.txt_SYQTGZJGS.EditValue = localdsh.QTGZJGSYS;
                 this.deptLeaderCount.EditValue = localdsh.L_A_L1_NU;
                 this.txt_BMLDZZRS.EditValue = localdsh.L_R_L1_NU;
                 this.innerOrgLeaderCount.EditValue = localdsh.L_A_L2_NU;
-                this.adminPublicUse.EditValue = localdsh.L_R_L2_NU;
+                this.txtXZSY.EditValue = localdsh.L_R_L2_NU;
                 this.adminStaffCount.EditValue = localdsh.L_A_XZ_ST;
                 this.txtXZZZRS.EditValue = localdsh.L_R_XZ_ST;
-                // The approved government-funded count comes from the first of GA, JCY, FY, SF, AQ
+                // The approved 政法专项 count comes from the first of GA, JCY, FY, SF, AQ
                 // that is neither null nor zero, in that order. If none qualifies, the editor
                 // shows 0. Example: GA 0, JCY null, FY 12 gives 12, and SF and AQ are not read. A
                 // null field compares unequal to 0, so the null test is what skips it.
                 if (localdsh.L_A_ZF_GA != 0 && localdsh.L_A_ZF_GA != null)
                 {
-                    this.govFundStaffCount.EditValue = localdsh.L_A_ZF_GA;
+                    this.txt_zfzxbzs.EditValue = localdsh.L_A_ZF_GA;
                 }
                 else if (localdsh.L_A_ZF_JCY != 0 && localdsh.L_A_ZF_JCY != null)
                 {
-                    this.govFundStaffCount.EditValue = localdsh.L_A_ZF_JCY;
+                    this.txt_zfzxbzs.EditValue = localdsh.L_A_ZF_JCY;
                 }
                 else if (localdsh.L_A_ZF_FY != 0 && localdsh.L_A_ZF_FY != null)
                 {
-                    this.govFundStaffCount.EditValue = localdsh.L_A_ZF_FY;
+                    this.txt_zfzxbzs.EditValue = localdsh.L_A_ZF_FY;
                 }
                 else if (localdsh.L_A_ZF_SF != 0 && localdsh.L_A_ZF_SF != null)
                 {
-                    this.govFundStaffCount.EditValue = localdsh.L_A_ZF_SF;
+                    this.txt_zfzxbzs.EditValue = localdsh.L_A_ZF_SF;
                 }
                 else if (localdsh.L_A_ZF_AQ != 0 && localdsh.L_A_ZF_AQ != null)
                 {
-                    this.govFundStaffCount.EditValue = localdsh.L_A_ZF_AQ;
+                    this.txt_zfzxbzs.EditValue = localdsh.L_A_ZF_AQ;
                 }
                 else 
                 {
-                    this.govFundStaffCount.EditValue = 0;
+                    this.txt_zfzxbzs.EditValue = 0;
                 }
                 // The used count follows the same order over the L_R_ columns. Approved and used
                 // may therefore come from different columns, for example GA for approved and FY
                 // for used.
                 if (localdsh.L_R_ZF_GA != 0 && localdsh.L_R_ZF_GA != null)
                 {
-                    this.govFundFullStaffCount.EditValue = localdsh.L_R_ZF_GA;
+                    this.txt_zfzxzzs.EditValue = localdsh.L_R_ZF_GA;
                 }
                 else if (localdsh.L_R_ZF_JCY != 0 && localdsh.L_R_ZF_JCY != null)
                 {
-                    this.govFundFullStaffCount.EditValue = localdsh.L_R_ZF_JCY;
+                    this.txt_zfzxzzs.EditValue = localdsh.L_R_ZF_JCY;
                 }
                 else if (localdsh.L_R_ZF_FY != 0 && localdsh.L_R_ZF_FY != null)
                 {
-                    this.govFundFullStaffCount.EditValue = localdsh.L_R_ZF_FY;
+                    this.txt_zfzxzzs.EditValue = localdsh.L_R_ZF_FY;
                 }
                 else if (localdsh.L_R_ZF_SF != 0 && localdsh.L_R_ZF_SF != null)
                 {
-                    this.govFundFullStaffCount.EditValue = localdsh.L_R_ZF_SF;
+                    this.txt_zfzxzzs.EditValue = localdsh.L_R_ZF_SF;
                 }
                 else if (localdsh.L_R_ZF_AQ != 0 && localdsh.L_R_ZF_AQ != null)
                 {
-                    this.govFundFullStaffCount.EditValue = localdsh.L_R_ZF_AQ;
+                    this.txt_zfzxzzs.EditValue = localdsh.L_R_ZF_AQ;
                 }
                 else 
                 {
-                    this.govFundFullStaffCount.EditValue = 0;
+                    this.txt_zfzxzzs.EditValue = 0;
                 }
                 // The approved other-public count is the first of QEBK, CEBT, JFZL that is neither
                 // null nor zero, else 0.
                 if (localdsh.L_A_QEBK != 0 && localdsh.L_A_QEBK != null)
                 {
-                    otherPublicStaffCount.EditValue = localdsh.L_A_QEBK;
+                    txt_qtsybzs.EditValue = localdsh.L_A_QEBK;
                 }
                 else if (localdsh.L_A_CEBT != 0 && localdsh.L_A_CEBT != null)
                 {
-                    otherPublicStaffCount.EditValue = localdsh.L_A_CEBT;
+                    txt_qtsybzs.EditValue = localdsh.L_A_CEBT;
                 }
                 else if (localdsh.L_A_JFZL != 0 && localdsh.L_A_JFZL != null)
                 {
-                    otherPublicStaffCount.EditValue = localdsh.L_A_JFZL;
+                    txt_qtsybzs.EditValue = localdsh.L_A_JFZL;
                 }
                 else 
                 {
-                    this.otherPublicStaffCount.EditValue = 0;
+                    this.txt_qtsybzs.EditValue = 0;
                 }
                 // The used other-public count follows the same order over the L_R_ columns.
                 if (localdsh.L_R_QEBK != 0 && localdsh.L_R_QEBK != null)
@@ -188,16 +188,16 @@ namespace OrgCertificate.DataManage
                 this.txt_XTLB.EditValue = jgsyCommon.JGSY_SYSTEM_CODE;
                 if (jgsyCommon.SFSKFQ == "1")
                 {
-                    this.isSubsidiaryOrg.Checked = true;
+                    this.txt_SFKFQJG.Checked = true;
                 }
                 else
                 {
-                    this.isSubsidiaryOrg.Checked = false;
+                    this.txt_SFKFQJG.Checked = false;
                 }
                 // Only an empty string becomes "无". A null name is passed through unchanged.
                 this.otherFullName.EditValue = ((local.L_NAME2 == "") ? "无" : local.L_NAME2);
-                this.abbreviatedName.EditValue = ((local.L_NAME_GFJC == "") ? "无" : local.L_NAME_GFJC);
-                this.relatedShortName.EditValue = ((local.L_NAME_XGJC == "") ? "无" : local.L_NAME_XGJC);
+                this.txt_GFJC.EditValue = ((local.L_NAME_GFJC == "") ? "无" : local.L_NAME_GFJC);
+                this.txt_XGJC.EditValue = ((local.L_NAME_XGJC == "") ? "无" : local.L_NAME_XGJC);
                 this.orgLevel.EditValue =local.L_GRADE.ToString();
                 this.orgNature.EditValue = local.L_TYPE;
                 this.orgCodeNumber.EditValue =local.L_ZZJGDM;
@@ -205,82 +205,82 @@ namespace OrgCertificate.DataManage
                 this.txt_JGLB.EditValue =local.L_CLASS;
                 this.txt_JGBM.EditValue =local.L_JGBM;
                 this.lookUpEdit_LSDW.EditValue = local.L_B_NAME;
-                this.centralCoordDocNo.Text = local.L_DOC_NO_NEW;
+                this.txt_ZXTZWH.Text = local.L_DOC_NO_NEW;
                 this.approvalDocNo.Text = local.L_DOC_NO;
                 this.approvedInnerOrgCount.EditValue =local.L_A_OG2;
                 this.txt_SYNSJGS.EditValue = local.L_R_OG2;
                 this.approvedOtherOrgCount.EditValue = local.QTGZJGS;
-                this.publicOtherSalaryOrgCount.EditValue = local.QTGZJGSYS;
+                this.txt_SYQTGZJGS.EditValue = local.QTGZJGSYS;
                 this.deptLeaderCount.EditValue = local.L_A_L1_NU;
                 this.txt_BMLDZZRS.EditValue = local.L_R_L1_NU;
                 this.innerOrgLeaderCount.EditValue =local.L_A_L2_NU;
-                this.adminPublicUse.EditValue =local.L_R_L2_NU;
+                this.txtXZSY.EditValue =local.L_R_L2_NU;
                 this.adminStaffCount.EditValue =local.L_A_XZ_ST;
                 this.txtXZZZRS.EditValue = local.L_R_XZ_ST;
                 // These chains keep the same order as the pending branch, so change both together.
                 if (local.L_A_ZF_GA != 0 && local.L_A_ZF_GA != null)
                 {
-                    this.govFundStaffCount.EditValue = local.L_A_ZF_GA;
+                    this.txt_zfzxbzs.EditValue = local.L_A_ZF_GA;
                 }
                 else if (local.L_A_ZF_JCY != 0 && local.L_A_ZF_JCY != null)
                 {
-                    this.govFundStaffCount.EditValue = local.L_A_ZF_JCY;
+                    this.txt_zfzxbzs.EditValue = local.L_A_ZF_JCY;
                 }
                 else if (local.L_A_ZF_FY != 0 && local.L_A_ZF_FY != null)
                 {
-                    this.govFundStaffCount.EditValue = local.L_A_ZF_FY;
+                    this.txt_zfzxbzs.EditValue = local.L_A_ZF_FY;
                 }
                 else if (local.L_A_ZF_SF != 0 && local.L_A_ZF_SF != null)
                 {
-                    this.govFundStaffCount.EditValue = local.L_A_ZF_SF;
+                    this.txt_zfzxbzs.EditValue = local.L_A_ZF_SF;
                 }
                 else if (local.L_A_ZF_AQ != 0 && local.L_A_ZF_AQ != null)
                 {
-                    this.govFundStaffCount.EditValue = local.L_A_ZF_AQ;
+                    this.txt_zfzxbzs.EditValue = local.L_A_ZF_AQ;
                 }
                 else
                 {
-                    this.govFundStaffCount.EditValue = 0;
+                    this.txt_zfzxbzs.EditValue = 0;
                 }
                 if (local.L_R_ZF_GA != 0 && local.L_R_ZF_GA != null)
                 {
-                    this.govFundFullStaffCount.EditValue = local.L_R_ZF_GA;
+                    this.txt_zfzxzzs.EditValue = local.L_R_ZF_GA;
                 }
                 else if (local.L_R_ZF_JCY != 0 && local.L_R_ZF_JCY != null)
                 {
-                    this.govFundFullStaffCount.EditValue = local.L_R_ZF_JCY;
+                    this.txt_zfzxzzs.EditValue = local.L_R_ZF_JCY;
                 }
                 else if (local.L_R_ZF_FY != 0 && local.L_R_ZF_FY != null)
                 {
-                    this.govFundFullStaffCount.EditValue = local.L_R_ZF_FY;
+                    this.txt_zfzxzzs.EditValue = local.L_R_ZF_FY;
                 }
                 else if (local.L_R_ZF_SF != 0 && local.L_R_ZF_SF != null)
                 {
-                    this.govFundFullStaffCount.EditValue = local.L_R_ZF_SF;
+                    this.txt_zfzxzzs.EditValue = local.L_R_ZF_SF;
                 }
                 else if (local.L_R_ZF_AQ != 0 && local.L_R_ZF_AQ != null)
                 {
-                    this.govFundFullStaffCount.EditValue = local.L_R_ZF_AQ;
+                    this.txt_zfzxzzs.EditValue = local.L_R_ZF_AQ;
                 }
                 else
                 {
-                    this.govFundFullStaffCount.EditValue = 0;
+                    this.txt_zfzxzzs.EditValue = 0;
                 }
                 if (local.L_A_QEBK != 0 && local.L_A_QEBK != null)
                 {
-                    otherPublicStaffCount.EditValue = local.L_A_QEBK;
+                    txt_qtsybzs.EditValue = local.L_A_QEBK;
                 }
                 else if (local.L_A_CEBT != 0 && local.L_A_CEBT != null)
                 {
-                    otherPublicStaffCount.EditValue = local.L_A_CEBT;
+                    txt_qtsybzs.EditValue = local.L_A_CEBT;
                 }
                 else if (local.L_A_JFZL != 0 && local.L_A_JFZL != null)
                 {
-                    otherPublicStaffCount.EditValue = local.L_A_JFZL;
+                    txt_qtsybzs.EditValue = local.L_A_JFZL;
                 }
                 else
                 {
-                    this.otherPublicStaffCount.EditValue = 0;
+                    this.txt_qtsybzs.EditValue = 0;
                 }
                 if (local.L_R_QEBK != 0 && local.L_R_QEBK != null)
                 {

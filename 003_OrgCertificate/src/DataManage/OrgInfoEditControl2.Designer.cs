@@ -18,11 +18,11 @@ namespace OrgCertificate.DataManage
             this.panelName = new DevExpress.XtraEditors.PanelControl();
             this.xtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.govFundFullStaffCount = new DevExpress.XtraEditors.TextEdit();
-            this.govFundStaffCount = new DevExpress.XtraEditors.TextEdit();
+            this.txt_zfzxzzs = new DevExpress.XtraEditors.TextEdit();
+            this.txt_zfzxbzs = new DevExpress.XtraEditors.TextEdit();
             this.txt_TYSHXYDM = new DevExpress.XtraEditors.TextEdit();
             this.txt_qtsyzzrs = new DevExpress.XtraEditors.TextEdit();
-            this.otherPublicStaffCount = new DevExpress.XtraEditors.TextEdit();
+            this.txt_qtsybzs = new DevExpress.XtraEditors.TextEdit();
             this.remarkMemo = new DevExpress.XtraEditors.MemoEdit();
             this.txt_JGBH = new DevExpress.XtraEditors.TextEdit();
             this.englishDomain2 = new DevExpress.XtraEditors.TextEdit();
@@ -35,16 +35,16 @@ namespace OrgCertificate.DataManage
             this.orgCodeNumber = new DevExpress.XtraEditors.TextEdit();
             this.contactPhone = new DevExpress.XtraEditors.TextEdit();
             this.postalCode = new DevExpress.XtraEditors.TextEdit();
-            this.centralCoordDocNo = new DevExpress.XtraEditors.TextEdit();
-            this.relatedShortName = new DevExpress.XtraEditors.TextEdit();
+            this.txt_ZXTZWH = new DevExpress.XtraEditors.TextEdit();
+            this.txt_XGJC = new DevExpress.XtraEditors.TextEdit();
             this.txtXZZZRS = new DevExpress.XtraEditors.TextEdit();
             this.adminStaffCount = new DevExpress.XtraEditors.TextEdit();
             this.txt_SYNSJGS = new DevExpress.XtraEditors.TextEdit();
             this.approvedInnerOrgCount = new DevExpress.XtraEditors.TextEdit();
             this.txt_BMLDZZRS = new DevExpress.XtraEditors.TextEdit();
-            this.adminPublicUse = new DevExpress.XtraEditors.TextEdit();
-            this.publicOtherSalaryOrgCount = new DevExpress.XtraEditors.TextEdit();
-            this.abbreviatedName = new DevExpress.XtraEditors.TextEdit();
+            this.txtXZSY = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SYQTGZJGS = new DevExpress.XtraEditors.TextEdit();
+            this.txt_GFJC = new DevExpress.XtraEditors.TextEdit();
             this.deptLeaderCount = new DevExpress.XtraEditors.TextEdit();
             this.innerOrgLeaderCount = new DevExpress.XtraEditors.TextEdit();
             this.orgFullName = new DevExpress.XtraEditors.TextEdit();
@@ -57,7 +57,7 @@ namespace OrgCertificate.DataManage
             this.txt_JGBM = new DevExpress.XtraEditors.LookUpEdit();
             this.orgNature = new DevExpress.XtraEditors.LookUpEdit();
             this.txt_JGLB = new DevExpress.XtraEditors.LookUpEdit();
-            this.isSubsidiaryOrg = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_SFKFQJG = new DevExpress.XtraEditors.CheckEdit();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -159,11 +159,11 @@ namespace OrgCertificate.DataManage
             this.xtraScrollableControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.govFundFullStaffCount.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.govFundStaffCount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_zfzxzzs.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_zfzxbzs.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_TYSHXYDM.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_qtsyzzrs.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.otherPublicStaffCount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_qtsybzs.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.remarkMemo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGBH.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.englishDomain2.Properties)).BeginInit();
@@ -176,16 +176,16 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.orgCodeNumber.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.contactPhone.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.postalCode.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.centralCoordDocNo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.relatedShortName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ZXTZWH.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_XGJC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtXZZZRS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.adminStaffCount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_SYNSJGS.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.approvedInnerOrgCount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_BMLDZZRS.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.adminPublicUse.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.publicOtherSalaryOrgCount.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.abbreviatedName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtXZSY.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SYQTGZJGS.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GFJC.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deptLeaderCount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.innerOrgLeaderCount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.orgFullName.Properties)).BeginInit();
@@ -198,7 +198,7 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGBM.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.orgNature.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGLB.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.isSubsidiaryOrg.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SFKFQJG.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
@@ -436,14 +436,14 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControl1.AllowCustomizationMenu = false;
             this.layoutControl1.Controls.Add(this.txt_qtsyzzrs);
-            this.layoutControl1.Controls.Add(this.otherPublicStaffCount);
+            this.layoutControl1.Controls.Add(this.txt_qtsybzs);
             this.layoutControl1.Controls.Add(this.textEdit5);
             this.layoutControl1.Controls.Add(this.textEdit4);
             this.layoutControl1.Controls.Add(this.textEdit3);
             this.layoutControl1.Controls.Add(this.textEdit2);
             this.layoutControl1.Controls.Add(this.textEdit1);
-            this.layoutControl1.Controls.Add(this.govFundFullStaffCount);
-            this.layoutControl1.Controls.Add(this.govFundStaffCount);
+            this.layoutControl1.Controls.Add(this.txt_zfzxzzs);
+            this.layoutControl1.Controls.Add(this.txt_zfzxbzs);
             this.layoutControl1.Controls.Add(this.txt_TYSHXYDM);
             this.layoutControl1.Controls.Add(this.remarkMemo);
             this.layoutControl1.Controls.Add(this.txt_JGBH);
@@ -457,16 +457,16 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.Controls.Add(this.orgCodeNumber);
             this.layoutControl1.Controls.Add(this.contactPhone);
             this.layoutControl1.Controls.Add(this.postalCode);
-            this.layoutControl1.Controls.Add(this.centralCoordDocNo);
-            this.layoutControl1.Controls.Add(this.relatedShortName);
+            this.layoutControl1.Controls.Add(this.txt_ZXTZWH);
+            this.layoutControl1.Controls.Add(this.txt_XGJC);
             this.layoutControl1.Controls.Add(this.txtXZZZRS);
             this.layoutControl1.Controls.Add(this.adminStaffCount);
             this.layoutControl1.Controls.Add(this.txt_SYNSJGS);
             this.layoutControl1.Controls.Add(this.approvedInnerOrgCount);
             this.layoutControl1.Controls.Add(this.txt_BMLDZZRS);
-            this.layoutControl1.Controls.Add(this.adminPublicUse);
-            this.layoutControl1.Controls.Add(this.publicOtherSalaryOrgCount);
-            this.layoutControl1.Controls.Add(this.abbreviatedName);
+            this.layoutControl1.Controls.Add(this.txtXZSY);
+            this.layoutControl1.Controls.Add(this.txt_SYQTGZJGS);
+            this.layoutControl1.Controls.Add(this.txt_GFJC);
             this.layoutControl1.Controls.Add(this.deptLeaderCount);
             this.layoutControl1.Controls.Add(this.innerOrgLeaderCount);
             this.layoutControl1.Controls.Add(this.orgFullName);
@@ -479,7 +479,7 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.Controls.Add(this.txt_JGBM);
             this.layoutControl1.Controls.Add(this.orgNature);
             this.layoutControl1.Controls.Add(this.txt_JGLB);
-            this.layoutControl1.Controls.Add(this.isSubsidiaryOrg);
+            this.layoutControl1.Controls.Add(this.txt_SFKFQJG);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Margin = new System.Windows.Forms.Padding(0);
@@ -490,33 +490,33 @@ namespace OrgCertificate.DataManage
             this.layoutControl1.TabIndex = 17;
             this.layoutControl1.Text = "layoutControl1";
             // 
-            // govFundFullStaffCount
+            // txt_zfzxzzs
             // 
-            this.govFundFullStaffCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.govFundFullStaffCount.Location = new System.Drawing.Point(623, 373);
-            this.govFundFullStaffCount.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.govFundFullStaffCount.Name = "govFundFullStaffCount";
-            this.govFundFullStaffCount.Properties.Appearance.Options.UseTextOptions = true;
-            this.govFundFullStaffCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.govFundFullStaffCount.Properties.ReadOnly = true;
-            this.govFundFullStaffCount.Size = new System.Drawing.Size(325, 20);
-            this.govFundFullStaffCount.StyleController = this.layoutControl1;
-            this.govFundFullStaffCount.TabIndex = 31;
-            this.govFundFullStaffCount.Tag = "";
+            this.txt_zfzxzzs.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txt_zfzxzzs.Location = new System.Drawing.Point(623, 373);
+            this.txt_zfzxzzs.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.txt_zfzxzzs.Name = "govFundFullStaffCount";
+            this.txt_zfzxzzs.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_zfzxzzs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_zfzxzzs.Properties.ReadOnly = true;
+            this.txt_zfzxzzs.Size = new System.Drawing.Size(325, 20);
+            this.txt_zfzxzzs.StyleController = this.layoutControl1;
+            this.txt_zfzxzzs.TabIndex = 31;
+            this.txt_zfzxzzs.Tag = "";
             // 
-            // govFundStaffCount
+            // txt_zfzxbzs
             // 
-            this.govFundStaffCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.govFundStaffCount.Location = new System.Drawing.Point(148, 373);
-            this.govFundStaffCount.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.govFundStaffCount.Name = "govFundStaffCount";
-            this.govFundStaffCount.Properties.Appearance.Options.UseTextOptions = true;
-            this.govFundStaffCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.govFundStaffCount.Properties.ReadOnly = true;
-            this.govFundStaffCount.Size = new System.Drawing.Size(315, 20);
-            this.govFundStaffCount.StyleController = this.layoutControl1;
-            this.govFundStaffCount.TabIndex = 31;
-            this.govFundStaffCount.Tag = "";
+            this.txt_zfzxbzs.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txt_zfzxbzs.Location = new System.Drawing.Point(148, 373);
+            this.txt_zfzxbzs.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.txt_zfzxbzs.Name = "govFundStaffCount";
+            this.txt_zfzxbzs.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_zfzxbzs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_zfzxbzs.Properties.ReadOnly = true;
+            this.txt_zfzxbzs.Size = new System.Drawing.Size(315, 20);
+            this.txt_zfzxbzs.StyleController = this.layoutControl1;
+            this.txt_zfzxbzs.TabIndex = 31;
+            this.txt_zfzxbzs.Tag = "";
             // 
             // txt_TYSHXYDM
             // 
@@ -542,19 +542,19 @@ namespace OrgCertificate.DataManage
             this.txt_qtsyzzrs.TabIndex = 32;
             this.txt_qtsyzzrs.Tag = "";
             // 
-            // otherPublicStaffCount
+            // txt_qtsybzs
             // 
-            this.otherPublicStaffCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.otherPublicStaffCount.Location = new System.Drawing.Point(148, 397);
-            this.otherPublicStaffCount.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.otherPublicStaffCount.Name = "otherPublicStaffCount";
-            this.otherPublicStaffCount.Properties.Appearance.Options.UseTextOptions = true;
-            this.otherPublicStaffCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.otherPublicStaffCount.Properties.ReadOnly = true;
-            this.otherPublicStaffCount.Size = new System.Drawing.Size(315, 20);
-            this.otherPublicStaffCount.StyleController = this.layoutControl1;
-            this.otherPublicStaffCount.TabIndex = 32;
-            this.otherPublicStaffCount.Tag = "";
+            this.txt_qtsybzs.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txt_qtsybzs.Location = new System.Drawing.Point(148, 397);
+            this.txt_qtsybzs.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.txt_qtsybzs.Name = "otherPublicStaffCount";
+            this.txt_qtsybzs.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_qtsybzs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_qtsybzs.Properties.ReadOnly = true;
+            this.txt_qtsybzs.Size = new System.Drawing.Size(315, 20);
+            this.txt_qtsybzs.StyleController = this.layoutControl1;
+            this.txt_qtsybzs.TabIndex = 32;
+            this.txt_qtsybzs.Tag = "";
             // 
             // remarkMemo
             // 
@@ -679,25 +679,25 @@ namespace OrgCertificate.DataManage
             this.postalCode.TabIndex = 56;
             this.postalCode.Validated += new System.EventHandler(this.txt_YZBM_Validated);
             // 
-            // centralCoordDocNo
+            // txt_ZXTZWH
             // 
-            this.centralCoordDocNo.Location = new System.Drawing.Point(148, 163);
-            this.centralCoordDocNo.Name = "centralCoordDocNo";
-            this.centralCoordDocNo.Properties.MaxLength = 75;
-            this.centralCoordDocNo.Properties.ReadOnly = true;
-            this.centralCoordDocNo.Size = new System.Drawing.Size(313, 20);
-            this.centralCoordDocNo.StyleController = this.layoutControl1;
-            this.centralCoordDocNo.TabIndex = 19;
-            this.centralCoordDocNo.Validated += new System.EventHandler(this.txt_ZXTZWH_Validated);
+            this.txt_ZXTZWH.Location = new System.Drawing.Point(148, 163);
+            this.txt_ZXTZWH.Name = "centralCoordDocNo";
+            this.txt_ZXTZWH.Properties.MaxLength = 75;
+            this.txt_ZXTZWH.Properties.ReadOnly = true;
+            this.txt_ZXTZWH.Size = new System.Drawing.Size(313, 20);
+            this.txt_ZXTZWH.StyleController = this.layoutControl1;
+            this.txt_ZXTZWH.TabIndex = 19;
+            this.txt_ZXTZWH.Validated += new System.EventHandler(this.txt_ZXTZWH_Validated);
             // 
-            // relatedShortName
+            // txt_XGJC
             // 
-            this.relatedShortName.Location = new System.Drawing.Point(622, 71);
-            this.relatedShortName.Name = "relatedShortName";
-            this.relatedShortName.Properties.ReadOnly = true;
-            this.relatedShortName.Size = new System.Drawing.Size(326, 20);
-            this.relatedShortName.StyleController = this.layoutControl1;
-            this.relatedShortName.TabIndex = 19;
+            this.txt_XGJC.Location = new System.Drawing.Point(622, 71);
+            this.txt_XGJC.Name = "relatedShortName";
+            this.txt_XGJC.Properties.ReadOnly = true;
+            this.txt_XGJC.Size = new System.Drawing.Size(326, 20);
+            this.txt_XGJC.StyleController = this.layoutControl1;
+            this.txt_XGJC.TabIndex = 19;
             // 
             // txtXZZZRS
             // 
@@ -770,42 +770,42 @@ namespace OrgCertificate.DataManage
             this.txt_BMLDZZRS.TabIndex = 22;
             this.txt_BMLDZZRS.Tag = "N24_SY";
             // 
-            // adminPublicUse
+            // txtXZSY
             // 
-            this.adminPublicUse.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.adminPublicUse.Location = new System.Drawing.Point(622, 326);
-            this.adminPublicUse.Name = "adminPublicUse";
-            this.adminPublicUse.Properties.Appearance.Options.UseTextOptions = true;
-            this.adminPublicUse.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.adminPublicUse.Properties.ReadOnly = true;
-            this.adminPublicUse.Size = new System.Drawing.Size(327, 20);
-            this.adminPublicUse.StyleController = this.layoutControl1;
-            this.adminPublicUse.TabIndex = 24;
-            this.adminPublicUse.Tag = "N3_SY";
+            this.txtXZSY.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txtXZSY.Location = new System.Drawing.Point(622, 326);
+            this.txtXZSY.Name = "adminPublicUse";
+            this.txtXZSY.Properties.Appearance.Options.UseTextOptions = true;
+            this.txtXZSY.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txtXZSY.Properties.ReadOnly = true;
+            this.txtXZSY.Size = new System.Drawing.Size(327, 20);
+            this.txtXZSY.StyleController = this.layoutControl1;
+            this.txtXZSY.TabIndex = 24;
+            this.txtXZSY.Tag = "N3_SY";
             // 
-            // publicOtherSalaryOrgCount
+            // txt_SYQTGZJGS
             // 
-            this.publicOtherSalaryOrgCount.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.publicOtherSalaryOrgCount.Location = new System.Drawing.Point(622, 282);
-            this.publicOtherSalaryOrgCount.Name = "publicOtherSalaryOrgCount";
-            this.publicOtherSalaryOrgCount.Properties.Appearance.Options.UseTextOptions = true;
-            this.publicOtherSalaryOrgCount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.publicOtherSalaryOrgCount.Properties.ReadOnly = true;
-            this.publicOtherSalaryOrgCount.Size = new System.Drawing.Size(327, 20);
-            this.publicOtherSalaryOrgCount.StyleController = this.layoutControl1;
-            this.publicOtherSalaryOrgCount.TabIndex = 20;
-            this.publicOtherSalaryOrgCount.Tag = "N22_SY";
+            this.txt_SYQTGZJGS.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.txt_SYQTGZJGS.Location = new System.Drawing.Point(622, 282);
+            this.txt_SYQTGZJGS.Name = "publicOtherSalaryOrgCount";
+            this.txt_SYQTGZJGS.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SYQTGZJGS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_SYQTGZJGS.Properties.ReadOnly = true;
+            this.txt_SYQTGZJGS.Size = new System.Drawing.Size(327, 20);
+            this.txt_SYQTGZJGS.StyleController = this.layoutControl1;
+            this.txt_SYQTGZJGS.TabIndex = 20;
+            this.txt_SYQTGZJGS.Tag = "N22_SY";
             // 
-            // abbreviatedName
+            // txt_GFJC
             // 
-            this.abbreviatedName.EditValue = "";
-            this.abbreviatedName.Location = new System.Drawing.Point(147, 46);
-            this.abbreviatedName.Name = "abbreviatedName";
-            this.abbreviatedName.Properties.MaxLength = 250;
-            this.abbreviatedName.Properties.ReadOnly = true;
-            this.abbreviatedName.Size = new System.Drawing.Size(315, 20);
-            this.abbreviatedName.StyleController = this.layoutControl1;
-            this.abbreviatedName.TabIndex = 3;
+            this.txt_GFJC.EditValue = "";
+            this.txt_GFJC.Location = new System.Drawing.Point(147, 46);
+            this.txt_GFJC.Name = "abbreviatedName";
+            this.txt_GFJC.Properties.MaxLength = 250;
+            this.txt_GFJC.Properties.ReadOnly = true;
+            this.txt_GFJC.Size = new System.Drawing.Size(315, 20);
+            this.txt_GFJC.StyleController = this.layoutControl1;
+            this.txt_GFJC.TabIndex = 3;
             // 
             // deptLeaderCount
             // 
@@ -955,16 +955,16 @@ namespace OrgCertificate.DataManage
             this.txt_JGLB.StyleController = this.layoutControl1;
             this.txt_JGLB.TabIndex = 19;
             // 
-            // isSubsidiaryOrg
+            // txt_SFKFQJG
             // 
-            this.isSubsidiaryOrg.Location = new System.Drawing.Point(13, 187);
-            this.isSubsidiaryOrg.Name = "isSubsidiaryOrg";
-            this.isSubsidiaryOrg.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
-            this.isSubsidiaryOrg.Properties.Caption = "是否开发区机构";
-            this.isSubsidiaryOrg.Properties.ReadOnly = true;
-            this.isSubsidiaryOrg.Size = new System.Drawing.Size(448, 19);
-            this.isSubsidiaryOrg.StyleController = this.layoutControl1;
-            this.isSubsidiaryOrg.TabIndex = 45;
+            this.txt_SFKFQJG.Location = new System.Drawing.Point(13, 187);
+            this.txt_SFKFQJG.Name = "isSubsidiaryOrg";
+            this.txt_SFKFQJG.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
+            this.txt_SFKFQJG.Properties.Caption = "是否开发区机构";
+            this.txt_SFKFQJG.Properties.ReadOnly = true;
+            this.txt_SFKFQJG.Size = new System.Drawing.Size(448, 19);
+            this.txt_SFKFQJG.StyleController = this.layoutControl1;
+            this.txt_SFKFQJG.TabIndex = 45;
             // 
             // layoutControlGroup1
             // 
@@ -1038,7 +1038,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem2.AppearanceItemCaption.Options.UseTextOptions = true;
             this.layoutControlItem2.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.layoutControlItem2.Control = this.abbreviatedName;
+            this.layoutControlItem2.Control = this.txt_GFJC;
             this.layoutControlItem2.CustomizationFormText = "layoutControlItem2";
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 22);
             this.layoutControlItem2.Name = "layoutControlItem2";
@@ -1124,7 +1124,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem15
             // 
-            this.layoutControlItem15.Control = this.relatedShortName;
+            this.layoutControlItem15.Control = this.txt_XGJC;
             this.layoutControlItem15.CustomizationFormText = "layoutControlItem15";
             this.layoutControlItem15.Location = new System.Drawing.Point(474, 46);
             this.layoutControlItem15.Name = "layoutControlItem15";
@@ -1134,7 +1134,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem8
             // 
-            this.layoutControlItem8.Control = this.centralCoordDocNo;
+            this.layoutControlItem8.Control = this.txt_ZXTZWH;
             this.layoutControlItem8.CustomizationFormText = "layoutControlItem8";
             this.layoutControlItem8.Location = new System.Drawing.Point(0, 138);
             this.layoutControlItem8.Name = "layoutControlItem8";
@@ -1164,7 +1164,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem10
             // 
-            this.layoutControlItem10.Control = this.isSubsidiaryOrg;
+            this.layoutControlItem10.Control = this.txt_SFKFQJG;
             this.layoutControlItem10.CustomizationFormText = "单位负责人";
             this.layoutControlItem10.Location = new System.Drawing.Point(0, 162);
             this.layoutControlItem10.Name = "layoutControlItem10";
@@ -1539,7 +1539,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem47
             // 
-            this.layoutControlItem47.Control = this.otherPublicStaffCount;
+            this.layoutControlItem47.Control = this.txt_qtsybzs;
             this.layoutControlItem47.CustomizationFormText = "群团事业编制数";
             this.layoutControlItem47.Location = new System.Drawing.Point(0, 136);
             this.layoutControlItem47.Name = "layoutControlItem47";
@@ -1561,7 +1561,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem27.AppearanceItemCaption.Options.UseTextOptions = true;
             this.layoutControlItem27.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.layoutControlItem27.Control = this.publicOtherSalaryOrgCount;
+            this.layoutControlItem27.Control = this.txt_SYQTGZJGS;
             this.layoutControlItem27.CustomizationFormText = "layoutControlItem27";
             this.layoutControlItem27.Location = new System.Drawing.Point(475, 22);
             this.layoutControlItem27.Name = "layoutControlItem27";
@@ -1587,7 +1587,7 @@ namespace OrgCertificate.DataManage
             // 
             this.layoutControlItem29.AppearanceItemCaption.Options.UseTextOptions = true;
             this.layoutControlItem29.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.layoutControlItem29.Control = this.adminPublicUse;
+            this.layoutControlItem29.Control = this.txtXZSY;
             this.layoutControlItem29.CustomizationFormText = "layoutControlItem29";
             this.layoutControlItem29.Location = new System.Drawing.Point(475, 66);
             this.layoutControlItem29.Name = "layoutControlItem29";
@@ -1667,7 +1667,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem35
             // 
-            this.layoutControlItem35.Control = this.govFundStaffCount;
+            this.layoutControlItem35.Control = this.txt_zfzxbzs;
             this.layoutControlItem35.CustomizationFormText = "政法专项编制数";
             this.layoutControlItem35.Location = new System.Drawing.Point(0, 112);
             this.layoutControlItem35.Name = "layoutControlItem35";
@@ -1677,7 +1677,7 @@ namespace OrgCertificate.DataManage
             // 
             // layoutControlItem36
             // 
-            this.layoutControlItem36.Control = this.govFundFullStaffCount;
+            this.layoutControlItem36.Control = this.txt_zfzxzzs;
             this.layoutControlItem36.CustomizationFormText = "政法专项在职人数";
             this.layoutControlItem36.Location = new System.Drawing.Point(475, 112);
             this.layoutControlItem36.Name = "layoutControlItem36";
@@ -2078,11 +2078,11 @@ namespace OrgCertificate.DataManage
             this.xtraScrollableControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.govFundFullStaffCount.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.govFundStaffCount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_zfzxzzs.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_zfzxbzs.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_TYSHXYDM.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_qtsyzzrs.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.otherPublicStaffCount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_qtsybzs.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.remarkMemo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGBH.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.englishDomain2.Properties)).EndInit();
@@ -2095,16 +2095,16 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.orgCodeNumber.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.contactPhone.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.postalCode.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.centralCoordDocNo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.relatedShortName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ZXTZWH.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_XGJC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtXZZZRS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.adminStaffCount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_SYNSJGS.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.approvedInnerOrgCount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_BMLDZZRS.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.adminPublicUse.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.publicOtherSalaryOrgCount.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.abbreviatedName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtXZSY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SYQTGZJGS.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_GFJC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deptLeaderCount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.innerOrgLeaderCount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.orgFullName.Properties)).EndInit();
@@ -2117,7 +2117,7 @@ namespace OrgCertificate.DataManage
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGBM.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.orgNature.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_JGLB.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.isSubsidiaryOrg.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SFKFQJG.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();

@@ -31,11 +31,11 @@ namespace OrgCertificate.DataManage
         private void SetCtrlReadOnly(bool isReadOnly)
         {
             this.orgFullName.Properties.ReadOnly = isReadOnly;
-            this.isSubsidiaryOrg.Properties.ReadOnly = isReadOnly;
+            this.txt_SFKFQJG.Properties.ReadOnly = isReadOnly;
             this.txt_TYSHXYDM.Properties.ReadOnly = isReadOnly;
             this.otherFullName.Properties.ReadOnly = isReadOnly;
-            this.abbreviatedName.Properties.ReadOnly = isReadOnly;
-            this.relatedShortName.Properties.ReadOnly = isReadOnly;
+            this.txt_GFJC.Properties.ReadOnly = isReadOnly;
+            this.txt_XGJC.Properties.ReadOnly = isReadOnly;
             this.orgLevel.Properties.ReadOnly = isReadOnly;
             this.orgNature.Properties.ReadOnly = isReadOnly;
             this.orgCodeNumber.Properties.ReadOnly = isReadOnly;
@@ -43,22 +43,22 @@ namespace OrgCertificate.DataManage
             this.txt_JGLB.Properties.ReadOnly = isReadOnly;
             this.txt_JGBM.Properties.ReadOnly = isReadOnly;
             this.lookUpEdit_LSDW.Properties.ReadOnly = isReadOnly;
-            this.centralCoordDocNo.Properties.ReadOnly = isReadOnly;
+            this.txt_ZXTZWH.Properties.ReadOnly = isReadOnly;
             this.approvalDocNo.Properties.ReadOnly = isReadOnly;
 
             this.approvedInnerOrgCount.Properties.ReadOnly = isReadOnly;
             this.txt_SYNSJGS.Properties.ReadOnly = isReadOnly;
             this.approvedOtherOrgCount.Properties.ReadOnly = isReadOnly;
-            this.publicOtherSalaryOrgCount.Properties.ReadOnly = isReadOnly;
+            this.txt_SYQTGZJGS.Properties.ReadOnly = isReadOnly;
             this.deptLeaderCount.Properties.ReadOnly = isReadOnly;
             this.txt_BMLDZZRS.Properties.ReadOnly = isReadOnly;
             this.innerOrgLeaderCount.Properties.ReadOnly = isReadOnly;
-            this.adminPublicUse.Properties.ReadOnly = isReadOnly;
+            this.txtXZSY.Properties.ReadOnly = isReadOnly;
             this.adminStaffCount.Properties.ReadOnly = isReadOnly;
             this.txtXZZZRS.Properties.ReadOnly = isReadOnly;
-            this.govFundStaffCount.Properties.ReadOnly = isReadOnly;
-            this.govFundFullStaffCount.Properties.ReadOnly = isReadOnly;
-            this.otherPublicStaffCount.Properties.ReadOnly = isReadOnly;
+            this.txt_zfzxbzs.Properties.ReadOnly = isReadOnly;
+            this.txt_zfzxzzs.Properties.ReadOnly = isReadOnly;
+            this.txt_qtsybzs.Properties.ReadOnly = isReadOnly;
             this.txt_qtsyzzrs.Properties.ReadOnly = isReadOnly;
             
             this.txt_LXFS.Properties.ReadOnly = isReadOnly;
@@ -146,7 +146,7 @@ namespace OrgCertificate.DataManage
                         jgsy_common_dsh.JGSY_SYSTEM_CODE = txt_XTLB.EditValue.ToString();
 
                         // The checkbox is stored as the string "1" or "0", not as a bool.
-                        if (this.isSubsidiaryOrg.Checked)
+                        if (this.txt_SFKFQJG.Checked)
                         {
                             jgsy_common_dsh.SFSKFQ = "1";
                         }
@@ -175,14 +175,14 @@ namespace OrgCertificate.DataManage
                             local_dsh.L_NAME2 = otherFullName.EditValue.ToString();//其它全称
                         }
 
-                        if (abbreviatedName.EditValue != null)
+                        if (txt_GFJC.EditValue != null)
                         {
-                            local_dsh.L_NAME_GFJC = abbreviatedName.EditValue.ToString();//规范简称
+                            local_dsh.L_NAME_GFJC = txt_GFJC.EditValue.ToString();//规范简称
                         }
 
-                        if (relatedShortName.EditValue != null)
+                        if (txt_XGJC.EditValue != null)
                         {
-                            local_dsh.L_NAME_XGJC = relatedShortName.EditValue.ToString();//习惯简称
+                            local_dsh.L_NAME_XGJC = txt_XGJC.EditValue.ToString();//习惯简称
                         }
 
                         if (orgLevel.EditValue != null)
@@ -219,7 +219,7 @@ namespace OrgCertificate.DataManage
                             local_dsh.L_B_NAME = this.lookUpEdit_LSDW.EditValue.ToString();//隶属单位
                         }
 
-                        local_dsh.L_DOC_NO_NEW = centralCoordDocNo.Text;//最新调整文号
+                        local_dsh.L_DOC_NO_NEW = txt_ZXTZWH.Text;//最新调整文号
 
                         local_dsh.L_DOC_NO = approvalDocNo.Text;//批准文号
 
@@ -230,7 +230,7 @@ namespace OrgCertificate.DataManage
 
                         local_dsh.QTGZJGS = approvedOtherOrgCount.Text.Trim() == "" ? 0 : int.Parse(approvedOtherOrgCount.Text.Trim());//批准其他工作机构数
 
-                        local_dsh.QTGZJGSYS = this.publicOtherSalaryOrgCount.Text.Trim() == "" ? 0 : int.Parse(this.publicOtherSalaryOrgCount.Text.Trim());//实有其他工作机构数
+                        local_dsh.QTGZJGSYS = this.txt_SYQTGZJGS.Text.Trim() == "" ? 0 : int.Parse(this.txt_SYQTGZJGS.Text.Trim());//实有其他工作机构数
 
                         local_dsh.L_A_L1_NU = this.deptLeaderCount.Text.Trim() == "" ? 0 : int.Parse(this.deptLeaderCount.Text.Trim());//部门领导职数总数 
 
@@ -238,7 +238,7 @@ namespace OrgCertificate.DataManage
 
                         local_dsh.L_A_L2_NU = this.innerOrgLeaderCount.Text.Trim() == "" ? 0 : int.Parse(this.innerOrgLeaderCount.Text.Trim());//内设机构领导总数
 
-                        local_dsh.L_R_L2_NU = this.adminPublicUse.Text.Trim() == "" ? 0 : int.Parse(this.adminPublicUse.Text.Trim());//行政实有
+                        local_dsh.L_R_L2_NU = this.txtXZSY.Text.Trim() == "" ? 0 : int.Parse(this.txtXZSY.Text.Trim());//行政实有
 
                         local_dsh.L_A_XZ_ST = this.adminStaffCount.Text.Trim() == "" ? 0 : int.Parse(this.adminStaffCount.Text.Trim());//行政编制总数
 
@@ -414,11 +414,11 @@ namespace OrgCertificate.DataManage
             if (IsDshInfo)
             {
                 string infoNote = string.Empty;
-                infoNote = ValidateMethod.ValidateZXTZWH(this.centralCoordDocNo.Text.Trim());
+                infoNote = ValidateMethod.ValidateZXTZWH(this.txt_ZXTZWH.Text.Trim());
                 if (infoNote.Length > 0)
                 {
                     MessageBoxShow.Info(infoNote);
-                    this.centralCoordDocNo.Focus();
+                    this.txt_ZXTZWH.Focus();
                 }
             }
 
@@ -495,7 +495,7 @@ namespace OrgCertificate.DataManage
             return errorString;
         }
         /// <summary>
-        /// Applies only when IsDshInfo is true. If the subsidiary box is ticked, the displayed text
+        /// Applies only when IsDshInfo is true. If the 开发区机构 box is ticked, the displayed text
         /// of txt_JGLB must contain "政府派出机构". This is a substring match, not a code comparison.
         /// </summary>
         private string ValidateKfq()
@@ -503,7 +503,7 @@ namespace OrgCertificate.DataManage
             string errorString = string.Empty;
             if (IsDshInfo)
             {
-                if (this.isSubsidiaryOrg.Checked)
+                if (this.txt_SFKFQJG.Checked)
                 {
 
                     if (!this.txt_JGLB.Text.Contains("政府派出机构"))
@@ -534,8 +534,8 @@ namespace OrgCertificate.DataManage
         /// <summary>
         /// Checks the required fields in a fixed order and lists every empty one in a single
         /// warning. Focus goes to the first empty field in that order. Whitespace-only text counts
-        /// as empty. Example: with abbreviatedName and orgNature both empty, both are listed and
-        /// abbreviatedName gets focus.
+        /// as empty. Example: with txt_GFJC and orgNature both empty, both are listed and
+        /// txt_GFJC gets focus.
         /// </summary>
         bool VerifyCtrl()
         {
@@ -546,10 +546,10 @@ namespace OrgCertificate.DataManage
                 strB.Append("【机构全称】\r");
                 if (focusCtrl == null) { focusCtrl = orgFullName; }
             }
-            if (string.IsNullOrWhiteSpace(this.abbreviatedName.Text))
+            if (string.IsNullOrWhiteSpace(this.txt_GFJC.Text))
             {
                 strB.Append("【规范简称】\r");
-                if (focusCtrl == null) { focusCtrl = abbreviatedName; }
+                if (focusCtrl == null) { focusCtrl = txt_GFJC; }
             }
             if (string.IsNullOrWhiteSpace(this.otherFullName.Text))
             {
@@ -563,10 +563,10 @@ namespace OrgCertificate.DataManage
             }
 
 
-            if (string.IsNullOrWhiteSpace(this.relatedShortName.Text))
+            if (string.IsNullOrWhiteSpace(this.txt_XGJC.Text))
             {
                 strB.Append("【习惯简称】\r");
-                if (focusCtrl == null) { focusCtrl = relatedShortName; }
+                if (focusCtrl == null) { focusCtrl = txt_XGJC; }
             }
             if (string.IsNullOrWhiteSpace(this.orgCodeNumber.Text))
             {
@@ -587,10 +587,10 @@ namespace OrgCertificate.DataManage
             }
 
 
-            if (string.IsNullOrWhiteSpace(this.centralCoordDocNo.Text))
+            if (string.IsNullOrWhiteSpace(this.txt_ZXTZWH.Text))
             {
                 strB.Append("【最新调整文号】\r");
-                if (focusCtrl == null) { focusCtrl = centralCoordDocNo; }
+                if (focusCtrl == null) { focusCtrl = txt_ZXTZWH; }
             }
             if (string.IsNullOrWhiteSpace(this.orgNature.Text))
             {
@@ -639,7 +639,7 @@ namespace OrgCertificate.DataManage
             if (validateData.Length > 0) errorInfo = errorInfo + validateData + "\r";
 
             //最新调整文号
-            validateData = ValidateMethod.ValidateZXTZWH(this.centralCoordDocNo.Text.Trim());
+            validateData = ValidateMethod.ValidateZXTZWH(this.txt_ZXTZWH.Text.Trim());
             if (validateData.Length > 0) errorInfo = errorInfo + validateData + "\r";
 
             //组织机构代码

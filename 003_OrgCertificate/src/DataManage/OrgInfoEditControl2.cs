@@ -18,15 +18,15 @@ namespace OrgCertificate.DataManage
         #region 声明text_ID
         private DevExpress.XtraEditors.TextEdit txt_FDDBR;
         private DevExpress.XtraEditors.TextEdit otherFullName;
-        private DevExpress.XtraEditors.TextEdit abbreviatedName;
+        private DevExpress.XtraEditors.TextEdit txt_GFJC;
         private DevExpress.XtraEditors.TextEdit orgFullName;
         private DevExpress.XtraEditors.TextEdit txt_SYNSJGS;
         private DevExpress.XtraEditors.TextEdit deptLeaderCount;
         private DevExpress.XtraEditors.TextEdit approvedOtherOrgCount;
         private DevExpress.XtraEditors.TextEdit innerOrgLeaderCount;
         private DevExpress.XtraEditors.TextEdit txt_BMLDZZRS;
-        private DevExpress.XtraEditors.TextEdit publicOtherSalaryOrgCount;
-        private DevExpress.XtraEditors.TextEdit adminPublicUse;
+        private DevExpress.XtraEditors.TextEdit txt_SYQTGZJGS;
+        private DevExpress.XtraEditors.TextEdit txtXZSY;
 
         private DevExpress.XtraEditors.TextEdit approvedInnerOrgCount;
 
@@ -54,7 +54,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem22;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem23;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem25;
-        private DevExpress.XtraEditors.TextEdit relatedShortName;
+        private DevExpress.XtraEditors.TextEdit txt_XGJC;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
@@ -67,7 +67,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem37;
         private DevExpress.XtraLayout.LayoutControlGroup layoutGroupBZQK;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraEditors.TextEdit centralCoordDocNo;
+        private DevExpress.XtraEditors.TextEdit txt_ZXTZWH;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
@@ -120,7 +120,7 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraEditors.MemoEdit remarkMemo;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
-        private DevExpress.XtraEditors.CheckEdit isSubsidiaryOrg;
+        private DevExpress.XtraEditors.CheckEdit txt_SFKFQJG;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem1;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem3;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
@@ -153,14 +153,14 @@ namespace OrgCertificate.DataManage
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem43;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem42;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelItem18;
-        private DevExpress.XtraEditors.TextEdit govFundFullStaffCount;
-        private DevExpress.XtraEditors.TextEdit govFundStaffCount;
+        private DevExpress.XtraEditors.TextEdit txt_zfzxzzs;
+        private DevExpress.XtraEditors.TextEdit txt_zfzxbzs;
 
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem35;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem36;
         private DevExpress.XtraEditors.TextEdit txt_qtsyzzrs;
 
-        private DevExpress.XtraEditors.TextEdit otherPublicStaffCount;
+        private DevExpress.XtraEditors.TextEdit txt_qtsybzs;
         #endregion
 
         private DevExpress.XtraEditors.TextEdit textEdit5;
