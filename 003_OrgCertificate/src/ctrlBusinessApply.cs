@@ -559,8 +559,7 @@ namespace OrgCertificate
         private bool  CheckApplyIsEnd(string jgsyCode)
         {
             BUSINESSService bs = new BUSINESSService();
-            bool count = bs.ExistsByJgsyCodeCheckUpdata(jgsyCode);
-            return count;
+            return bs.ExistsByJgsyCodeCheckUpdata(jgsyCode);
         }
 
         /// <summary>
