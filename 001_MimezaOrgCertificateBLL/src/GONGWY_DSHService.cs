@@ -126,11 +126,11 @@ namespace Mimeza.OrgCertificate.BLL
             newColumn.DefaultValue = false;//默认值
             dataTable.Columns.Add(newColumn);
 
-            DataColumn newAirTypeColumn = new DataColumn();
-            newAirTypeColumn.ColumnName = "ZTBG_CHN";//列名
-            newAirTypeColumn.DataType = typeof(string);//类型
+            DataColumn ztbgChnColumn = new DataColumn();
+            ztbgChnColumn.ColumnName = "ZTBG_CHN";//列名
+            ztbgChnColumn.DataType = typeof(string);//类型
 
-            dataTable.Columns.Add(newAirTypeColumn);
+            dataTable.Columns.Add(ztbgChnColumn);
             return dataTable;
         }
 
@@ -171,8 +171,8 @@ namespace Mimeza.OrgCertificate.BLL
 
             // ZTBG_CHN starts as DBNull and is filled later by TransitionDictValToText or
             // TransitonBWRYList.
-            DataColumn newAirTypeColumn = new DataColumn("ZTBG_CHN", typeof(string));
-            records.Tables[0].Columns.Add(newAirTypeColumn);
+            DataColumn ztbgChnColumn = new DataColumn("ZTBG_CHN", typeof(string));
+            records.Tables[0].Columns.Add(ztbgChnColumn);
 
             return records.Tables[0];
         }
