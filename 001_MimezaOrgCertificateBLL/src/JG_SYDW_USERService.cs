@@ -137,7 +137,7 @@ namespace Mimeza.OrgCertificate.BLL
             errorMsg = string.Empty;
             JG_SYDW_USER loginUser = dal.GetModel(jgSydwUser.JS_USER_NAME);
 
-            if ((object)loginUser == null)
+            if (loginUser == null)
             {
                 errorMsg = "用户名错误";
                 return null;
