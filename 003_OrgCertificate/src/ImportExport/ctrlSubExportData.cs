@@ -463,7 +463,7 @@ namespace OrgCertificate.ImportExport
                 string versionSql = string.Empty;
                 sys_configureService configService = new sys_configureService();
                 sys_configure configModel = configService.GetConfigByType("ExeVersion");
-                if ((object)configModel != null)
+                if (configModel != null)
                 {
                     versionSql = string.Format("update sys_configure set sconf_value='{0}' where sconf_type='ExeVersion'", EscapeSql(configModel.SCONF_VALUE));
                     listSql.Add(versionSql);
@@ -531,7 +531,7 @@ namespace OrgCertificate.ImportExport
             //离线版本添加
             sys_configureService configService = new sys_configureService();
             sys_configure configModel = configService.GetConfigByType("ExeVersion");
-            if ((object)configModel != null)
+            if (configModel != null)
             {
                 versionSql = string.Format("update sys_configure set sconf_value='{0}' where sconf_type='ExeVersion'", EscapeSql(configModel.SCONF_VALUE));
                 listSql.Add(versionSql);
