@@ -711,8 +711,7 @@ namespace Mimeza.OrgCertificate.Tools
 
         public static DataSet RunProcedure(string sql, OleDbParameter[] paras, string dsName)
         {
-            DataSet ds = null;
-            return ds;
+            return null;
         }
 
 
