@@ -143,8 +143,7 @@ namespace Mimeza.OrgCertificate.Tools
         {
             try
             {
-                string outFileFullName = fileName;
-                filename = outFileFullName;
+                filename = fileName;
                 object objFormat = Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatDocument;
                 objDocument.SaveAs(ref filename,
                     ref objFormat, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
