@@ -358,8 +358,7 @@ namespace OrgCertificate.DataManage
         private String GetHylbName(String hylbCode)
         {
             Mimeza.OrgCertificate.BLL.HYFLService hYFLService = new Mimeza.OrgCertificate.BLL.HYFLService();
-            String hylbName = hYFLService.GetHYLBName(hylbCode);
-            return hylbName;
+            return hYFLService.GetHYLBName(hylbCode);
         }
         #endregion
 
