@@ -653,8 +653,7 @@ namespace OrgCertificate.DataManage
                         bianhao = bll.GetMaxNum1(jgsyTree.JGSY_CODE);
                     // Record number is one more than the current maximum, padded to six digits. If
                     // the maximum is 41, STANDBY5 becomes "000042".
-                    string bianhao1 = (bianhao + 1).ToString().PadLeft(6, '0');
-                    model.STANDBY5 = bianhao1;
+                    model.STANDBY5 = (bianhao + 1).ToString().PadLeft(6, '0');
                     int respublise = 0;
                     if (bll.ExistByYwdid(BNS_ID))
                         respublise = bll.GetMaxNum(BNS_ID);

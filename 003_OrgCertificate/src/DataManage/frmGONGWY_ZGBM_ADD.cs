@@ -491,8 +491,7 @@ namespace OrgCertificate.DataManage
                     // Zero-padded to six digits, e.g. a current maximum of 41 gives "000042". It
                     // uses the same maximum lookup as XH below, so the two normally carry the same
                     // number.
-                    string dd = ((Hbnum) + 1).ToString().PadLeft(6, '0');
-                    model.STANDBY5 = dd;
+                    model.STANDBY5 = (Hbnum + 1).ToString().PadLeft(6, '0');
 
                      //获取最大的顺序号，插入自增序号
                     int num = 0;
