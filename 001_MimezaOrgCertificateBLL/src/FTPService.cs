@@ -25,8 +25,7 @@ namespace Mimeza.OrgCertificate.BLL
             // throws if the value exceeds 4294967295. In any of these cases no client is created.
             UInt32 port = UInt32.Parse(db_bll.GetConfigByType("FTP_Port").SCONF_VALUE);
 
-            Ftp ftp = new Ftp(IP, port, User, Pwd);
-            return ftp;
+            return new Ftp(IP, port, User, Pwd);
         }
     }
 }
