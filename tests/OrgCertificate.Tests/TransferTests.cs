@@ -18,7 +18,7 @@ using static OrgCertificate.Tests.ExchangeTests;
 namespace OrgCertificate.Tests
 {
     /// <summary>
-    /// Business report and upload (job 14), business update (15) and upgrade (23) against the
+    /// Business report and upload, business update and upgrade against the
     /// servers stubs/WebServices/start-servers.sh starts on 127.0.0.1 (FTP on 21, the SOAP
     /// services on 8081), set through the seeded sys_configure rows and App.config. A server that
     /// is not running makes these tests fail.
