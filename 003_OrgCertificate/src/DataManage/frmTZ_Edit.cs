@@ -873,7 +873,7 @@ namespace OrgCertificate.DataManage
 
                 // A null record from GetModel or GetModelByBdId throws on the first property
                 // access. The catch shows the error and skips the tree binding.
-                if (JgsyTree.JGSY_TYPE == "12")
+                if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                 {
                     if (!isDsh)
                     {
@@ -918,7 +918,7 @@ namespace OrgCertificate.DataManage
                         memo_BZ.Text = sydw_bdsh.BEIZHU;
                     }
                 }
-                else if (JgsyTree.JGSY_TYPE == "10")
+                else if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                 {
                     if (!isDsh)
                     {
