@@ -282,49 +282,49 @@ namespace OrgCertificate.BusinessDataMange
 
         private string NsjgNameField
         {
-            get { return JgsyTree.JGSY_TYPE == "12" ? "SLN_NAME" : "N_NAME"; }
+            get { return JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW ? "SLN_NAME" : "N_NAME"; }
         }
 
         private string NsjgBzField
         {
             get
             {
-                if (JgsyTree.JGSY_TYPE == "12") return "SLN_BZRS";
-                if (JgsyTree.JGSY_TYPE == "10") return "N_A_ST";
+                if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW) return "SLN_BZRS";
+                if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH) return "N_A_ST";
                 return "N_A_OG2";
             }
         }
 
         private string NsjgBeizhuField
         {
-            get { return JgsyTree.JGSY_TYPE == "12" ? null : "N_BEIZHU"; }
+            get { return JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW ? null : "N_BEIZHU"; }
         }
 
         private object GetNsjg(string code)
         {
-            if (JgsyTree.JGSY_TYPE == "12") return new SY_NSJGService().GetModel(code);
-            if (JgsyTree.JGSY_TYPE == "10") return new JDXZ_NEXTService().GetModel(code);
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW) return new SY_NSJGService().GetModel(code);
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH) return new JDXZ_NEXTService().GetModel(code);
             return new LO_NEXTService().GetModel(code);
         }
 
         private object GetNsjgDsh(string code, string bnsId)
         {
-            if (JgsyTree.JGSY_TYPE == "12") return new SY_NSJG_DSHService().GetModelbyDshId(code, bnsId);
-            if (JgsyTree.JGSY_TYPE == "10") return new JDXZ_NEXT_DSHService().GetModelbyDshID(code, bnsId);
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW) return new SY_NSJG_DSHService().GetModelbyDshId(code, bnsId);
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH) return new JDXZ_NEXT_DSHService().GetModelbyDshID(code, bnsId);
             return new LO_NEXT_DSHService().GetModel(code, bnsId);
         }
 
         protected object NewNsjgDsh()
         {
-            if (JgsyTree.JGSY_TYPE == "12") return new SY_NSJG_DSH();
-            if (JgsyTree.JGSY_TYPE == "10") return new JDXZ_NEXT_DSH();
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW) return new SY_NSJG_DSH();
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH) return new JDXZ_NEXT_DSH();
             return new LO_NEXT_DSH();
         }
 
         private bool NsjgDshExists(string code)
         {
-            if (JgsyTree.JGSY_TYPE == "12") return new SY_NSJG_DSHService().Exists(code, JgsyTree.JGSY_CODE);
-            if (JgsyTree.JGSY_TYPE == "10") return new JDXZ_NEXT_DSHService().Exists(code, JgsyTree.JGSY_CODE);
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW) return new SY_NSJG_DSHService().Exists(code, JgsyTree.JGSY_CODE);
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH) return new JDXZ_NEXT_DSHService().Exists(code, JgsyTree.JGSY_CODE);
             return new LO_NEXT_DSHService().Exists(code, JgsyTree.JGSY_CODE);
         }
 

@@ -16,7 +16,7 @@ namespace OrgCertificate.BusinessDataMange
         {
             JgsyTree = jgsyTree;
             this.Text = "新增内设机构";
-            txt_BEIZHU.Enabled = jgsyTree.JGSY_TYPE != "12";
+            txt_BEIZHU.Enabled = jgsyTree.JGSY_TYPE != Constant.JGLX_SYDW;
             txt_BZS.Text = "0";
         }
 
