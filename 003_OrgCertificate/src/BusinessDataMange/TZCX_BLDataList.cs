@@ -61,14 +61,14 @@ namespace OrgCertificate.BusinessDataMange
 
                         // Type "12" and type "10" each select their own layout sections from the
                         // same XML file; every other type uses the Zgbm sections.
-                        if (jgsyTree.JGSY_TYPE == "12")
+                        if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                         {
                             WLHYrec = new SetBandedGridView(this.gridView_DSHTZ, "DataConfig\\TzYWBandedGridView.xml", "TzSydwDsh");
                             yxqyrec = new SetBandedGridView(this.gridView_XYTZ, "DataConfig\\TzYWBandedGridView.xml", "TzSydw");
                         }
                         else
                         {
-                            if (jgsyTree.JGSY_TYPE == "10")
+                            if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                             {
                                 WLHYrec = new SetBandedGridView(this.gridView_DSHTZ, "DataConfig\\TzYWBandedGridView.xml", "TzJDXZdsh");
                                 yxqyrec = new SetBandedGridView(this.gridView_XYTZ, "DataConfig\\TzYWBandedGridView.xml", "TzJDXZ");

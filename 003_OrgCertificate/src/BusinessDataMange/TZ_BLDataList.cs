@@ -101,7 +101,7 @@ namespace OrgCertificate.BusinessDataMange
                         // The layout section read from TzYWBandedGridView.xml is chosen by
                         // JGSY_TYPE together with isZfjg or isQztt. The pending grid and the
                         // current grid always get a matching pair of sections.
-                        if (jgsyTree.JGSY_TYPE == "12")
+                        if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                         {
                             if (isZfjg)
                             {
@@ -114,7 +114,7 @@ namespace OrgCertificate.BusinessDataMange
                                 setBGV_XY = new SetBandedGridView(gridView_XYTZ, "DataConfig\\TzYWBandedGridView.xml", "TzSydw");
                             }
                         }
-                        else if (jgsyTree.JGSY_TYPE == "10")
+                        else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                         {
                             setBGV_dsh = new SetBandedGridView(gridView_DSHTZ, "DataConfig\\TzYWBandedGridView.xml", "TzJDXZdsh");
                             setBGV_XY = new SetBandedGridView(gridView_XYTZ, "DataConfig\\TzYWBandedGridView.xml", "TzJDXZ");
