@@ -25,7 +25,7 @@ namespace OrgCertificate.BusinessDataMange
 			// Captured once at construction; the selection buttons read it on every click.
 			isSYDW = jgsyTree.IsSYDWOrSYDWNS;
 			// Type "12" shows a different label for the staffing-category field.
-			if (jgsyTree.JGSY_TYPE == "12")
+			if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
 				labelControl4.Text = "经费编制形式";
 			else
 				labelControl4.Text = "编制类别" ;
@@ -216,8 +216,7 @@ namespace OrgCertificate.BusinessDataMange
             }
             else if (tagStr[3] == "ryzt")
             {
-                // The status picker passes 4 as the library argument instead of a constant.
-                OrgCertificate.DataManage.frmBZZSMappingDict frmBZZSMappingDict1 = new OrgCertificate.DataManage.frmBZZSMappingDict(jgsyTree.JGSY_TYPE, tagStr[0], tagStr[1], tagStr[2], tagStr[3], 4);
+                OrgCertificate.DataManage.frmBZZSMappingDict frmBZZSMappingDict1 = new OrgCertificate.DataManage.frmBZZSMappingDict(jgsyTree.JGSY_TYPE, tagStr[0], tagStr[1], tagStr[2], tagStr[3], Constant.SYRY_DICTCODE_LIB);
                 frmBZZSMappingDict1.ShowDialog(this);
             }
             else if (tagStr[3] == "txtZFJGRYFL")
@@ -236,9 +235,8 @@ namespace OrgCertificate.BusinessDataMange
             else if (tagStr[3] == "txt_RYFL")
             {
 
-                // The dictionary code is passed with a trailing '%', for example "dt80%". The last
-                // argument is 5 here, not the library constant.
-                OrgCertificate.DataManage.frmBZZSMappingDict frmBZZSMappingDict1 = new OrgCertificate.DataManage.frmBZZSMappingDict(jgsyTree.JGSY_TYPE, tagStr[0], tagStr[1] + '%', tagStr[2], tagStr[3], 5);
+                // The dictionary code is passed with a trailing '%', for example "dt80%".
+                OrgCertificate.DataManage.frmBZZSMappingDict frmBZZSMappingDict1 = new OrgCertificate.DataManage.frmBZZSMappingDict(jgsyTree.JGSY_TYPE, tagStr[0], tagStr[1] + '%', tagStr[2], tagStr[3], Constant.RYFL_DICTCODE_LIB);
 
                 frmBZZSMappingDict1.ShowDialog(this);
 

@@ -29,7 +29,7 @@ namespace OrgCertificate.BusinessDataMange
             isSYDW = jgsyTree.IsSYDWOrSYDWNS;
             this.isZZRY = iszzry;
             // Type "12" shows a different caption for the same staffing-category field.
-            if (jgsyTree.JGSY_TYPE == "12") labelControl4.Text = "经费编制形式";
+            if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW) labelControl4.Text = "经费编制形式";
             else labelControl4.Text = "编制类别";
             
         }
@@ -204,7 +204,7 @@ namespace OrgCertificate.BusinessDataMange
             else if (TagArr[3] == "ryzt")//人员状态
             {
                 frmBZZSMappingDict f = new frmBZZSMappingDict(jgsyTree.JGSY_TYPE, TagArr[0], TagArr[1], TagArr[2], TagArr[3]
-                   , 4);
+                   , Constant.SYRY_DICTCODE_LIB);
                 f.ShowDialog(this);
             }
             else if (TagArr[3] == "txtZFJGRYFL")
@@ -223,7 +223,7 @@ namespace OrgCertificate.BusinessDataMange
                 // A trailing "%" is added to the code, e.g. "dt80" becomes "dt80%", while the
                 // txt_BZLB, zwcc and ryzt branches pass the code as is.
                 frmBZZSMappingDict f = new frmBZZSMappingDict(jgsyTree.JGSY_TYPE, TagArr[0], TagArr[1] + "%", TagArr[2], TagArr[3]
-                   , 5);
+                   , Constant.RYFL_DICTCODE_LIB);
                 f.ShowDialog(this);
             }
             else
