@@ -318,7 +318,7 @@ namespace OrgCertificate.DataManage
             }
             else if (strTag[3] == "txt_RYZT")
             {
-                mappingForm = new frmBZZSMappingDict(jgsyTree.JGSY_TYPE, strTag[0], strTag[1], strTag[2], strTag[3], 4);
+                mappingForm = new frmBZZSMappingDict(jgsyTree.JGSY_TYPE, strTag[0], strTag[1], strTag[2], strTag[3], Constant.SYRY_DICTCODE_LIB);
                 mappingForm.ShowDialog(this);
             }
             else if (strTag[3] == "txtZFJGRYFL")

@@ -599,7 +599,7 @@ namespace OrgCertificate.DataManage
             else if (arrTollTip[3] == "txt_RYZT")
             {
                 bzsmDict = new frmBZZSMappingDict(jgsyTree.JGSY_TYPE,
-                    arrTollTip[0], arrTollTip[1], arrTollTip[2], arrTollTip[3], 4);
+                    arrTollTip[0], arrTollTip[1], arrTollTip[2], arrTollTip[3], Constant.SYRY_DICTCODE_LIB);
                 bzsmDict.ShowDialog(this);
                 return;
             }
