@@ -370,19 +370,19 @@ namespace OrgCertificate.BusinessDataMange
                     // to the XSJG* sections.
                     case "tabZTQK":
                         //事业法人
-                        if (jgsyTree.JGSY_TYPE.ToString() == "12")
+                        if (jgsyTree.JGSY_TYPE.ToString() == Constant.JGLX_SYDW)
                         {
                             viewSetDSH = new SetGridView(gridView_DSH, "DataConfig\\YWDataGridView.xml", "SYDWJBQKDSH");
                             viewSetXY = new SetGridView(gridView_XY, "DataConfig\\YWDataGridView.xml", "SYDWJBQK");
                         }
                         else //"04","06","10"
                         {
-                            if (jgsyTree.JGSY_TYPE.ToString() == "10") //街道乡镇
+                            if (jgsyTree.JGSY_TYPE.ToString() == Constant.JGLX_JXZH) //街道乡镇
                             {
                                 viewSetDSH = new SetGridView(gridView_DSH, "DataConfig\\YWDataGridView.xml", "JDXZJBQKDSH");
                                 viewSetXY = new SetGridView(gridView_XY, "DataConfig\\YWDataGridView.xml", "JDXZJBQK");
                             }
-                            else if (jgsyTree.JGSY_TYPE.ToString() == "04") //总工会
+                            else if (jgsyTree.JGSY_TYPE.ToString() == Constant.JGLX_ZGBM)
                             {
                                 viewSetDSH = new SetGridView(gridView_DSH, "DataConfig\\YWDataGridView.xml", "ZGBMJBQKDSH");
                                 viewSetXY = new SetGridView(gridView_XY, "DataConfig\\YWDataGridView.xml", "ZGBMJBQK");
@@ -400,14 +400,14 @@ namespace OrgCertificate.BusinessDataMange
                         viewSetXY = new SetGridView(gridView_XY, "DataConfig\\YWDataGridView.xml", "JGZN");
                         break;
                     case "tabNSJG":
-                        if (jgsyTree.JGSY_TYPE.ToString() == "12")
+                        if (jgsyTree.JGSY_TYPE.ToString() == Constant.JGLX_SYDW)
                         {
                             viewSetDSH = new SetGridView(gridView_DSH, "DataConfig\\YWDataGridView.xml", "SYNSJGINFODSH");
                             viewSetXY = new SetGridView(gridView_XY, "DataConfig\\YWDataGridView.xml", "SYNSJGINFO");
                         }
                         else //"04","06","10"
                         {
-                            if (jgsyTree.JGSY_TYPE.ToString() == "10") //街道乡镇
+                            if (jgsyTree.JGSY_TYPE.ToString() == Constant.JGLX_JXZH) //街道乡镇
                             {
                                 viewSetDSH = new SetGridView(gridView_DSH, "DataConfig\\YWDataGridView.xml", "JDXZNSJGINFODSH");
                                 viewSetXY = new SetGridView(gridView_XY, "DataConfig\\YWDataGridView.xml", "JDXZNSJGINFO");
@@ -424,7 +424,7 @@ namespace OrgCertificate.BusinessDataMange
                     // later shows or hides the "减少时间" column to tell the two apart.
                     case "tabJSRY":
                         //人员管理
-                        if (jgsyTree.JGSY_TYPE.ToString() == "12") //事业单位
+                        if (jgsyTree.JGSY_TYPE.ToString() == Constant.JGLX_SYDW) //事业单位
                         {
                             viewSetDSH = new SetGridView(gridView_DSH, "DataConfig\\SYRYGridView.xml", "SYRYSYDSH");
                             viewSetXY = new SetGridView(gridView_XY, "DataConfig\\SYRYGridView.xml", "SYRYSY");
@@ -525,19 +525,19 @@ namespace OrgCertificate.BusinessDataMange
                 // initial true, so the clean-up of the business order below still runs.
                 if (OpepatName == "tabZTQK")
                 {
-                    if (jgsyTree.JGSY_TYPE == "04")//工会
+                    if (jgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM)
                     {
                         isDel = local_dshSev.DeleteZtqk(id, bns_id);
                     }
-                    else if (jgsyTree.JGSY_TYPE == "10")//街道、乡镇
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)//街道、乡镇
                     {
                         isDel = new JDXZ_DSHService().DeleteZtqk(id, bns_id);
                     }
-                    else if (jgsyTree.JGSY_TYPE == "12")//事业法人
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)//事业法人
                     {
                         isDel = sy_dshSev.DeleteZtqk(id, bns_id);
                     }
-                    else if (jgsyTree.JGSY_TYPE == "06")//行政机关
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
                     {
                         isDel = xsjgdshSev.DeleteZtqk(id, bns_id);
                     }
@@ -548,15 +548,15 @@ namespace OrgCertificate.BusinessDataMange
                 }
                 else if (OpepatName == "tabNSJG")
                 {
-                    if (jgsyTree.JGSY_TYPE == "12")//事业法人
+                    if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)//事业法人
                     {
                         isDel = new SY_NSJG_DSHService().DeleteNsjg(id, bns_id);
                     }
-                    else if (jgsyTree.JGSY_TYPE == "10")//街道、乡镇
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)//街道、乡镇
                     {
                         isDel = new JDXZ_NEXT_DSHService().DeleteNsjg(id, bns_id);
                     }
-                    else if (jgsyTree.JGSY_TYPE == "04" || jgsyTree.JGSY_TYPE == "06")//工会、行政机关
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM || jgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
                     {
                         isDel = new LO_NEXT_DSHService().DeleteNsjg(id, bns_id);
                     }
@@ -1065,15 +1065,15 @@ namespace OrgCertificate.BusinessDataMange
                                 break;
                             case "tabNSJG":
                                 id = this.gridView_XY.GetRowCellValue(i, "JGSY_CODE").ToString();
-                                if (jgsyTree.JGSY_TYPE == "12")//事业法人
+                                if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)//事业法人
                                 {
                                     b = new SY_NSJG_DSHService().Exists(id, jgsyTree.JGSY_CODE);
                                 }
-                                else if (jgsyTree.JGSY_TYPE == "10")//街道、乡镇
+                                else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)//街道、乡镇
                                 {
                                     b = new JDXZ_NEXT_DSHService().Exists(id, jgsyTree.JGSY_CODE);
                                 }
-                                else if (jgsyTree.JGSY_TYPE == "04" || jgsyTree.JGSY_TYPE == "06")//工会、行政机关
+                                else if (jgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM || jgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
                                 {
                                     b = new LO_NEXT_DSHService().Exists(id, jgsyTree.JGSY_CODE);
                                 }
@@ -1210,15 +1210,15 @@ namespace OrgCertificate.BusinessDataMange
                                 break;
                             case "tabNSJG":
                                 id = this.gridView_XY.GetRowCellValue(i, "JGSY_CODE").ToString();
-                                if (jgsyTree.JGSY_TYPE == "12")//事业法人
+                                if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)//事业法人
                                 {
                                     b = new SY_NSJG_DSHService().Exists(id, jgsyTree.JGSY_CODE);
                                 }
-                                else if (jgsyTree.JGSY_TYPE == "10")//街道、乡镇
+                                else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)//街道、乡镇
                                 {
                                     b = new JDXZ_NEXT_DSHService().Exists(id, jgsyTree.JGSY_CODE);
                                 }
-                                else if (jgsyTree.JGSY_TYPE == "04" || jgsyTree.JGSY_TYPE == "06")//工会、行政机关
+                                else if (jgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM || jgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
                                 {
                                     b = new LO_NEXT_DSHService().Exists(id, jgsyTree.JGSY_CODE);
                                 }
@@ -1364,7 +1364,7 @@ namespace OrgCertificate.BusinessDataMange
                                 jgsycommDshModel.JGSY_STATES = "0";//将账号锁定
 
                                 //不同的事业单位类型，请求不同的后台接口
-                                if (jgsyTree.JGSY_TYPE == "12")//事业法人
+                                if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)//事业法人
                                 {
                                     SY_NSJG nsjgModel = new SY_NSJGService().GetModel(id);//内设机构基本情况
                                     SY_NSJG_DSH nsjgDshModel = new SY_NSJG_DSH();
@@ -1384,7 +1384,7 @@ namespace OrgCertificate.BusinessDataMange
                                         bmldzsDshSev.Add(bmldzsDshModel) &&
                                         new SY_NSJG_DSHService().Add(nsjgDshModel);
                                 }
-                                else if (jgsyTree.JGSY_TYPE == "10")//街道、乡镇
+                                else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)//街道、乡镇
                                 {
 
                                     JDXZ_NEXT nextModel = new JDXZ_NEXTService().GetModel(id);//内设机构基本情况
@@ -1402,7 +1402,7 @@ namespace OrgCertificate.BusinessDataMange
                                         bmldzsDshSev.Add(bmldzsDshModel) &&
                                         new JDXZ_NEXT_DSHService().Add(nextDshModel);
                                 }
-                                else if (jgsyTree.JGSY_TYPE == "04" || jgsyTree.JGSY_TYPE == "06")//工会、行政机关
+                                else if (jgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM || jgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
                                 {
                                     LO_NEXT nextModel = new LO_NEXTService().GetModel(id);//内设机构基本情况
                                     LO_NEXT_DSH nextDshModel = new LO_NEXT_DSH();
