@@ -539,13 +539,13 @@ namespace OrgCertificate
                             // For the ledger tab, type "12" and type "10" each get their own
                             // ledger module. Every other type falls back to the ctrlTZ_ZGBM
                             // module.
-                            if (this.jgsyTree.JGSY_TYPE == "12")
+                            if (this.jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                             {
                                 Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_SY", ref this.currTabPageModule);
                             }
                             else
                             {
-                                if (this.jgsyTree.JGSY_TYPE == "10")
+                                if (this.jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                                     Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_JDXZ", ref this.currTabPageModule);
                                 else
                                     Manager.TabPageManager.ShowModule(this.tabPageTZ, "ctrlTZ_ZGBM", ref this.currTabPageModule);
@@ -586,7 +586,7 @@ namespace OrgCertificate
                         case "编制卡管理":
                             // For the staffing-card tab, type "12" gets its own query module. All
                             // other types share the ctrlHBGL version.
-                            if (this.jgsyTree.JGSY_TYPE == "12")
+                            if (this.jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                             {
                                 Manager.TabPageManager.ShowModule(this.tabPageBZHZ, "ctrlSYHBGL_BZSYKXXCX", ref this.currTabPageModule);
                                 this.currTabPageModule.InitData(true);
