@@ -48,7 +48,7 @@ namespace OrgCertificate.Report
             labSystem_Type.Text = type == null ? "" : type.SYSTEM_CODE_NAME;
             // JGSY_TYPE can match only one of the three checks, so at most one block runs. For any
             // other type, nature, grade, second name and department stay empty.
-            if (JgsyTree.JGSY_TYPE == "04")
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM)
             {
                 model = zgbmBll.GetModel(jgsy_code);
                 labJgsy_Property.Text = Mimeza.OrgCertificate.BLL.Global.GetDictValueByTypeAndValue("z1", model.L_TYPE);
@@ -57,7 +57,7 @@ namespace OrgCertificate.Report
                 labDepartment.Text = model.L_B_NAME;
                 labJgsy_Code.Text = model.L_ZZJGDM;
             }
-            if (JgsyTree.JGSY_TYPE == "06")
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
             {
                 lo_next = lo_nextService.GetModel(jgsy_code);
                 labJgsy_Property.Text = Mimeza.OrgCertificate.BLL.Global.GetDictValueByTypeAndValue("z1", lo_next.N_TYPE);
@@ -66,7 +66,7 @@ namespace OrgCertificate.Report
                 labDepartment.Text = lo_next.N_B_NAME;
                 labJgsy_Code.Text = lo_next.N_ZZJGDM;
             }
-            if (JgsyTree.JGSY_TYPE == "10")
+            if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
             {
                 jdxz = jdxzService.GetModel(jgsy_code);
                 // Records of type 10 have no nature or supervising department, so both fields are
