@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Mimeza.OrgCertificate.BLL;
 using Mimeza.OrgCertificate.Model;
 using OrgCertificate.DataManage;
 
@@ -64,7 +65,7 @@ namespace OrgCertificate.BusinessDataMange
                 case "tabZTQK":
                     // Only types "04", "12", "06" and "10" get a panel on this tab; any other
                     // JGSY_TYPE leaves the form blank.
-                    if (jgsyTree.JGSY_TYPE == "04")
+                    if (jgsyTree.JGSY_TYPE == Constant.JGLX_ZGBM)
                     {
                         OrgCertificate.DataManage.InstitutionProfileControl ctrlZTQK_ZGBM = new OrgCertificate.DataManage.InstitutionProfileControl();
                         // All panels get the same flags and strings here; only the control class
@@ -75,21 +76,21 @@ namespace OrgCertificate.BusinessDataMange
                         // designer sets the starting size.
                         ctrlZTQK_ZGBM.Dock = DockStyle.Fill;
                     }
-                    else if (jgsyTree.JGSY_TYPE == "12")//省(部)属机构
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                     {
                         OrgCertificate.DataManage.InstitutionOverviewControl ctrlZTQK_SYDW = new OrgCertificate.DataManage.InstitutionOverviewControl();
                         ctrlZTQK_SYDW.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
                         this.Controls.Add(ctrlZTQK_SYDW);
                         ctrlZTQK_SYDW.Dock = DockStyle.Fill;
                     }
-                    else if (jgsyTree.JGSY_TYPE == "06")//项目实施机构
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_XSJG)
                     {
                         OrgCertificate.DataManage.OrgInfoEditControl ctrlZTQK_XSJG = new OrgCertificate.DataManage.OrgInfoEditControl();
                         ctrlZTQK_XSJG.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
                         this.Controls.Add(ctrlZTQK_XSJG);
                         ctrlZTQK_XSJG.Dock = DockStyle.Fill;
                     }
-                    else if (jgsyTree.JGSY_TYPE == "10")//精神病院
+                    else if (jgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                     {
                         OrgCertificate.DataManage.ctrlZTQK_JDXZ ctrlZTQK_JDXZ = new OrgCertificate.DataManage.ctrlZTQK_JDXZ();
                         ctrlZTQK_JDXZ.InitData(new DSHParameter(jgsytree, true, true, "", IsDSHEdit, id, isCalEdit, ""));
