@@ -23,19 +23,19 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             string bns_type = "";
             if (czName == "tabZTQK")
             {
-                if (jgsyType == "04")//行政选择取证调查表
+                if (jgsyType == Constant.JGLX_ZGBM)//行政选择取证调查表
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDshZTQKXZ"));
                 }
-                else if (jgsyType == "06")//行政选择取证调查表
+                else if (jgsyType == Constant.JGLX_XSJG)//行政选择取证调查表
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDshZTQKXS"));
                 }
-                else if (jgsyType == "12")//事业单位取证调查表
+                else if (jgsyType == Constant.JGLX_SYDW)//事业单位取证调查表
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDSHZTQKSYDW"));
                 }
-                else if (jgsyType == "10")//经典小证取证调查表
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDSHZTQKJDXZ"));
                 }
@@ -48,7 +48,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if (czName == "tabNSJG")
             {
-                if (jgsyType == "12")
+                if (jgsyType == Constant.JGLX_SYDW)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDSHZTQKSYDWNS"));
                     strSql1.AppendFormat("and (t.jgsy_code LIKE  '{0}%' AND jgsy_type='13') ", jgsy_code + "-6");
@@ -64,7 +64,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                         strSql1.Append(" and d.BNS_ID in (select bns_id from business where bns_type='" + bns_type + "' and BNS_STATE='1' and jgsy_code='" + jgsy_code + "')");
                     }
                 }
-                else if (jgsyType == "10")
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDSHZTQKJDXZNSJG"));
                     strSql1.AppendFormat("and (t.jgsy_code LIKE  '{0}%' AND jgsy_type='11') ", jgsy_code + "-1");
@@ -83,7 +83,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                 else 
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetDshZTQKNXS"));
-                    if (jgsyType == "06")
+                    if (jgsyType == Constant.JGLX_XSJG)
                         strSql1.AppendFormat("and (t.jgsy_code LIKE   '{0}%'  AND jgsy_type='07') ", jgsy_code + "-1");
                     else
                         strSql1.AppendFormat("and (t.jgsy_code LIKE   '{0}%'  AND jgsy_type='05')", jgsy_code + "-1");
@@ -102,7 +102,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if (czName == "tabTZ")//表彰调查表  
             {
-                if (jgsyType == "04" || jgsyType == "06")
+                if (jgsyType == Constant.JGLX_ZGBM || jgsyType == Constant.JGLX_XSJG)
                 {
                     if (isqztt)
                     {
@@ -138,7 +138,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                     }
                 
                 }//经费
-                else if (jgsyType == "12")
+                else if (jgsyType == Constant.JGLX_SYDW)
 
                 {
                     if (iszfjg)
@@ -169,7 +169,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                 }                
 
                 }
-                else if (jgsyType == "10")
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append("(select '' as DSH_ID,'' as BNS_ID,'' as BD_ID, '' as MC,'' as PZWH,'当前总数' as L_TOPICWORDS,null as SHIJIAN,sum(L_A_OG2) as L_A_OG2,sum(QTGZJGS) as QTGZJGS,"
                         + "sum(XZ_BZ) as XZ_BZ,sum(ZG_BZ) as ZG_BZ,sum(RD_BZ) as RD_BZ,sum(ZF_BZ) as ZF_BZ,sum(ZX_BZ) as ZX_BZ,sum(RT_BZ) as RT_BZ,sum(DP_BZ) as DP_BZ,sum(GQ_BZ) as GQ_BZ,"
@@ -195,7 +195,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if (czName == "tabTZCX")//表彰取消
             {
-                if (jgsyType == "04" || jgsyType == "06")
+                if (jgsyType == Constant.JGLX_ZGBM || jgsyType == Constant.JGLX_XSJG)
                 {
                     strSql1.Append("(select '' as DSH_ID,'' as BNS_ID,'' as BD_ID, '' as MC,'' as PZWH,'当前总数' as L_TOPICWORDS,null as SHIJIAN,"
                                 + "sum(L_A_OG2) as L_A_OG2 ,sum(QTGZJGS) as QTGZJGS ,sum(L_A_ZJ) as L_A_ZJ,sum(L_A_XZ_ST) as L_A_XZ_ST, sum(L_A_GQ) as L_A_GQ,"
@@ -208,7 +208,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                                 + " FROM [LOCAL_BD_DSH]  ");
                     
                 }//经费
-                else if (jgsyType == "12")
+                else if (jgsyType == Constant.JGLX_SYDW)
                 {
                     strSql1.Append(" (select '' as DSH_ID,'' as BNS_ID,'' as BD_ID, ''as MC,'' as PZWH,'当前总数' as TOPICWORDS,null as SHIJIAN,"
                                 + "sum(NSJGS) as NSJGS,sum(QTGZJGS) as QTGZJGS,sum(BZRS) as BZRS,sum(CZBKBZRS) as CZBKBZRS ,sum(JFZLBZRS) as JFZLBZRS,"
@@ -220,7 +220,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                                 + " FROM [sy_bd_dsh] ");
 
                 }
-                else if (jgsyType == "10")
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append("(select '' as DSH_ID,'' as BNS_ID,'' as BD_ID, '' as MC,'' as PZWH,'当前总数' as L_TOPICWORDS,null as SHIJIAN,sum(L_A_OG2) as L_A_OG2,sum(QTGZJGS) as QTGZJGS,"
                         + "sum(XZ_BZ) as XZ_BZ,sum(ZG_BZ) as ZG_BZ,sum(RD_BZ) as RD_BZ,sum(ZF_BZ) as ZF_BZ,sum(ZX_BZ) as ZX_BZ,sum(RT_BZ) as RT_BZ,sum(DP_BZ) as DP_BZ,sum(GQ_BZ) as GQ_BZ,"
@@ -245,7 +245,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if (czName == "tabRYGL" || czName == "tabJSRY")//人员管理  
             {
-                if (jgsyType == "12")
+                if (jgsyType == Constant.JGLX_SYDW)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.SYDWGetSYRY_GRIDDSHViewList1"));
                 }
@@ -333,19 +333,19 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             jgsy_code = EscapeSqlLiteral(jgsy_code);
             if (czName == "tabZTQK")
             {
-                if (jgsyType == "04")//行政选择取证调查表
+                if (jgsyType == Constant.JGLX_ZGBM)//行政选择取证调查表
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKXZ"));
                 }
-                else if (jgsyType == "06")//行政选择取证调查表
+                else if (jgsyType == Constant.JGLX_XSJG)//行政选择取证调查表
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKXS"));
                 }
-                else if (jgsyType == "12")//事业单位取证调查表
+                else if (jgsyType == Constant.JGLX_SYDW)//事业单位取证调查表
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKSYDW"));
                 }
-                else if (jgsyType == "10")//经典小证取证调查表
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKJDXZ"));
                 }
@@ -356,12 +356,12 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if(czName == "tabNSJG")
             {
-                if (jgsyType == "12")
+                if (jgsyType == Constant.JGLX_SYDW)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKSYDWNS"));
                     strSql1.AppendFormat("and (t.jgsy_code LIKE  '{0}%' AND jgsy_type='13') ", jgsy_code + "-6");
                 }
-                else if (jgsyType == "10")
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKJDXZNSJG"));
                     strSql1.AppendFormat("and (t.jgsy_code LIKE  '{0}%' AND jgsy_type='11') ", jgsy_code + "-1");
@@ -369,7 +369,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                 else 
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.GetZTQKNXS"));
-                    if (jgsyType == "06")
+                    if (jgsyType == Constant.JGLX_XSJG)
                         strSql1.AppendFormat("and (t.jgsy_code LIKE   '{0}%'  AND jgsy_type='07') ", jgsy_code + "-1");
                     else
                         strSql1.AppendFormat("and (t.jgsy_code LIKE   '{0}%'  AND jgsy_type='05')", jgsy_code + "-1");
@@ -380,7 +380,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if (czName == "tabTZ" || czName == "tabTZCX")//表彰  
             {
-                if (jgsyType == "04" || jgsyType == "06")
+                if (jgsyType == Constant.JGLX_ZGBM || jgsyType == Constant.JGLX_XSJG)
                 {
                     if (isqztt)
                     {
@@ -415,7 +415,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                         strSql1.Append(" )order by shijian");
                     }
                 }//经费
-                else if (jgsyType == "12")
+                else if (jgsyType == Constant.JGLX_SYDW)
                 {
                     if (iszfjg)
                     {
@@ -447,7 +447,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
                     }
 
                 }
-                else if (jgsyType == "10")
+                else if (jgsyType == Constant.JGLX_JXZH)
                 {
                     strSql1.Append("(select '' as BD_ID, '' as MC,'' as PZWH,'当前总数' as L_TOPICWORDS,null as SHIJIAN,sum(L_A_OG2) as L_A_OG2,sum(QTGZJGS) as QTGZJGS,"
                         + "sum(XZ_BZ) as XZ_BZ,sum(ZG_BZ) as ZG_BZ,sum(RD_BZ) as RD_BZ,sum(ZF_BZ) as ZF_BZ,sum(ZX_BZ) as ZX_BZ,sum(RT_BZ) as RT_BZ,sum(DP_BZ) as DP_BZ,sum(GQ_BZ) as GQ_BZ,"
@@ -465,7 +465,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
             }
             else if(czName == "tabRYGL" || czName == "tabJSRY")
             {
-                if (jgsyType == "12")
+                if (jgsyType == Constant.JGLX_SYDW)
                 {
                     strSql1.Append(SqlConfig.GetSql("DataManage.SYDWGetSYRY_GRIDViewList1"));
                 }
@@ -518,7 +518,7 @@ namespace Mimeza.OrgCertificate.BLL.BusinessDataMange
         {
             StringBuilder strSql1 = new StringBuilder();//主表
             jgsy_code = EscapeSqlLiteral(jgsy_code);
-            if (jgsyType == "12")
+            if (jgsyType == Constant.JGLX_SYDW)
             {
                 strSql1.Append(SqlConfig.GetSql("DataManage.SYDWGetSYRY_GRIDViewList"));
             }
