@@ -32,14 +32,14 @@ namespace OrgCertificate.CommonCtrl
                 ArrayList arrayList = new ArrayList();
 
                 string otherJgsyType = string.Empty;
-                if (jgsyType == "06")     //分支机构
-                    otherJgsyType = "07";
-                else if (jgsyType == "10")  //托管机构
-                    otherJgsyType = "11";
-                else if(jgsyType=="12")  //连锁机构
-                    otherJgsyType = "13";
-                else                                   // 电算机构
-                    otherJgsyType = "05";
+                if (jgsyType == Constant.JGLX_XSJG)
+                    otherJgsyType = Constant.JGLX_XSJGNSJG;
+                else if (jgsyType == Constant.JGLX_JXZH)
+                    otherJgsyType = Constant.JGLX_JXZHNSJG;
+                else if(jgsyType==Constant.JGLX_SYDW)
+                    otherJgsyType = Constant.JGLX_SYDWNSJG;
+                else
+                    otherJgsyType = Constant.JGLX_ZGBMNSJG;
 
                 foreach (string filePath in fileList)
                 {
@@ -839,17 +839,17 @@ namespace OrgCertificate.CommonCtrl
                 string sql1 = string.Empty;
                 string sql2 = string.Empty;
                 string jgType = new JGSY_COMMONService().GetThisOrganizationType(jgsyCode);
-                if (jgType == "10")
+                if (jgType == Constant.JGLX_JXZH)
                 {
                     sql1 = string.Format("update jgsy_common set jgsy_states='0' where jgsy_code='{0}' or (jgsy_code like '{1}' and jgsy_type='11')", jgsyCode, jgsyCode + "-1%");
                     sql2 = string.Format("update t_ry_jbxx set states='3',ZBZT='11',JSSJ=#{0}# where jgsy_code in (select jgsy_code from jgsy_common where jgsy_code='{1}' or (jgsy_code like '{2}' and jgsy_type='11'))", DateTime.Now, jgsyCode, jgsyCode + "-1%");
                 }
-                else if (jgType == "06")
+                else if (jgType == Constant.JGLX_XSJG)
                 {
                     sql1 = string.Format("update jgsy_common set jgsy_states='0' where jgsy_code='{0}' or (jgsy_code like '{1}' and jgsy_type='07')", jgsyCode, jgsyCode + "-1%");
                     sql2 = string.Format("update t_ry_jbxx set states='3',ZBZT='11',JSSJ=#{0}# where jgsy_code in (select jgsy_code from jgsy_common where jgsy_code='{1}' or (jgsy_code like '{2}' and jgsy_type='07'))", DateTime.Now, jgsyCode, jgsyCode + "-1%");
                 }
-                else if (jgType == "12")
+                else if (jgType == Constant.JGLX_SYDW)
                 {
                     sql1 = string.Format("update jgsy_common set jgsy_states='0' where jgsy_code='{0}' or (jgsy_code like '{1}' and jgsy_type='13')", jgsyCode,jgsyCode + "-6%");
                     sql2 = string.Format("update t_ry_jbxx set states='3',ZBZT='11',JSSJ=#{0}# where jgsy_code in (select jgsy_code from jgsy_common where jgsy_code='{1}' or (jgsy_code like '{2}' and jgsy_type='13'))", DateTime.Now, jgsyCode, jgsyCode + "-6%");
