@@ -111,42 +111,42 @@ namespace OrgCertificate.DataManage
                     // Columns are cleared before each system-specific bind. The fallback bind for
                     // a missing tree does not clear them.
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("4"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.DWJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "02")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("5"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.RDJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "03")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("6"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.ZFJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "04")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("7"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.ZXJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "05")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("8"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.MZDPJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "06")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("9"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.SHTTJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "07")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("10"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.FYJGBM));
                 }
                 else if (JgsyTree.JGSY_SYSTEM_CODE == "08")
                 {
                     this.txt_JGBM.Properties.Columns.Clear();
-                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType("11"));
+                    LookUpEditAndComboBoxBinding.BindLookUp(this.txt_JGBM, Global.GetDictByType(Constant.JCYJGBM));
                 }
             }
             else
