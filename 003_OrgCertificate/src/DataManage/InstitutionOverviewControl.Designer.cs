@@ -514,7 +514,7 @@ namespace OrgCertificate.DataManage
 			txt_ZFZXBZS.Anchor = System.Windows.Forms.AnchorStyles.Top;
 			txt_ZFZXBZS.Location = new System.Drawing.Point(124, 400);
 			txt_ZFZXBZS.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-			txt_ZFZXBZS.Name = "DisposedQuotaCount";
+			txt_ZFZXBZS.Name = "txt_ZFZXBZS";
 			txt_ZFZXBZS.Properties.Appearance.Options.UseTextOptions = true;
 			txt_ZFZXBZS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			txt_ZFZXBZS.Size = new System.Drawing.Size(288, 20);
@@ -565,7 +565,7 @@ namespace OrgCertificate.DataManage
 			// txt_ZXTZWH
 			// 
 			txt_ZXTZWH.Location = new System.Drawing.Point(550, 163);
-			txt_ZXTZWH.Name = "CancelNoticeNumber";
+			txt_ZXTZWH.Name = "txt_ZXTZWH";
 			txt_ZXTZWH.Properties.MaxLength = 75;
 			txt_ZXTZWH.Properties.ReadOnly = true;
 			txt_ZXTZWH.Size = new System.Drawing.Size(298, 20);
@@ -597,7 +597,7 @@ namespace OrgCertificate.DataManage
 			// txt_YWYM2
 			// 
 			txt_YWYM2.Location = new System.Drawing.Point(124, 592);
-			txt_YWYM2.Name = "EnglishName2";
+			txt_YWYM2.Name = "txt_YWYM2";
 			txt_YWYM2.Properties.MaxLength = 50;
 			txt_YWYM2.Properties.ReadOnly = true;
 			txt_YWYM2.Size = new System.Drawing.Size(724, 20);
@@ -607,7 +607,7 @@ namespace OrgCertificate.DataManage
 			// txt_YWYM1
 			// 
 			txt_YWYM1.Location = new System.Drawing.Point(124, 568);
-			txt_YWYM1.Name = "EnglishName1";
+			txt_YWYM1.Name = "txt_YWYM1";
 			txt_YWYM1.Properties.MaxLength = 50;
 			txt_YWYM1.Properties.ReadOnly = true;
 			txt_YWYM1.Size = new System.Drawing.Size(724, 20);
@@ -617,7 +617,7 @@ namespace OrgCertificate.DataManage
 			// txt_ZWYM2
 			// 
 			txt_ZWYM2.Location = new System.Drawing.Point(124, 544);
-			txt_ZWYM2.Name = "ChineseName2";
+			txt_ZWYM2.Name = "txt_ZWYM2";
 			txt_ZWYM2.Properties.MaxLength = 100;
 			txt_ZWYM2.Properties.ReadOnly = true;
 			txt_ZWYM2.Size = new System.Drawing.Size(724, 20);
@@ -627,7 +627,7 @@ namespace OrgCertificate.DataManage
 			// txt_ZWYM1
 			// 
 			txt_ZWYM1.Location = new System.Drawing.Point(124, 520);
-			txt_ZWYM1.Name = "ChineseName1";
+			txt_ZWYM1.Name = "txt_ZWYM1";
 			txt_ZWYM1.Properties.MaxLength = 100;
 			txt_ZWYM1.Properties.ReadOnly = true;
 			txt_ZWYM1.Size = new System.Drawing.Size(724, 20);
@@ -657,7 +657,7 @@ namespace OrgCertificate.DataManage
 			// txt_ZZJGDM
 			// 
 			txt_ZZJGDM.Location = new System.Drawing.Point(550, 139);
-			txt_ZZJGDM.Name = "OrgCreditCode";
+			txt_ZZJGDM.Name = "txt_ZZJGDM";
 			txt_ZZJGDM.Properties.ReadOnly = true;
 			txt_ZZJGDM.Size = new System.Drawing.Size(298, 20);
 			txt_ZZJGDM.StyleController = layoutControl1;
@@ -676,7 +676,7 @@ namespace OrgCertificate.DataManage
 			// txt_XGJC
 			// 
 			txt_XGJC.Location = new System.Drawing.Point(124, 69);
-			txt_XGJC.Name = "SuperiorFullName";
+			txt_XGJC.Name = "txt_XGJC";
 			txt_XGJC.Properties.MaxLength = 250;
 			txt_XGJC.Properties.ReadOnly = true;
 			txt_XGJC.Size = new System.Drawing.Size(289, 20);
@@ -941,7 +941,7 @@ namespace OrgCertificate.DataManage
 			// 
 			IsNonRealNameOrg.EditValue = null;
 			IsNonRealNameOrg.Location = new System.Drawing.Point(439, 258);
-			IsNonRealNameOrg.Name = "IsNonProfitInstitution";
+			IsNonRealNameOrg.Name = "IsNonRealNameOrg";
 			IsNonRealNameOrg.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
 			IsNonRealNameOrg.Properties.Caption = "是否非实名制机构";
 			IsNonRealNameOrg.Size = new System.Drawing.Size(409, 19);
@@ -952,7 +952,7 @@ namespace OrgCertificate.DataManage
 			// 
 			IsCivilServantLawManaged.EditValue = null;
 			IsCivilServantLawManaged.Location = new System.Drawing.Point(439, 235);
-			IsCivilServantLawManaged.Name = "IsEntrustedManagement";
+			IsCivilServantLawManaged.Name = "IsCivilServantLawManaged";
 			IsCivilServantLawManaged.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
 			IsCivilServantLawManaged.Properties.Caption = "是否参照公务员法管理";
 			IsCivilServantLawManaged.Size = new System.Drawing.Size(409, 19);
