@@ -495,7 +495,7 @@ namespace OrgCertificate.DataManage
             this.txt_zfzxzzs.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.txt_zfzxzzs.Location = new System.Drawing.Point(623, 373);
             this.txt_zfzxzzs.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.txt_zfzxzzs.Name = "govFundFullStaffCount";
+            this.txt_zfzxzzs.Name = "txt_zfzxzzs";
             this.txt_zfzxzzs.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_zfzxzzs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txt_zfzxzzs.Properties.ReadOnly = true;
@@ -509,7 +509,7 @@ namespace OrgCertificate.DataManage
             this.txt_zfzxbzs.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.txt_zfzxbzs.Location = new System.Drawing.Point(148, 373);
             this.txt_zfzxbzs.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.txt_zfzxbzs.Name = "govFundStaffCount";
+            this.txt_zfzxbzs.Name = "txt_zfzxbzs";
             this.txt_zfzxbzs.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_zfzxbzs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txt_zfzxbzs.Properties.ReadOnly = true;
@@ -547,7 +547,7 @@ namespace OrgCertificate.DataManage
             this.txt_qtsybzs.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.txt_qtsybzs.Location = new System.Drawing.Point(148, 397);
             this.txt_qtsybzs.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
-            this.txt_qtsybzs.Name = "otherPublicStaffCount";
+            this.txt_qtsybzs.Name = "txt_qtsybzs";
             this.txt_qtsybzs.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_qtsybzs.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txt_qtsybzs.Properties.ReadOnly = true;
@@ -682,7 +682,7 @@ namespace OrgCertificate.DataManage
             // txt_ZXTZWH
             // 
             this.txt_ZXTZWH.Location = new System.Drawing.Point(148, 163);
-            this.txt_ZXTZWH.Name = "centralCoordDocNo";
+            this.txt_ZXTZWH.Name = "txt_ZXTZWH";
             this.txt_ZXTZWH.Properties.MaxLength = 75;
             this.txt_ZXTZWH.Properties.ReadOnly = true;
             this.txt_ZXTZWH.Size = new System.Drawing.Size(313, 20);
@@ -693,7 +693,7 @@ namespace OrgCertificate.DataManage
             // txt_XGJC
             // 
             this.txt_XGJC.Location = new System.Drawing.Point(622, 71);
-            this.txt_XGJC.Name = "relatedShortName";
+            this.txt_XGJC.Name = "txt_XGJC";
             this.txt_XGJC.Properties.ReadOnly = true;
             this.txt_XGJC.Size = new System.Drawing.Size(326, 20);
             this.txt_XGJC.StyleController = this.layoutControl1;
@@ -774,7 +774,7 @@ namespace OrgCertificate.DataManage
             // 
             this.txtXZSY.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.txtXZSY.Location = new System.Drawing.Point(622, 326);
-            this.txtXZSY.Name = "adminPublicUse";
+            this.txtXZSY.Name = "txtXZSY";
             this.txtXZSY.Properties.Appearance.Options.UseTextOptions = true;
             this.txtXZSY.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txtXZSY.Properties.ReadOnly = true;
@@ -787,7 +787,7 @@ namespace OrgCertificate.DataManage
             // 
             this.txt_SYQTGZJGS.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.txt_SYQTGZJGS.Location = new System.Drawing.Point(622, 282);
-            this.txt_SYQTGZJGS.Name = "publicOtherSalaryOrgCount";
+            this.txt_SYQTGZJGS.Name = "txt_SYQTGZJGS";
             this.txt_SYQTGZJGS.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_SYQTGZJGS.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txt_SYQTGZJGS.Properties.ReadOnly = true;
@@ -800,7 +800,7 @@ namespace OrgCertificate.DataManage
             // 
             this.txt_GFJC.EditValue = "";
             this.txt_GFJC.Location = new System.Drawing.Point(147, 46);
-            this.txt_GFJC.Name = "abbreviatedName";
+            this.txt_GFJC.Name = "txt_GFJC";
             this.txt_GFJC.Properties.MaxLength = 250;
             this.txt_GFJC.Properties.ReadOnly = true;
             this.txt_GFJC.Size = new System.Drawing.Size(315, 20);
@@ -958,7 +958,7 @@ namespace OrgCertificate.DataManage
             // txt_SFKFQJG
             // 
             this.txt_SFKFQJG.Location = new System.Drawing.Point(13, 187);
-            this.txt_SFKFQJG.Name = "isSubsidiaryOrg";
+            this.txt_SFKFQJG.Name = "txt_SFKFQJG";
             this.txt_SFKFQJG.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.txt_SFKFQJG.Properties.Caption = "是否开发区机构";
             this.txt_SFKFQJG.Properties.ReadOnly = true;
