@@ -483,8 +483,8 @@ namespace OrgCertificate.DataManage
         }
 
         /// <summary>
-        /// Changing txt_TZDH reloads txt_HBDDH and clears it, so A always comes from
-        /// the current B.
+        /// Changing txt_TZDH reloads txt_HBDDH and clears it, so txt_HBDDH always comes from
+        /// the current txt_TZDH.
         /// </summary>
         private void txt_TZDH_TextChanged(object sender, EventArgs e)
         {
