@@ -72,7 +72,33 @@ namespace OrgCertificate.Tests
             });
             row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", DeptCode, "04", bnsId).Rows.Cast<DataRow>());
             Assert.Equal("综合办公室", row["JGSY_NAME"]);
+            Assert.Equal("增加", row["变更类型"]);
             Assert.Equal(bnsId, new BUSINESSService().ExistsByJgsyCode(DeptCode, false));
+
+            // The same in a public institution: the edited addition stays an addition.
+            const string UnitCode = DeptCode + "-90022";
+            JGSYTree unit = new JGSYTree { JGSY_CODE = UnitCode, JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", DEP_CODE = "130000" };
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = UnitCode, JGSY_PARENT_CODE = DeptCode, DEP_CODE = "130000", JGSY_NAME = "测试事业单位", JGSY_TYPE = "12", JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90022" });
+            OnUiThread(() =>
+            {
+                frmYWGLNsjg_Add add = new frmYWGLNsjg_Add(unit);
+                add.Show();
+                Field(add, "txt_JGSY_NAME").Text = "办公室";
+                Field(add, "txt_BZS").Text = "2";
+                Click(add, "btSave_Click");
+            });
+            string unitBnsId = new BUSINESSService().ExistsByJgsyCode(UnitCode, false);
+            string unitNsjg = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", UnitCode, "12", unitBnsId).Rows.Cast<DataRow>())["JGSY_CODE"].ToString();
+            OnUiThread(() =>
+            {
+                frmYWGLNsjg edit = new frmYWGLNsjg(unit, unitNsjg, true, true, unitBnsId);
+                edit.Show();
+                Field(edit, "txt_JGSY_NAME").Text = "综合办公室";
+                Click(edit, "btSave_Click");
+            });
+            row = Assert.Single(new BusinessYwManage().GetDshInfo("tabNSJG", UnitCode, "12", unitBnsId).Rows.Cast<DataRow>());
+            Assert.Equal("综合办公室", row["JGSY_NAME"]);
+            Assert.Equal("增加", row["变更类型"]);
         }
 
         [Fact]
@@ -176,6 +202,21 @@ namespace OrgCertificate.Tests
             Assert.Equal(10, Convert.ToInt32(row["行政A"]));
             Assert.Equal(2, Convert.ToInt32(row["行政C"]));
             Assert.True(new BUSINESS_BZHZService().Exists(row["BZSYHZ_BZ_ID"].ToString()));
+
+            // Editing the form keeps the numbers it does not show (企业化管理, as a form received in an exchange holds them).
+            string id = row["BZSYHZ_BZ_ID"].ToString();
+            DBHelperOleDb.ExecuteSql("update BZSYHZ_BZ set BZ_QYHGL = 4, NSQ_QYHGL = 1 where BZSYHZ_BZ_ID = '" + id + "'");
+            messages = OnUiThread(() =>
+            {
+                frmHBD_Container form = new frmHBD_Container(true, id, "测试主管部门", true);
+                form.Show();
+                Assert.Equal("10", Field(form, "txt_BZ_XZ").Text);
+                Field(form, "txt_BZ_XZ").Text = "12";
+                Click(form, "btSave_Click");
+            });
+            Assert.Single(messages);
+            DataRow saved = DBHelperOleDb.Query("select BZ_XZ, BZ_QYHGL, NSQ_QYHGL from BZSYHZ_BZ where BZSYHZ_BZ_ID = '" + id + "'").Tables[0].Rows[0];
+            Assert.Equal(new object[] { 12, 4, 1 }, saved.ItemArray);
         }
 
         [Fact]
@@ -192,6 +233,19 @@ namespace OrgCertificate.Tests
                 info.Close();
             });
             Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void Revocation_ledger_of_a_township_lists_its_pending_record_under_the_total()
+        {
+            const string code = "130000-10-90041";
+            new BUSINESSService().Add(new BUSINESS { BNS_ID = "B-CX", BNS_TYPE = "-1", JGSY_CODE = code, JGSY_NAME = "测试街道", JGSY_TYPE = "10", BNS_STATE = "1", BNS_STARTTIME = new DateTime(2026, 3, 1) });
+            new JDXZ_BD_DSHService().Add(new JDXZ_BD_DSH { BD_ID = "BD1", DSH_ID = "D1", BNS_ID = "B-CX", JGSY_CODE = code, MC = "撤销测试街道", PZWH = "冀编〔2026〕2号", SHIJIAN = new DateTime(2026, 3, 1), XZ_BZ = 6 });
+            // What the 台账 tab of 机构撤销 (TZCX_BLDataList) lists for a township (type 10).
+            DataTable ledger = new BusinessYwManage().GetDshInfo("tabTZCX", code, "10", "");
+            Assert.Equal(new[] { "当前总数", "" }, ledger.Rows.Cast<DataRow>().Select(r => r["L_TOPICWORDS"].ToString()));
+            Assert.Equal(6, Convert.ToInt32(ledger.Rows[0]["XZ_BZ"]));
+            Assert.Equal("撤销测试街道", ledger.Rows[1]["MC"]);
         }
 
         [Fact]

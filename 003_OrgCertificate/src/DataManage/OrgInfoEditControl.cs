@@ -61,9 +61,9 @@ namespace OrgCertificate.DataManage
         private TextEdit txtJGBM;
         private TextEdit txtGFJC;
         private TextEdit txtQTQC;
-        private TextEdit approvedOtherStaffCount;
+        private TextEdit pzQTGZS;
         private TextEdit approvedSecondLevelLeaderCount;
-        private TextEdit inUseOtherStaffCount;
+        private TextEdit syQTGZS;
         private TextEdit inUseSecondLevelLeaderCount;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;
@@ -223,7 +223,7 @@ namespace OrgCertificate.DataManage
                 // The exception is reported to the user and logged, not rethrown.
                 MessageBoxShow.Error("初始化信息过程中出现异常");
                 Mimeza.OrgCertificate.Tools.LogAccess.LogAppException(
-                    string.Format("初始化【{0}】总体情况失败!原因是:{1}", JgsyTree.JGSY_NAME, ex.Message));
+                    string.Format("初始化【{0}】总体情况失败!原因是:{1}", JgsyTree == null ? "" : JgsyTree.JGSY_NAME, ex.Message));
             }
             finally
             {

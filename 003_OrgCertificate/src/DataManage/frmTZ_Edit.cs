@@ -844,15 +844,20 @@ namespace OrgCertificate.DataManage
 
                 string nents = node.ParentNode.GetDisplayText(columnDBZ_BZCAPTION);
                 // Recursion continues until a parent is captioned as one of the two grand-total
-                // rows. That total row then gets only this branch's sum, not a sum over all of its
-                // children.
+                // rows. That total row then gets the sum over all of its children, and the walk
+                // stops there.
                 if (nents != "核定领导职数总计" && nents != "核定职数总计")
                 {
                     SetParentValue(node.ParentNode, columnValue);
                 }
                 else
                 {
-                    node.ParentNode.SetValue(columnValue, values);
+                    int total = 0;
+                    foreach (TreeListNode nod in node.ParentNode.Nodes)
+                    {
+                        total += int.Parse(nod.GetDisplayText(columnValue));
+                    }
+                    node.ParentNode.SetValue(columnValue, total);
                 }
             }
         }
@@ -868,7 +873,7 @@ namespace OrgCertificate.DataManage
 
                 // A null record from GetModel or GetModelByBdId throws on the first property
                 // access. The catch shows the error and skips the tree binding.
-                if (JgsyTree.JGSY_TYPE == "12")
+                if (JgsyTree.JGSY_TYPE == Constant.JGLX_SYDW)
                 {
                     if (!isDsh)
                     {
@@ -913,7 +918,7 @@ namespace OrgCertificate.DataManage
                         memo_BZ.Text = sydw_bdsh.BEIZHU;
                     }
                 }
-                else if (JgsyTree.JGSY_TYPE == "10")
+                else if (JgsyTree.JGSY_TYPE == Constant.JGLX_JXZH)
                 {
                     if (!isDsh)
                     {

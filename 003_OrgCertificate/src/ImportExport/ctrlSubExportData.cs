@@ -65,12 +65,14 @@ namespace OrgCertificate.ImportExport
 
             //开启线程 为节点设置已申报未上报图标
             BackgroundWorker backWork = new BackgroundWorker();
-            // The per-node state lookups run off the UI thread. The buttons and the navigation
-            // tree stay disabled until they finish.
+            // The worker hands the per-node state pass to the UI thread. The buttons and the
+            // navigation tree stay disabled until it finishes.
             backWork.DoWork += delegate(object sender1, DoWorkEventArgs e1)
             {
                 InvokeSetControlEnable(false);
 
+                this.Invoke((MethodInvoker)delegate
+                {
                 foreach (TreeListNode treeNode in treeListJgsyCommon.Nodes)
                 {
                     string jgsyCode = treeNode.GetValue("JGSY_CODE").ToString();
@@ -87,6 +89,7 @@ namespace OrgCertificate.ImportExport
 
                     BindApplyStateChild(treeNode, false);
                 }
+                });
 
                 InvokeSetControlEnable(true);
             };
@@ -415,9 +418,9 @@ namespace OrgCertificate.ImportExport
                 }
                 else
                 {
-                    photoSql =
+                    photoSql = string.Format(
                     @"select GONGWY_ID,GONGWY_PHOTO_FILE,GONGWY_PHOTO_EXT,GONGWY_PHOTO_TIME from gongwy_photo where GONGWY_ID in 
-                    (select GONGWY_ID from gongwy where JGSY_CODE = '{0}' and  EDITION > 0 and EDITION < 10000)";
+                    (select GONGWY_ID from gongwy where JGSY_CODE = '{0}' and  EDITION > 0 and EDITION < 10000)", EscapeSql(jgsyCode));
                 }
                 listSelectSql.Add(photoSql);
             }
@@ -460,7 +463,7 @@ namespace OrgCertificate.ImportExport
                 string versionSql = string.Empty;
                 sys_configureService configService = new sys_configureService();
                 sys_configure configModel = configService.GetConfigByType("ExeVersion");
-                if ((object)configModel != null)
+                if (configModel != null)
                 {
                     versionSql = string.Format("update sys_configure set sconf_value='{0}' where sconf_type='ExeVersion'", EscapeSql(configModel.SCONF_VALUE));
                     listSql.Add(versionSql);
@@ -528,7 +531,7 @@ namespace OrgCertificate.ImportExport
             //离线版本添加
             sys_configureService configService = new sys_configureService();
             sys_configure configModel = configService.GetConfigByType("ExeVersion");
-            if ((object)configModel != null)
+            if (configModel != null)
             {
                 versionSql = string.Format("update sys_configure set sconf_value='{0}' where sconf_type='ExeVersion'", EscapeSql(configModel.SCONF_VALUE));
                 listSql.Add(versionSql);
