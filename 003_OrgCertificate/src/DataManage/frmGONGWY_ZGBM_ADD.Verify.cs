@@ -619,7 +619,7 @@ namespace OrgCertificate.DataManage
                     if (txt_RenXianZhiSJ.EditValue != null && txt_RenXianZhiSJ.EditValue.ToString() != "")
                         model.RENXIANZHISJ = DateTime.Parse(txt_RenXianZhiSJ.Text);
                     model.ISGWY = chk_IsGWY.Checked ? "1" : "0";
-                    model.ISGP = chk_IsGWY.Checked ? "1" : "0";
+                    model.ISGP = chk_IsGP.Checked ? "1" : "0";
                     model.ISDLGLXZBZ = txtISDLXZBZ.Checked ? "1" : "0";
                     model.ISDLGLJZBZ = txtISDLJZBZ.Checked ? "1" : "0";
                     model.RYBZSYKH = txt_HBDDH.Text.ToString();
