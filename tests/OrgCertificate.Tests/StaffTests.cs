@@ -160,6 +160,38 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Add_and_continue_saves_a_pending_person_with_the_ticked_boxes()
+        {
+            NewDatabase();
+            const string dept = "130000-04-90072";
+            DBHelperOleDb.ExecuteSql("insert into LOCAL (JGSY_CODE, L_NAME) values ('" + dept + "', '测试主管部门')");
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = dept, JGSY_PARENT_CODE = "", JGSY_NAME = "测试主管部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "90072" });
+            Global.InitJgsyTree();
+            JGSYTree unit = Global.JgsyTreeList.Find(t => t.JGSY_CODE == dept);
+            List<string> messages = OnUiThread(m =>
+            {
+                frmGONGWY_ZGBM_ADD form = new frmGONGWY_ZGBM_ADD(unit, "");
+                form.Show();
+                Field<TextEdit>(form, "txt_Name").Text = "钱八";
+                Field<LookUpEdit>(form, "txt_XB").EditValue = "1";
+                Field<DateEdit>(form, "txt_CSNY").EditValue = new DateTime(1991, 3, 7);
+                Field<TextEdit>(form, "txt_SFZH").Text = "110101199103071234";
+                foreach (string[] box in new[] { new[] { "txt_BZLB", "a", "行政编制" }, new[] { "txt_RYFL", "10", "领导人员" }, new[] { "txt_RYZT", "01", "在编在岗" }, new[] { "txt_zsjb", "1", "正职" }, new[] { "txt_JRBDWXS", "1", "考试录用" } })
+                {
+                    Field<TextEdit>(form, box[0]).Tag = box[1];
+                    Field<TextEdit>(form, box[0]).Text = box[2];
+                }
+                Field<DateEdit>(form, "txt_JRSJ").EditValue = new DateTime(2015, 7, 1);
+                Field<DateEdit>(form, "txt_RuBianDJSJ").EditValue = new DateTime(2015, 7, 2);
+                Field<CheckEdit>(form, "chk_IsGP").Checked = true;
+                Field<SimpleButton>(form, "simpleButton1").PerformClick();
+            });
+            Assert.Equal(new[] { "新增人员成功！" }, messages);
+            System.Data.DataRow pending = DBHelperOleDb.Query("select CHANGE_TYPE,ISGWY,ISGP from T_RY_JBXX_DSH where XM='钱八'").Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { "1", "0", "1" }, pending.ItemArray);
+        }
+
+        [Fact]
         public void Off_establishment_staff_dialog_adds_a_pending_person()
         {
             JGSYTree unit = NewDatabase();
