@@ -194,7 +194,7 @@ namespace OrgCertificate.DataManage
                 //编制使用卡号
                 if (!string.IsNullOrEmpty(txt_BianZhiShiYongKaHao.Text))
                 {
-                    sbuiWhere.Append(" and RYBZSYK.SY_STATE like'" + txt_BianZhiShiYongKaHao.Text.Replace("'", "''") + "'");
+                    sbuiWhere.Append(" and RYBZSYK.RYBZSYKH like'" + txt_BianZhiShiYongKaHao.Text.Replace("'", "''") + "'");
                 }
 
 
