@@ -171,7 +171,7 @@ namespace OrgCertificate.DataManage
                 #region 按照编制使用卡号查询
                 if (!string.IsNullOrEmpty(txt_BianZhiShiYongKaHao.Text))
                 {
-                    sbSQLWhere.Append(" and RYBZSYK.SY_STATE like'" + txt_BianZhiShiYongKaHao.Text.Replace("'", "''") + "'");
+                    sbSQLWhere.Append(" and RYBZSYK.RYBZSYKH like'" + txt_BianZhiShiYongKaHao.Text.Replace("'", "''") + "'");
                 }
                 #endregion
 
