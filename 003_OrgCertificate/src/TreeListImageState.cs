@@ -50,6 +50,10 @@ namespace OrgCertificate
             // ImageCollection instead of an ImageList.
             ImageCollection imageCollection = new ImageCollection ();
             imageCollection.TransparentColor = Color.Transparent;
+            // Set before the images are added: changing the size clears the images already added.
+            // Each image is scaled to 20 by 20 when drawn, so resource bitmaps of another size
+            // still line up in the tree.
+            imageCollection.ImageSize = new Size(20, 20);
             imageCollection.Images.Add(Resources.tree_CheckedBranch, "0");
             imageCollection.Images.Add(Resources.tree_UnCheckedBranch, "1");
             imageCollection.Images.Add(Resources.tree_CheckedLeaf, "2");
@@ -60,9 +64,6 @@ namespace OrgCertificate
             imageCollection.Images.Add(Resources.tree_DisCheckedLeaf, "7");
             imageCollection.Images.Add(Resources.tree_Loading, "8");
             imageCollection.Images.Add(Resources.tree_CheckedDisEnable, "9");
-            // Each image is scaled to 20 by 20 when drawn, so resource bitmaps of another size
-            // still line up in the tree.
-            imageCollection.ImageSize = new Size(20, 20);
             return imageCollection;
         }
     }
