@@ -61,6 +61,15 @@ namespace OrgCertificate.Tests
                     Assert.Equal("5", Field(screen, "ApprovedInternalOrgCountEdit").Text);
                     Assert.Equal("张三", Field(screen, "txt_LXR").Text);
                     screen.Dispose();
+
+                    // Made with the unit and the pending flag, it binds its lookup lists when shown.
+                    Global.InitDictCodeLib();
+                    Form host = new Form();
+                    InstitutionProfileControl pending = new InstitutionProfileControl(unit, true);
+                    host.Controls.Add(pending);
+                    host.Show();
+                    Assert.NotNull(((LookUpEdit)Field(pending, "txt_XTLB")).Properties.DataSource);
+                    host.Close();
                 }
                 catch (Exception e) { error = e; }
                 closer.Stop();

@@ -112,12 +112,13 @@ namespace OrgCertificate.DataManage
         /// </summary>
         public InstitutionProfileControl(Mimeza.OrgCertificate.Model.JGSYTree jgsyTree, bool isDSH)
         {
-            // This constructor does not attach ControlLoaded and does not call BindData.
+            // This constructor does not call BindData.
             // ApplicationId also stays empty along this path.
             JgsyTree = jgsyTree;
             IsDshInfo = isDSH;
 
             InitializeComponent();
+            this.Load += new EventHandler(ControlLoaded);
             if (IsDshInfo)
             {
                 //班子成员不显示
