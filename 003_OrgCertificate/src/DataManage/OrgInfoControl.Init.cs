@@ -101,15 +101,15 @@ namespace OrgCertificate.DataManage
         }
 
         /// <summary>
-        /// This constructor does not attach HandleControlLoad, so the lookup lists are bound only
-        /// on instances built with the parameterless constructor. It sets the tree and review flag
-        /// before InitializeComponent so the layout changes below can use them.
+        /// This constructor sets the tree and review flag before InitializeComponent so the layout
+        /// changes below can use them.
         /// </summary>
         public OrgInfoControl(JGSYTree jgsyTree, bool isDSH)
         {
             this.JgsyTree = jgsyTree;
             this.IsDshInfo = isDSH;
             InitializeComponent();
+            this.Load += new EventHandler(HandleControlLoad);
             if (IsDshInfo)
             {
                 layoutGroupBZQK.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
