@@ -165,6 +165,12 @@ namespace Mimeza.OrgCertificate.BLL
                             // code.
                             model.jgsy_code = jgsyModle.JGSY_NAME;
                             currJGSYType = jgsyModle.JGSY_TYPE;
+                            // Types "10" and "3" share the "01" mapping rows, and types "11" and
+                            // "4" share the "02" rows, as in the list and table overloads.
+                            if (currJGSYType == "10" || currJGSYType == "3")
+                                currJGSYType = "01";
+                            else if (currJGSYType == "11" || currJGSYType == "4")
+                                currJGSYType = "02";
                         }
                         else
                         {
@@ -187,9 +193,8 @@ namespace Mimeza.OrgCertificate.BLL
                     if (bianwry_Mod.bianwry_bzlb != null && bianwry_Mod.bianwry_bzlb != "")
                     {
                         // The mapping rows are keyed by a two-character organisation type, so the
-                        // type is padded to match. For example "5" becomes "05", and "10" stays
-                        // "10". If jgsy_code was null, currJGSYType is still "", and padding it
-                        // gives "00".
+                        // type is padded to match. For example "5" becomes "05". If jgsy_code was
+                        // null, currJGSYType is still "", and padding it gives "00".
                         model.bianwry_bzlb = listBzzs.Find(match => (match.DBZ_JGTYPE == currJGSYType.PadLeft(2, '0')) && (match.DBZ_DICTVALUE == bianwry_Mod.bianwry_bzlb)).DBZ_DICTNAME;
                     }
                     if (bianwry_Mod.bianwry_zsjb != null && bianwry_Mod.bianwry_zsjb != "")

@@ -80,6 +80,15 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Off_establishment_person_of_a_type_11_unit_gets_the_names_of_the_02_mapping_rows()
+        {
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = "T00002", JGSY_PARENT_CODE = "", JGSY_NAME = "测试内设机构", JGSY_TYPE = "11", JGSY_CODE_ORDER = "2", JGSY_STATES = "1" });
+            BIANWRY shown = new BIANWRYService().TransitionDictValToText(new BIANWRY { jgsy_code = "T00002", bianwry_bzlb = "1" });
+            Assert.Equal("测试内设机构", shown.jgsy_code);
+            Assert.Equal("公务员", shown.bianwry_bzlb);
+        }
+
+        [Fact]
         public void Mapped_queries_return_the_rows_put_in()
         {
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "r1", JGSY_CODE = Code, DWLX = "12", XM = "王五", XB = "1", STATES = "1" });
