@@ -176,9 +176,9 @@ namespace Mimeza.OrgCertificate.Tools
                 ArrayList list = (ArrayList)formatter.Deserialize(stream);
                 foreach (SerializeFileInfo file in list)
                 {
-                    // dirPath is joined by plain concatenation, so it needs a trailing separator.
-                    // Files with the same name overwrite each other.
-                    string fileName = dirPath + Path.GetFileName(file.FileName);
+                    // dirPath is joined with Path.Combine, so it may or may not end with a
+                    // separator. Files with the same name overwrite each other.
+                    string fileName = Path.Combine(dirPath, Path.GetFileName(file.FileName));
                     using (FileStream targetFile = new FileStream(fileName, FileMode.Create, FileAccess.Write))
                     {
                         targetFile.Write(file.FileBuffer, 0, file.FileBuffer.Length);

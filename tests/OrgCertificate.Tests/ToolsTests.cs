@@ -63,6 +63,25 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Zip_compresses_a_folder_and_extracts_it_into_a_folder_named_without_a_trailing_separator()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "ToolsTests_" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "in"));
+            Directory.CreateDirectory(Path.Combine(root, "out"));
+            File.WriteAllText(Path.Combine(root, "in", "info.xml"), "<业务/>");
+            try
+            {
+                Zip.CompressFolder(Path.Combine(root, "in"), Path.Combine(root, "in.gz"));
+                Zip.DeCompressFolder(Path.Combine(root, "in.gz"), Path.Combine(root, "out"));
+                Assert.Equal("<业务/>", File.ReadAllText(Path.Combine(root, "out", "info.xml")));
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
         public void Key_check_with_no_key_plugged_in_finds_no_drive_and_counts_as_expired()
         {
             EliteE eliteE = new EliteE();
