@@ -37,9 +37,8 @@ namespace Mimeza.OrgCertificate.Tools
         /// <param name="TAG_NAME"></param>
         /// <param name="CreateXml"></param>
         /// <param name="jgsy_code"></param>
-        public static void InsertDataToXMLHasChild(string TAG_PATH, string TAG_NAME, string CreateXml, string jgsy_code)
+        public static void InsertDataToXMLHasChild(XmlDocument xmlDoc, string TAG_PATH, string TAG_NAME, string CreateXml, string jgsy_code)
         {
-            XmlDocument xmlDoc = new XmlDocument();
             // The path drops the leading character and its last segment. For example, "/A/B/C"
             // gives "A/B", so the parent is found and C is created under it.
             XmlNode PARENTDOCUMENTNODE = xmlDoc.SelectSingleNode(TAG_PATH.Substring(1, TAG_PATH.LastIndexOf("/") - 1));

@@ -89,6 +89,17 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Package_xml_gathers_the_units_rows_of_each_listed_table_under_one_element()
+        {
+            new LXFSService().Add(new LXFS { JGSY_CODE = Code, LXFS_LXR = "张三" });
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            YWSBXmlHelper.InitXMLYWSB(doc, "jgsy_jbqk_dsh");
+            YWSBXmlHelper.InsertDataToXMLHasChild(doc, "/jgsy_jbqk_dsh/jgsy_jbqk_dsh_objects", "jgsy_jbqk_dsh_objects", "jgsy_common,lxfs", Code);
+            Assert.Equal("测试事业单位", doc.SelectSingleNode("jgsy_jbqk_dsh/jgsy_jbqk_dsh_objects/jgsy_common/property[@field_name='jgsy_name']").InnerText);
+            Assert.Equal("张三", doc.SelectSingleNode("jgsy_jbqk_dsh/jgsy_jbqk_dsh_objects/lxfs/property[@field_name='lxfs_lxr']").InnerText);
+        }
+
+        [Fact]
         public void Mapped_queries_return_the_rows_put_in()
         {
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "r1", JGSY_CODE = Code, DWLX = "12", XM = "王五", XB = "1", STATES = "1" });
