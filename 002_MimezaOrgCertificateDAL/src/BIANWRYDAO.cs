@@ -1700,11 +1700,11 @@ namespace Mimeza.OrgCertificate.DAL
         /// </summary>
         public bool DeleteBianwryInfoAndPhoto(string[] bianwryID, string[] gongwyPhotoID)
         {
-            Hashtable ht = new Hashtable();
             for (int i = 0; i < bianwryID.Length; i++)
             {
                 if (!string.IsNullOrEmpty(bianwryID[i]))
                 {
+                    Hashtable ht = new Hashtable();
                     ht.Add("Delete  from BIANWRY where bianwry_id='" + bianwryID[i].Replace("'", "''") + "'", null);
                     ht.Add("Delete  from gongwy_photo where GONGWY_ID='" + (gongwyPhotoID[i] ?? "").Replace("'", "''") + "'", null);
                     if (!DBHelperOleDb.ExecuteSqlTran(ht))
