@@ -1359,7 +1359,7 @@ namespace Mimeza.OrgCertificate.DAL
 
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select GONGWY_ID,GONGWY_SFZH,JGSY_TYPE,GONGWY_STATES,GONGWY_NAME,GONGWY_XB,GONGWY_MZ,GONGWY_CSNY,GONGWY_JIGUAN,GONGWY_ZHZMM,GONGWY_BYXX,GONGWY_ZHUANYE,GONGWY_BYSJ,GONGWY_RDSJ,GONGWY_XZZW,GONGWY_CJGZSJ,GONGWY_XZJB,GONGWY_ZSJB,GONGWY_ZSJB2,GONGWY_ZW,GONGWY_RYFL,GONGWY_XL,GONGWY_XW,GONGWY_SFZB,GONGWY_SFZG,GONGWY_BZLB,GONGWY_SZJG,GONGWY_GW,GONGWY_ZJSJ,GONGWY_ZJLY,GONGWY_ZJYY,GONGWY_BZ,GONGWY_ORDER,UPDATE_TIME,UPDATE_UNIT,EDITION,GONGWY_STANDBY1,GONGWY_JSSJ,GONGWY_JSQX,GONGWY_JSYY,GONGWY_BZJFXS,GONGWY_KDBH, ");
-            strSql.Append("JGSY_CODE,GONGWY_RENXIANZHISJ,GONGWY_ISGWY,GONGWY_RUBIANDJSJ,GONGWY_RBWH,GONGWY_CBWH,GONGWY_HJWH,GONGWY_HJQX,GONGWY_ISHJ,GONGWY_HJSJ,YSBH_PKS,FILE_NAMES,GONGWY_GZZE,ISMAPPING,yfgz,sfgz,bzsytzdh,rybzsykh from GONGWY  ");
+            strSql.Append("JGSY_CODE,GONGWY_RENXIANZHISJ,GONGWY_ISGWY,GONGWY_ISGP,GONGWY_RUBIANDJSJ,GONGWY_RBWH,GONGWY_CBWH,GONGWY_HJWH,GONGWY_HJQX,GONGWY_ISHJ,GONGWY_HJSJ,YSBH_PKS,FILE_NAMES,GONGWY_GZZE,ISMAPPING,yfgz,sfgz,bzsytzdh,rybzsykh,GONGWY_RYBH,GONGWY_ISPY,GONGWY_FORMER,GONGWY_RYSF,GONGWY_XL2,GONGWY_ZHUANYE2,GONGWY_XW2,GONGWY_BYSJ2,GONGWY_YLBX,GONGWY_YILBX,GONGWY_SHENGYBX,GONGWY_GSBX,GONGWY_SYBX,GONGWY_POST,GONGWY_JSBZ,GONGWY_HJBZ from GONGWY  ");
             strSql.Append(" where GONGWY_ID=@GONGWY_ID ");
             OleDbParameter[] parameters = { 
 				new OleDbParameter("@GONGWY_ID", OleDbType.VarChar,38)			};
@@ -1549,6 +1549,10 @@ namespace Mimeza.OrgCertificate.DAL
                 {
                     model.GONGWY_ISGWY = ds.Tables[0].Rows[0]["GONGWY_ISGWY"].ToString();
                 }
+                if (ds.Tables[0].Rows[0]["GONGWY_ISGP"] != null && ds.Tables[0].Rows[0]["GONGWY_ISGP"].ToString() != "")
+                {
+                    model.GONGWY_ISGP = ds.Tables[0].Rows[0]["GONGWY_ISGP"].ToString();
+                }
                 if (ds.Tables[0].Rows[0]["GONGWY_RUBIANDJSJ"] != null && ds.Tables[0].Rows[0]["GONGWY_RUBIANDJSJ"].ToString() != "")
                 {
                     model.GONGWY_RUBIANDJSJ = DateTime.Parse(ds.Tables[0].Rows[0]["GONGWY_RUBIANDJSJ"].ToString());
@@ -1606,6 +1610,70 @@ namespace Mimeza.OrgCertificate.DAL
                 if (ds.Tables[0].Rows[0]["rybzsykh"] != null && ds.Tables[0].Rows[0]["rybzsykh"].ToString() != "")
                 {
                     model.rybzsykh = ds.Tables[0].Rows[0]["rybzsykh"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_RYBH"] != null && ds.Tables[0].Rows[0]["GONGWY_RYBH"].ToString() != "")
+                {
+                    model.GONGWY_RYBH = ds.Tables[0].Rows[0]["GONGWY_RYBH"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_ISPY"] != null && ds.Tables[0].Rows[0]["GONGWY_ISPY"].ToString() != "")
+                {
+                    model.GONGWY_ISPY = ds.Tables[0].Rows[0]["GONGWY_ISPY"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_FORMER"] != null && ds.Tables[0].Rows[0]["GONGWY_FORMER"].ToString() != "")
+                {
+                    model.GONGWY_FORMER = ds.Tables[0].Rows[0]["GONGWY_FORMER"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_RYSF"] != null && ds.Tables[0].Rows[0]["GONGWY_RYSF"].ToString() != "")
+                {
+                    model.GONGWY_RYSF = ds.Tables[0].Rows[0]["GONGWY_RYSF"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_XL2"] != null && ds.Tables[0].Rows[0]["GONGWY_XL2"].ToString() != "")
+                {
+                    model.GONGWY_XL2 = ds.Tables[0].Rows[0]["GONGWY_XL2"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_ZHUANYE2"] != null && ds.Tables[0].Rows[0]["GONGWY_ZHUANYE2"].ToString() != "")
+                {
+                    model.GONGWY_ZHUANYE2 = ds.Tables[0].Rows[0]["GONGWY_ZHUANYE2"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_XW2"] != null && ds.Tables[0].Rows[0]["GONGWY_XW2"].ToString() != "")
+                {
+                    model.GONGWY_XW2 = ds.Tables[0].Rows[0]["GONGWY_XW2"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_BYSJ2"] != null && ds.Tables[0].Rows[0]["GONGWY_BYSJ2"].ToString() != "")
+                {
+                    model.GONGWY_BYSJ2 = DateTime.Parse(ds.Tables[0].Rows[0]["GONGWY_BYSJ2"].ToString());
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_YLBX"] != null && ds.Tables[0].Rows[0]["GONGWY_YLBX"].ToString() != "")
+                {
+                    model.GONGWY_YLBX = ds.Tables[0].Rows[0]["GONGWY_YLBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_YILBX"] != null && ds.Tables[0].Rows[0]["GONGWY_YILBX"].ToString() != "")
+                {
+                    model.GONGWY_YILBX = ds.Tables[0].Rows[0]["GONGWY_YILBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_SHENGYBX"] != null && ds.Tables[0].Rows[0]["GONGWY_SHENGYBX"].ToString() != "")
+                {
+                    model.GONGWY_SHENGYBX = ds.Tables[0].Rows[0]["GONGWY_SHENGYBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_GSBX"] != null && ds.Tables[0].Rows[0]["GONGWY_GSBX"].ToString() != "")
+                {
+                    model.GONGWY_GSBX = ds.Tables[0].Rows[0]["GONGWY_GSBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_SYBX"] != null && ds.Tables[0].Rows[0]["GONGWY_SYBX"].ToString() != "")
+                {
+                    model.GONGWY_SYBX = ds.Tables[0].Rows[0]["GONGWY_SYBX"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_POST"] != null && ds.Tables[0].Rows[0]["GONGWY_POST"].ToString() != "")
+                {
+                    model.GONGWY_POST = ds.Tables[0].Rows[0]["GONGWY_POST"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_JSBZ"] != null && ds.Tables[0].Rows[0]["GONGWY_JSBZ"].ToString() != "")
+                {
+                    model.GONGWY_JSBZ = ds.Tables[0].Rows[0]["GONGWY_JSBZ"].ToString();
+                }
+                if (ds.Tables[0].Rows[0]["GONGWY_HJBZ"] != null && ds.Tables[0].Rows[0]["GONGWY_HJBZ"].ToString() != "")
+                {
+                    model.GONGWY_HJBZ = ds.Tables[0].Rows[0]["GONGWY_HJBZ"].ToString();
                 }
                 return model;
             }

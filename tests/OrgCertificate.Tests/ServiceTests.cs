@@ -103,7 +103,7 @@ namespace OrgCertificate.Tests
         public void Mapped_queries_return_the_rows_put_in()
         {
             new T_RY_JBXXService().Add(new T_RY_JBXX { ID = "r1", JGSY_CODE = Code, DWLX = "12", XM = "王五", XB = "1", STATES = "1" });
-            new GONGWYService().Add(new GONGWY { GONGWY_ID = "g1", JGSY_CODE = Code, JGSY_TYPE = "12", GONGWY_NAME = "赵六", GONGWY_SFZH = "110" });
+            new GONGWYService().Add(new GONGWY { GONGWY_ID = "g1", JGSY_CODE = Code, JGSY_TYPE = "12", GONGWY_NAME = "赵六", GONGWY_SFZH = "110", GONGWY_ISGP = "1", GONGWY_RYBH = "R001", GONGWY_XL2 = "21", GONGWY_BYSJ2 = new DateTime(2010, 7, 1), GONGWY_YLBX = "1" });
             new YWSBService().Add(new YWSB { YWSB_ID = "y1", JGSY_CODE = Code, JGSY_NAME = "测试事业单位", YWSB_SB_STATE = "1" });
 
             // DataManage.SYDWGetSYRYViewList, as the staff query screen asks for it
@@ -122,6 +122,9 @@ namespace OrgCertificate.Tests
             // DataAnalysis.SYDW_GetAnalysisSourceByXB
             DataTable xb = new AnalysisBLL().GetAnalysisDataSource(AnalysisBLL.GONGWY_XB, "", true).Tables[0];
             Assert.Equal(1, xb.Rows.Cast<DataRow>().Sum(r => Convert.ToInt32(r["RS"])));
+            // GONGWYService.GetModel: the whole person, second education and insurance too
+            GONGWY person = new GONGWYService().GetModel("g1");
+            Assert.Equal(new object[] { "1", "R001", "21", new DateTime(2010, 7, 1), "1" }, new object[] { person.GONGWY_ISGP, person.GONGWY_RYBH, person.GONGWY_XL2, person.GONGWY_BYSJ2, person.GONGWY_YLBX });
         }
     }
 }
