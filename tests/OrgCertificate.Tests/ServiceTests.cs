@@ -52,6 +52,16 @@ namespace OrgCertificate.Tests
         }
 
         [Fact]
+        public void Unit_staffing_details_are_read_back_to_their_last_columns()
+        {
+            // What the 空编使用核准单 prints from: N71 and N72 among the staffing pairs.
+            new JGSY_DETAILEXService().Add(new JGSY_DETAILEX { JGSY_CODE = Code, N71_BZ = 7, N72_SY = 2, update_unit = Code, edition = 3, update_time = new DateTime(2024, 1, 2) });
+            JGSY_DETAILEX detail = new JGSY_DETAILEXService().GetModel(Code);
+            Assert.Equal(new object[] { 7, 2, Code, 3, new DateTime(2024, 1, 2) }, new object[] { detail.N71_BZ, detail.N72_SY, detail.update_unit, detail.edition, detail.update_time });
+            Assert.Equal(7, new JGSY_DETAILEXService().GetModelList(" and JGSY_CODE='" + Code + "'").Single().N71_BZ);
+        }
+
+        [Fact]
         public void Login_takes_the_right_password_refuses_a_wrong_one_and_follows_a_changed_one()
         {
             string err;
