@@ -36,9 +36,9 @@ namespace Mimeza.OrgCertificate.BLL
 		/// <summary>
 		/// 删除一条数据
 		/// </summary>
-		public bool Delete()
+		public bool Delete(string ID)
 		{
-			return dal.Delete();
+			return dal.Delete(ID);
 		}
 		/// <summary>
 		/// 得到一个对象实体

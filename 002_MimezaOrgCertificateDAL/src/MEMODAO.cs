@@ -91,13 +91,14 @@ namespace Mimeza.OrgCertificate.DAL
 		/// <summary>
 		/// 删除一条数据
 		/// </summary>
-		public bool Delete()
+		public bool Delete(string ID)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from [MEMO] ");
-			strSql.Append(" where ");
+			strSql.Append(" where ID=:ID");
 			OleDbParameter[] parameters = {
-			};
+					new OleDbParameter(":ID", OleDbType.VarChar,32)};
+			parameters[0].Value = ID;
 
 			int rows=DBHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
