@@ -1604,7 +1604,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql.Append(strFileds.ToString());
 			}
 			strSql.Append(" where JGSY_CODE=@JGSY_CODE ");
-			int i = DBHelperOleDb.ExecuteSql(strSql.ToString(), ops.ToArray());
+			int i = strFileds.Length > 0 ? DBHelperOleDb.ExecuteSql(strSql.ToString(), ops.ToArray()) : 0;
 			strSql.Clear();
 			strFileds = string.Empty;
 			ops.Clear();
@@ -2025,7 +2025,7 @@ namespace Mimeza.OrgCertificate.DAL
 				strSql.Append(strFileds.ToString());
 			}
 			strSql.Append(" where JGSY_CODE=@JGSY_CODE ");
-			i += DBHelperOleDb.ExecuteSql(strSql.ToString(), ops.ToArray());
+			i += strFileds.Length > 0 ? DBHelperOleDb.ExecuteSql(strSql.ToString(), ops.ToArray()) : 0;
 
 			if (i > 0)
 			{
