@@ -359,10 +359,10 @@ namespace OrgCertificate.ImportExport
       ArrayList arrList = new ArrayList();
       string safeSendOutJgsy = EscapeSqlValue(sysDataFlow.SendOut_JGSY);
       object temp_next = DBHelperOleDb2.GetSingle(string.Format("select Up_Values from sys_DataVersion where jgsy_code='{0}'", safeSendOutJgsy));
-      // The file's sending unit gets the local Up_Values written back. The temp_next value read
-      // above is not used.
+      // The file's sending unit gets the file's Up_Values read above, so a later file with a
+      // lower version is refused when it is chosen.
       string sqlSys_Data = string.Format("update sys_DataVersion set up_values={0} where jgsy_code='{1}'",
-       sysDataVersion.Up_Values, safeSendOutJgsy);
+       temp_next, safeSendOutJgsy);
       arrList.Add(sqlSys_Data);
       string primary_key = Guid.NewGuid().ToString("N");
       // The receipt row sets only the receive state to 1, stamped with the local time as an Access
