@@ -407,14 +407,14 @@ namespace OrgCertificate.ImportExport
             sys_configureService cfgService = new sys_configureService();
             sys_configure cfgModel = cfgService.GetConfigByType("DSHXXSYRY");
 
-            if (cfgModel.SCONF_FLAG.Equals("2"))
+            if (cfgModel.SCONF_FLAG.Equals("1") || cfgModel.SCONF_FLAG.Equals("2"))
             {
                 string photoSql = string.Empty;
                 if (cfgModel.SCONF_FLAG.Equals("1"))
                 {
-                    photoSql =
+                    photoSql = string.Format(
                     @"select GONGWY_ID,GONGWY_PHOTO_FILE,GONGWY_PHOTO_EXT,GONGWY_PHOTO_TIME from gongwy_photo_dsh where GONGWY_ID in 
-                    (select DSH_ID from gongwy_dsh where JGSY_CODE = '%S')";
+                    (select DSH_ID from gongwy_dsh where JGSY_CODE = '{0}')", EscapeSql(jgsyCode));
                 }
                 else
                 {

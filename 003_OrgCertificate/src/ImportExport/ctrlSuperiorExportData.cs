@@ -370,9 +370,9 @@ namespace OrgCertificate.ImportExport
         {
             sys_configureService bll = new sys_configureService();
             sys_configure value = bll.GetConfigByType("DSHXXSYRY");
-            // Photo rows are added only when the flag is "2"; inside that branch the "1" test can
-            // never be true, so the gongwy_photo query is the one used.
-            if (value.SCONF_FLAG.Equals("2"))
+            // Photo rows are added when the flag is "1" (the pending-review gongwy_photo_dsh query)
+            // or "2" (the gongwy_photo query).
+            if (value.SCONF_FLAG.Equals("1") || value.SCONF_FLAG.Equals("2"))
             {
                 string selectSql = string.Empty;
                 if (value.SCONF_FLAG.Equals("1"))
