@@ -419,7 +419,7 @@ namespace OrgCertificate.ImportExport
             sys_configure scFromDSH = sysConfigureService.GetConfigByType("DSHXXSYRY");
 
             //不对比则不比这么麻烦了
-            if (scFromDSH.SCONF_FLAG.Equals("2"))
+            if (scFromDSH.SCONF_FLAG.Equals("1") || scFromDSH.SCONF_FLAG.Equals("2"))
             {
                 string safeJgsyCode = EscapeSql(jgsyCode);
                 string deleteImageDataSql = string.Empty;

@@ -314,9 +314,9 @@ namespace OrgCertificate.ImportExport
       sys_configureService sysConfigDal = new sys_configureService();
       sys_configure sysConfig = sysConfigDal.GetConfigByType("DSHXXSYRY");
       string safeJgsyCode = EscapeSqlValue(jgsyCode);
-      // Photos for the DSHXXSYRY configuration are added only when its flag is "1". Because the
-      // inner test repeats the same condition, the gongwy_photo branch is never reached.
-      if (sysConfig.SCONF_FLAG.Equals("1"))
+      // Photos for the DSHXXSYRY configuration are added when its flag is "1" (the pending-review
+      // gongwy_photo_dsh rows) or "2" (the gongwy_photo rows).
+      if (sysConfig.SCONF_FLAG.Equals("1") || sysConfig.SCONF_FLAG.Equals("2"))
       {
         string deleteSql = string.Empty, selectSql = string.Empty;
         if (sysConfig.SCONF_FLAG.Equals("1"))
