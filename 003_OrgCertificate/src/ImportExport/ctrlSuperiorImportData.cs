@@ -50,8 +50,7 @@ namespace OrgCertificate.ImportExport
         if (jgsyModel != null)
         {
           // The file is accepted only when it is addressed to the logged-in unit and its PType is
-          // 1 (a report); a null jgsyModel above skips all checks and leaves the log and the import
-          // button as they were.
+          // 1 (a report); a file with no flow row or whose unit is not here is refused below.
           if (sysDataFlow != null && sysDataFlow.Accept_JGSY.Equals(Global.User.JGSY_CODE)&&sysDataFlow.PType.Equals(1))
           {
             Sys_DataVersionService sdv = new Sys_DataVersionService();
@@ -114,6 +113,12 @@ namespace OrgCertificate.ImportExport
             InvokeUpdateOperateLog("不是该单位的上报导入数据，请重新选择!");
             this.btnImportData.Enabled = false;
           }
+        }
+        else
+        {
+          this.txtOperateLog.Text = "";
+          InvokeUpdateOperateLog("当前系统没有所选机构，无法进行导入!");
+          this.btnImportData.Enabled = false;
         }
       }
     }
