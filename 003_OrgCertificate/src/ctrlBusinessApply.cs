@@ -473,11 +473,12 @@ namespace OrgCertificate
                     // 创建数据包
                     InvokeUpdateOperateLog("正在生成业务申报数据包...");
                     // A false return means CreateXMLZipPackage caught an exception; the unit is
-                    // logged as finished and skipped.
+                    // marked failed and skipped.
                     if (!CreateXMLZipPackage(jgsyCode, jgsyType, folderPath, ywsb_id))
                     {
                         InvokeUpdateOperateLog("生成业务申报数据包出现异常!");
                         InvokeUpdateOperateLog("【" + jgsyCommon.JGSY_NAME + "】 业务申报结束!");
+                        jgsyCommon.DEP_CODE = "error";
                         continue;
                     }
                     InvokeUpdateOperateLog("生成业务申报数据包成功!");
