@@ -429,10 +429,16 @@ namespace OrgCertificate
         /// </summary>
         private void StartApplyData()
         {
+            // How many units this run has begun; an exception ends the run during the last one.
+            int started = 0;
             try
             {
                 foreach (JGSYTree jgsyCommon in listJgsyCommon)
                 {
+                    started++;
+                    // The list holds the tree's own rows, so a mark left by an earlier run on this
+                    // screen is cleared before the unit is filed again.
+                    if (jgsyCommon.DEP_CODE == "error") jgsyCommon.DEP_CODE = "";
                     string jgsyCode = jgsyCommon.JGSY_CODE;
                     string jgsyType = jgsyCommon.JGSY_TYPE;
 
@@ -548,9 +554,13 @@ namespace OrgCertificate
             }
             catch (Exception ex)
             {
-                // Logs the exception only; units not yet reached are not processed and carry no
-                // failure mark.
+                // The unit whose filing broke off and the units not yet reached are marked failed
+                // for the completion handler.
                 InvokeUpdateOperateLog("申报过程出现异常..." + ex.Message);
+                for (int i = started - 1; i < listJgsyCommon.Count; i++)
+                {
+                    listJgsyCommon[i].DEP_CODE = "error";
+                }
             }
         }
         /// <summary>
