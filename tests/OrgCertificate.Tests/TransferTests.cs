@@ -148,6 +148,14 @@ namespace OrgCertificate.Tests
                 Run("business").Where(l => new[] { "report ", "update ", "first ", "second " }.Any(l.StartsWith)).ToArray());
         }
 
+        [Fact]
+        public void Report_counts_a_unit_failed_when_its_package_cannot_be_made_or_the_service_cannot_be_reached_and_filed_on_a_retry()
+        {
+            Assert.Equal(new[] { "apply 1个单位业务申报成功! 1个单位业务申报失败!", "apply 0个单位业务申报成功! 2个单位业务申报失败!",
+                    "apply 2个单位业务申报成功!" },
+                Run("apply").Where(l => l.StartsWith("apply ")).ToArray());
+        }
+
         /// <summary>
         /// Two public institutions under the user's department, each with a name change pending
         /// under its open business: 数据上报 reports the first, 业务申报 the second, from frmMain's
@@ -205,6 +213,46 @@ namespace OrgCertificate.Tests
             foreach (string code in new[] { first, second })
                 Console.WriteLine((code == first ? "first " : "second ") + new JGSY_COMMONService().GetModel(code).JGSY_NAME + " "
                     + DBHelperOleDb.GetSingle("select BNS_STATE from BUSINESS where JGSY_CODE='" + code + "'") + " answered " + (DataTransfer.SendData(code) == ""));
+            main.Close();
+            return 0;
+        }
+
+        /// <summary>
+        /// 业务申报 from frmMain: a branch of a public institution (type 13, whose package
+        /// CreateXMLZipPackage cannot make) with a public institution; then two public institutions
+        /// while the data-exchange service cannot be reached, and again once it can.
+        /// </summary>
+        internal static int Apply()
+        {
+            string dept = "T" + DateTime.Now.Ticks.ToString().Substring(8);
+            NewDatabase("apply");
+            new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = dept, JGSY_PARENT_CODE = "", JGSY_NAME = "申报部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "1" });
+            new JG_SYDW_USERService().Add(new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = dept, JG_SYDW_TYPE = "04", JS_USER_NAME = "reporter", JS_USER_PASSWORD = "pw", JS_USER_ISVALID = "1" });
+            Global.User = new JG_SYDW_USERService().GetModel("reporter");
+            string[] codes = { dept + "-13-1", dept + "-12-2", dept + "-12-3", dept + "-12-4" };
+            foreach (string code in codes)
+            {
+                new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = code, JGSY_PARENT_CODE = dept, JGSY_NAME = "单位" + code.Substring(code.Length - 1), JGSY_TYPE = code.Substring(code.Length - 4, 2), JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = code });
+                string bns;
+                new CommonCtrl.SystemConfigChange(new JGSYTreeService().GetModel(code)).SaveBuessiness(out bns, "0");
+            }
+            if (new frmInitLoading().ShowDialog() != DialogResult.OK) return 1;
+            Answerer().Start();
+            frmMain main = new frmMain();
+            main.Show();
+            Field<SimpleButton>(main, "btnBusiness").PerformClick();
+            TreeList menu = Field<TreeList>(main.splitContainerControl.Panel1.Controls[0], "treeMenuList");
+            menu.FocusedNode = MenuNode(menu, "业务申报");
+            ctrlBusinessApply apply = main.splitContainerControl.Panel2.Controls.OfType<ctrlBusinessApply>().Single();
+            TreeList units = Field<TreeList>(apply, "treeListJgsyCommon");
+            PumpUntil(() => Field<SimpleButton>(apply, "btnApply").Enabled && codes.All(c => units.FindNodeByKeyID(c).StateImageIndex != 8), "the unit tree");
+            foreach (int i in new[] { 0, 1 }) ClickStateImage(units, units.FindNodeByKeyID(codes[i]));
+            Console.WriteLine("apply " + Press(Field<SimpleButton>(apply, "btnApply")).Replace("\r\n", " "));
+            foreach (int i in new[] { 0, 1, 2, 3 }) ClickStateImage(units, units.FindNodeByKeyID(codes[i]));
+            DataTransfer.UpdateServiceUri("http://127.0.0.1:1/DataTransferWS.asmx");
+            Console.WriteLine("apply " + Press(Field<SimpleButton>(apply, "btnApply")).Replace("\r\n", " "));
+            DataTransfer.TestConnect();
+            Console.WriteLine("apply " + Press(Field<SimpleButton>(apply, "btnApply")).Replace("\r\n", " "));
             main.Close();
             return 0;
         }
