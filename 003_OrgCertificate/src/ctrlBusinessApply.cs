@@ -646,6 +646,8 @@ namespace OrgCertificate
                                 CreateXml = "jdxz_bd_dsh,bmldzs_bd_dsh"; break;   //基金会设立登记
                             case "12":CreateXml = "sy_bd_dsh,bmldzs_bd_dsh"; break;  //事业单位法人设立登记
                         }
+                        // A type with no adjustment tables listed above (05, 07, 11, 13) writes no file.
+                        if (CreateXml == "") continue;
                         InsertDataToXMLHasChild(tagPath, tagName, CreateXml, jgsy_code);
                         xmlDoc.Save(folderPath + "\\" + xmlDataFileName);
                     }
