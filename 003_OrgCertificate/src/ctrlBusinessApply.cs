@@ -287,22 +287,35 @@ namespace OrgCertificate
 
                 foreach (TreeListNode treeNode in treeListJgsyCommon.Nodes)
                 {
-                    string jgsyCode = treeNode.GetValue("JGSY_CODE").ToString();
+                    // Only the status lookup runs on this thread; the node is read and set on
+                    // the UI thread.
+                    string jgsyCode = InvokeTreeNode(() => treeNode.GetValue("JGSY_CODE")).ToString();
                     bool isApply = jgsyTreeService.GetApplyState(jgsyCode);
                     // A unit that already has a filing gets image 1, others image 6; the same rule
                     // is applied to every descendant by BindApplyStateChild.
                     if (isApply)
                     {
-                        treeNode.StateImageIndex = 1;
+                        InvokeTreeNode(() => treeNode.StateImageIndex = 1);
                     }
                     else
                     {
-                        treeNode.StateImageIndex = 6;
+                        InvokeTreeNode(() => treeNode.StateImageIndex = 6);
                     }
                     BindApplyStateChild(treeNode, false);
                 }
                 this.InvokeSetControlEnable(true);
                 WaitingScreen.CloseWaitDialog();
+            };
+            // A lookup that throws ends DoWork before its last lines; the error is logged here,
+            // on the UI thread, and the buttons and the wait dialog are restored.
+            showImageBgWork.RunWorkerCompleted += (sender1, e1) =>
+            {
+                if (e1.Error != null)
+                {
+                    UpdateOperateLog("查询单位的申报状态出现异常..." + e1.Error.Message);
+                    this.InvokeSetControlEnable(true);
+                    WaitingScreen.CloseWaitDialog();
+                }
             };
             showImageBgWork.RunWorkerAsync();
         }
@@ -324,16 +337,16 @@ namespace OrgCertificate
                 }
                 else
                 {
-                    string jgsyCode = childNode.GetValue("JGSY_CODE").ToString(); ;
+                    string jgsyCode = InvokeTreeNode(() => childNode.GetValue("JGSY_CODE")).ToString(); ;
                     JGSYTreeService jgsyTreeService = new JGSYTreeService();
                     bool isApply = jgsyTreeService.GetApplyState(jgsyCode);
                     if (isApply)
                     {
-                        childNode.StateImageIndex = 1;
+                        InvokeTreeNode(() => childNode.StateImageIndex = 1);
                     }
                     else
                     {
-                        childNode.StateImageIndex = 6;
+                        InvokeTreeNode(() => childNode.StateImageIndex = 6);
                     }
                 }
                 BindApplyStateChild(childNode, isLoading);
@@ -1068,6 +1081,15 @@ namespace OrgCertificate
             {
                 ctrl.Enabled = isEnable;
             }
+        }
+        /// <summary>
+        /// 在创建机构树的线程上读写节点
+        /// </summary>
+        /// <param name="fun"></param>
+        private object InvokeTreeNode(Func<object> fun)
+        {
+            // 当前调用线程与创建控件的线程不是同一个线程时
+            return this.InvokeRequired ? this.Invoke(fun) : fun();
         }
         private delegate void deleSetNodeDisEnable(JGSYTree jgsyTree);
         /// <summary>
