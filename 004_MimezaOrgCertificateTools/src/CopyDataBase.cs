@@ -165,7 +165,8 @@ namespace Mimeza.OrgCertificate.Tools
         }
 
         //从pc 拷贝dat到key
-        public void CopyDBFromComputerToKey()
+        // Returns false when a step fails, so the caller knows the database was not saved.
+        public bool CopyDBFromComputerToKey()
         {
             string d = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             string[] f = d.Split(' ');
@@ -268,10 +269,12 @@ namespace Mimeza.OrgCertificate.Tools
                 {
                     File.Delete(SourceFileNameForRunTmp);
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 LogAccess.Log(ex.Message);
+                return false;
             }
         }
     }
