@@ -151,9 +151,9 @@ namespace OrgCertificate.Tests
         [Fact]
         public void Report_counts_a_unit_failed_when_its_package_cannot_be_made_or_the_service_cannot_be_reached_and_filed_on_a_retry()
         {
-            Assert.Equal(new[] { "apply 1个单位业务申报成功! 1个单位业务申报失败!", "apply 0个单位业务申报成功! 2个单位业务申报失败!",
-                    "apply 2个单位业务申报成功!" },
-                Run("apply").Where(l => l.StartsWith("apply ")).ToArray());
+            Assert.Equal(new[] { "apply 2个单位业务申报成功! 1个单位业务申报失败!", "apply 0个单位业务申报成功! 2个单位业务申报失败!",
+                    "apply 2个单位业务申报成功!", "status rows repainted off the UI thread 0" },
+                Run("apply").Where(l => l.StartsWith("apply ") || l.StartsWith("status ")).ToArray());
         }
 
         /// <summary>
@@ -218,9 +218,11 @@ namespace OrgCertificate.Tests
         }
 
         /// <summary>
-        /// 业务申报 from frmMain: a branch of a public institution (type 13, whose package
-        /// CreateXMLZipPackage cannot make) with a public institution; then two public institutions
-        /// while the data-exchange service cannot be reached, and again once it can.
+        /// 业务申报 from frmMain: a branch of a public institution (type 13, which has no adjustment
+        /// tables), a public institution and an internal organ (type 15, whose package
+        /// CreateXMLZipPackage cannot make); then two public institutions while the data-exchange
+        /// service cannot be reached, and again once it can. Last the screen is shown again, and
+        /// the tree rows its status worker repaints are counted by thread.
         /// </summary>
         internal static int Apply()
         {
@@ -229,7 +231,7 @@ namespace OrgCertificate.Tests
             new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = dept, JGSY_PARENT_CODE = "", JGSY_NAME = "申报部门", JGSY_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = "1" });
             new JG_SYDW_USERService().Add(new JG_SYDW_USER { JS_USER_CODE = "1", JGSY_CODE = dept, JG_SYDW_TYPE = "04", JS_USER_NAME = "reporter", JS_USER_PASSWORD = "pw", JS_USER_ISVALID = "1" });
             Global.User = new JG_SYDW_USERService().GetModel("reporter");
-            string[] codes = { dept + "-13-1", dept + "-12-2", dept + "-12-3", dept + "-12-4" };
+            string[] codes = { dept + "-13-1", dept + "-12-2", dept + "-12-3", dept + "-12-4", dept + "-15-5" };
             foreach (string code in codes)
             {
                 new JGSY_COMMONService().Add(new JGSY_COMMON { JGSY_CODE = code, JGSY_PARENT_CODE = dept, JGSY_NAME = "单位" + code.Substring(code.Length - 1), JGSY_TYPE = code.Substring(code.Length - 4, 2), JGSY_PARENT_TYPE = "04", JGSY_STATES = "1", JGSY_CODE_ORDER = code });
@@ -246,13 +248,19 @@ namespace OrgCertificate.Tests
             ctrlBusinessApply apply = main.splitContainerControl.Panel2.Controls.OfType<ctrlBusinessApply>().Single();
             TreeList units = Field<TreeList>(apply, "treeListJgsyCommon");
             PumpUntil(() => Field<SimpleButton>(apply, "btnApply").Enabled && codes.All(c => units.FindNodeByKeyID(c).StateImageIndex != 8), "the unit tree");
-            foreach (int i in new[] { 0, 1 }) ClickStateImage(units, units.FindNodeByKeyID(codes[i]));
+            foreach (int i in new[] { 0, 1, 4 }) ClickStateImage(units, units.FindNodeByKeyID(codes[i]));
             Console.WriteLine("apply " + Press(Field<SimpleButton>(apply, "btnApply")).Replace("\r\n", " "));
-            foreach (int i in new[] { 0, 1, 2, 3 }) ClickStateImage(units, units.FindNodeByKeyID(codes[i]));
+            foreach (int i in new[] { 0, 1, 2, 3, 4 }) ClickStateImage(units, units.FindNodeByKeyID(codes[i]));
             DataTransfer.UpdateServiceUri("http://127.0.0.1:1/DataTransferWS.asmx");
             Console.WriteLine("apply " + Press(Field<SimpleButton>(apply, "btnApply")).Replace("\r\n", " "));
             DataTransfer.TestConnect();
             Console.WriteLine("apply " + Press(Field<SimpleButton>(apply, "btnApply")).Replace("\r\n", " "));
+            int ui = System.Threading.Thread.CurrentThread.ManagedThreadId, off = 0;
+            Field<DataGridView>(units, "grid").Invalidated += (s, e) => { if (System.Threading.Thread.CurrentThread.ManagedThreadId != ui) off++; };
+            menu.FocusedNode = MenuNode(menu, "数据上报");
+            menu.FocusedNode = MenuNode(menu, "业务申报");
+            PumpUntil(() => Field<SimpleButton>(apply, "btnApply").Enabled && codes.All(c => units.FindNodeByKeyID(c).StateImageIndex != 8), "the unit tree again");
+            Console.WriteLine("status rows repainted off the UI thread " + off);
             main.Close();
             return 0;
         }
